@@ -11,7 +11,6 @@ using System.Windows.Forms;
 using System.Xml;
 using Localization;
 using Microsoft.VisualBasic;
-using GARROZO;
 
 /// <summary>
 /// Dialog holding a merchant ID and token row for each of thirteen marketplaces. Values come from

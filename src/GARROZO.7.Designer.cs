@@ -12,14 +12,6 @@ namespace GARROZO
 
         public static readonly float DpiScale = new Form().CreateGraphics().DpiX / 96f;
 
-        private Label Label33;
-        private Label Label34;
-        private Label Label44;
-        private Label Label45;
-        private Label Label49;
-        private Label Label55;
-        private ToolStripMenuItem MenuItem16;
-        private Timer Timer32;
 
         private Label Label61
         {

@@ -1,10 +1,7 @@
 using Microsoft.VisualBasic.FileIO;
-using RestSharp;
 using System;
 using System.Management;
 using System.Windows.Forms;
-using FikaAmazonAPI;
-using FikaAmazonAPI.Utils;
 using System.Security.Cryptography;
 using Microsoft.VisualBasic.CompilerServices;
 

@@ -12,39 +12,23 @@ namespace GARROZO
 {
 	public partial class GARROZO : Form
 	{
-		private TextBox OutputFolderBox;
 
-		internal CheckBox CheckBox2;
 
-		internal CheckBox CanadaCheckBox;
 
-		internal CheckBox CheckBox4;
 
-		internal CheckBox CheckBox5;
 
-		internal CheckBox CheckBox6;
 
 		internal ComboBox ListTypeComboBox;
 
-		internal Panel ActivationPanel;
 
-		internal CheckBox CheckBox7;
 
-		internal CheckBox CheckBox8;
 
-		internal CheckBox CheckBox9;
 
-		internal CheckBox CheckBox10;
 
-		internal CheckBox CheckBox11;
 
-		internal CheckBox CheckBox12;
 
-		internal Label Label21;
 
-		internal CheckBox AustraliaCheckBox;
 
-		private PictureBox GraphBox;
 
 		private void OnBrowseAsinsClick(object aa, EventArgs ab)
 		{

@@ -4,7 +4,6 @@ namespace GARROZO
 {
 	public partial class GARROZO : System.Windows.Forms.Form
 	{
-		private System.Windows.Forms.PictureBox GraphBox;
 		private void RefreshChart(System.Object sender, System.EventArgs e)
 		{
 			common.GetAddItem(Localization.StringTable.Segment60Len6());
