@@ -8159,6 +8159,11 @@ namespace Localization
             return textEncoding.GetString(encodedBytes, 57984, 62);
         }
 
+        internal static string TextAt110Len32()
+        {
+            return textEncoding.GetString(encodedBytes, 110, 32);
+        }
+
         internal static string TextAt13596Len32()
         {
             return textEncoding.GetString(encodedBytes, 13596, 32);
