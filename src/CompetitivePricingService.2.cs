@@ -1064,7 +1064,7 @@ namespace GARROZO
 					// this table string. In this mode mainForm must not be null, or this line
 					// throws; the other modes never read it. The check is made again on each of
 					// the 11 rows.
-					if (mainForm.app.Text == Localization.StringTable.β())
+					if (mainForm.ListTypeComboBox.Text == Localization.StringTable.β())
 					{
 						// Columns 1 through 5 are filled, and column 0 is never touched. The grids
 						// need a second dimension of at least 6 and rows 0 through 10.

@@ -341,7 +341,7 @@ namespace GARROZO
 
 				同時処理件数 = 4;
 			}
-			else if ((common.AddItem_Jp_ProductName | common.AddItem_Jp_ManufactName | common.AddItem_Jp_ManufactModel | common.AddItem_Jp_BrandName | common.AddItem_Jp_CatalogExistence | common.AddItem_Jp_VariationInfo | common.AddItem_Jp_Thumbnail | common.AddItem_Jp_Photo1 | common.AddItem_Jp_ProductGroup | common.AddItem_Jp_Platform | common.AddItem_Jp_PackageQuantity | common.AddItem_Jp_AdultFlag | common.AddItem_Jp_size_Weight | common.AddItem_Jp_size_Height | common.AddItem_Jp_size_Length | common.AddItem_Jp_size_Width | common.AddItem_Jp_ReleaseDate | common.AddItem_Jp_ListPrice | common.AddItem_Jp_AmazonCateCommRate | common.AddItem_Jp_AmazonFBAComm | common.AddItem_Jp_VariationSize | common.AddItem_Jp_VariationColor | common.AddItem_Jp_AmazonClosingFee | common.AddItem_Jp_Rank_TOP_Name | common.AddItem_Jp_Rank_BTM_Name | common.AddItem_Jp_Rank_TOP_Rank | common.AddItem_Jp_Rank_BTM_Rank | _form.app.Text == StringTable.β() | _form.app.Text == StringTable.Segment13850Len16()))
+			else if ((common.AddItem_Jp_ProductName | common.AddItem_Jp_ManufactName | common.AddItem_Jp_ManufactModel | common.AddItem_Jp_BrandName | common.AddItem_Jp_CatalogExistence | common.AddItem_Jp_VariationInfo | common.AddItem_Jp_Thumbnail | common.AddItem_Jp_Photo1 | common.AddItem_Jp_ProductGroup | common.AddItem_Jp_Platform | common.AddItem_Jp_PackageQuantity | common.AddItem_Jp_AdultFlag | common.AddItem_Jp_size_Weight | common.AddItem_Jp_size_Height | common.AddItem_Jp_size_Length | common.AddItem_Jp_size_Width | common.AddItem_Jp_ReleaseDate | common.AddItem_Jp_ListPrice | common.AddItem_Jp_AmazonCateCommRate | common.AddItem_Jp_AmazonFBAComm | common.AddItem_Jp_VariationSize | common.AddItem_Jp_VariationColor | common.AddItem_Jp_AmazonClosingFee | common.AddItem_Jp_Rank_TOP_Name | common.AddItem_Jp_Rank_BTM_Name | common.AddItem_Jp_Rank_TOP_Rank | common.AddItem_Jp_Rank_BTM_Rank | _form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 			{
 
 				同時処理件数 = 4;
@@ -376,7 +376,7 @@ namespace GARROZO
 
 
 				lz += 1;
-				if (_form.app.Text == StringTable.β() | _form.app.Text == StringTable.Segment13850Len16())
+				if (_form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16())
 				{
 
 				}
@@ -387,7 +387,7 @@ namespace GARROZO
 				}
 
 				jz.Id.Add(_form.csv_aacData[csv_i].Data_01.ToString());
-				if (_form.app.Text == StringTable.Segment13850Len16())
+				if (_form.ListTypeComboBox.Text == StringTable.Segment13850Len16())
 				{
 
 					sellerSkuList.SellerSKU.Add(_form.csv_aacData[csv_i].Data_01.ToString());
@@ -453,11 +453,11 @@ namespace GARROZO
 						| common.AddItem_Jp_VariationSize 
 						| common.AddItem_Jp_VariationColor 
 						| common.AddItem_Jp_AdultFlag 
-						| _form.app.Text == StringTable.β() 
-						| _form.app.Text == StringTable.Segment13850Len16()))
+						| _form.ListTypeComboBox.Text == StringTable.β() 
+						| _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
-						if (_form.app.Text == StringTable.β() | _form.app.Text == StringTable.Segment13850Len16())
+						if (_form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16())
 						{
 
 							GetMatchingProductForId_JP_up_sku_jan(lz - 1, _form);
@@ -527,7 +527,7 @@ namespace GARROZO
 						| common.AddItem_Jp_MySubconditon))
 					{
 
-						if (_form.app.Text == StringTable.Segment13850Len16())
+						if (_form.ListTypeComboBox.Text == StringTable.Segment13850Len16())
 						{
 							GetMyPriceForSKU_JP_up(lz - 1, _form);
 						}
@@ -1740,7 +1740,7 @@ namespace GARROZO
 							}
 
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt792Len2();
-							if ((_form.app.Text == StringTable.β()))
+							if ((_form.ListTypeComboBox.Text == StringTable.β()))
 							{
 								Exc_Str2 = Exc_Str2 + StringTable.GetTextAt56018Len66();
 								Exc_Str2 = Exc_Str2 + StringTable.ReadStringAt58544Len26();
@@ -2475,7 +2475,7 @@ namespace GARROZO
 							}
 
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt792Len2();
-							if ((_form.app.Text == StringTable.β()))
+							if ((_form.ListTypeComboBox.Text == StringTable.β()))
 							{
 								Exc_Str2 = Exc_Str2 + StringTable.GetTextAt56018Len66();
 								Exc_Str2 = Exc_Str2 + StringTable.ReadStringAt58544Len26();
@@ -2504,7 +2504,7 @@ namespace GARROZO
 							Environment.Exit(0);
 						}
 
-						if ((_form.app.Text == StringTable.β()))
+						if ((_form.ListTypeComboBox.Text == StringTable.β()))
 						{
 							if ((common_db.SQLiteInsert(Exc_Str2, (csv_i - (lz - 1) + row).ToString()) == false))
 							{
@@ -2522,11 +2522,11 @@ namespace GARROZO
 					c = new string[11];
 					ly = new string[11];
 					amv(20);
-					if ((_form.app.Text == StringTable.β()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 						_form.Label2.Text = StringTable.Segment51050Len12() + (csv_i + 1) + StringTable.TextAt118Len2() + _form.csv_aacData.Count();
 					}
-					else if ((_form.app.Text == StringTable.Segment13850Len16()))
+					else if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 						_form.Label2.Text = StringTable.Segment42540Len12() + (csv_i + 1) + StringTable.TextAt118Len2() + _form.csv_aacData.Count();
 					}
@@ -2578,12 +2578,12 @@ namespace GARROZO
 				if ((i_GetEndCnt > 0))
 				{
 
-					if ((_form.app.Text == StringTable.β()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 
 						_form.Label2.Text = StringTable.ReadStringAt51050Len32() + _form.csv_aacData.Count() + StringTable.GetTextAt50848Len24() + i_GetEndCnt + StringTable.TextAt792Len2();
 					}
-					else if ((_form.app.Text == StringTable.Segment13850Len16()))
+					else if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
 						_form.Label2.Text = StringTable.ReadStringAt42540Len32() + _form.csv_aacData.Count() + StringTable.GetTextAt50848Len24() + i_GetEndCnt + StringTable.TextAt792Len2();
@@ -2631,7 +2631,7 @@ namespace GARROZO
 					Exit_Fg = false;
 					jx = ((DbDataReader)common_db.DataReader)[StringTable.BlobText307()].ToString();
 
-					if ((_form.app.Text == StringTable.β() | _form.app.Text == StringTable.Segment13850Len16()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
 					}
@@ -2643,13 +2643,13 @@ namespace GARROZO
 					}
 
 					jz.Id.Add(((DbDataReader)common_db.DataReader)[StringTable.BlobText307()].ToString());
-					if ((_form.app.Text == StringTable.Segment13850Len16()))
+					if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
 						sellerSkuList.SellerSKU.Add(((DbDataReader)common_db.DataReader)[StringTable.BlobText307()].ToString());
 					}
 
-					if ((_form.app.Text == StringTable.β()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 
 						kb = new string[11, 6];
@@ -2702,11 +2702,11 @@ namespace GARROZO
 						| common.AddItem_Jp_VariationSize 
 						| common.AddItem_Jp_VariationColor 
 						| common.AddItem_Jp_AdultFlag 
-						| _form.app.Text == StringTable.β() 
-						| _form.app.Text == StringTable.Segment13850Len16()))
+						| _form.ListTypeComboBox.Text == StringTable.β() 
+						| _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
-						if ((_form.app.Text == StringTable.β() | _form.app.Text == StringTable.Segment13850Len16()))
+						if ((_form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 						{
 
 							GetMatchingProductForId_JP_up_sku_jan(lz - 1, _form);
@@ -2771,7 +2771,7 @@ namespace GARROZO
 					{
 
 
-						if ((_form.app.Text == StringTable.Segment13850Len16()))
+						if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 						{
 
 							GetMyPriceForSKU_JP_up(lz - 1, _form);
@@ -3225,7 +3225,7 @@ namespace GARROZO
 						Exc_Str1 = Exc_Str1 + StringTable.GetTextAt25020Len12();
 						Exc_Str1 = Exc_Str1 + StringTable.GetTextAt45788Len34() + ((DbDataReader)common_db.DataReader)[StringTable.GetTextAt23474Len18()].ToString() + StringTable.TextAt7266Len10();
 						Exc_Str1 = Exc_Str1 + StringTable.GetTextAt45328Len20() + ((DbDataReader)common_db.DataReader)[StringTable.DecodeText392Len4()].ToString() + StringTable.TextAt294Len2();
-						if ((_form.app.Text == StringTable.β()))
+						if ((_form.ListTypeComboBox.Text == StringTable.β()))
 						{
 							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt81382Len54();
 							Exc_Str2 = Exc_Str2 + StringTable.TextAt48292Len6();
@@ -3254,7 +3254,7 @@ namespace GARROZO
 
 
 					sType.sType = StringTable.Segment2360Len8();
-					if ((_form.app.Text == StringTable.β()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 
 						sType.sType = StringTable.Segment35260Len6();
@@ -3298,12 +3298,12 @@ namespace GARROZO
 					jz = new IdListType();
 					sellerSkuList = new SellerSKUListType();
 
-					if ((_form.app.Text == StringTable.β()))
+					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 
 						_form.Label2.Text = StringTable.ReadStringAt51050Len32() + _form.csv_aacData.Count() + StringTable.GetTextAt50848Len24() + i_GetEndCnt + StringTable.TextAt792Len2();
 					}
-					else if ((_form.app.Text == StringTable.Segment13850Len16()))
+					else if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
 
 						_form.Label2.Text = StringTable.ReadStringAt42540Len32() + _form.csv_aacData.Count() + StringTable.GetTextAt50848Len24() + i_GetEndCnt + StringTable.TextAt792Len2();
@@ -3332,12 +3332,12 @@ namespace GARROZO
 			}
 
 
-			if ((_form.app.Text == StringTable.β()))
+			if ((_form.ListTypeComboBox.Text == StringTable.β()))
 			{
 
 				_form.Label2.Text = StringTable.Segment51050Len12() + _form.csv_aacData.Count() + StringTable.TextAt118Len2() + _form.csv_aacData.Count();
 			}
-			else if ((_form.app.Text == StringTable.Segment13850Len16()))
+			else if ((_form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 			{
 
 				_form.Label2.Text = StringTable.Segment42540Len12() + _form.csv_aacData.Count() + StringTable.TextAt118Len2() + _form.csv_aacData.Count();

@@ -143,7 +143,7 @@ namespace GARROZO
                 // The source list is refilled by PopulateItemList from this string, so the entry
                 // just added to it above is replaced by that rebuilt content.
                 string Result = StringTable.GetTextAt73300Len10();
-                this.PopulateItemList(Result);
+                this.AddSourceItems(Result);
             }
         }
         private void MoveAllPrimaryBack(object sender, EventArgs e)
@@ -311,7 +311,7 @@ namespace GARROZO
             PrimarySourceList.Items.Clear();
             // Same rebuild as when a single entry is returned from the chosen list.
             string Result = StringTable.GetTextAt73300Len10();
-            this.PopulateItemList(Result);
+            this.AddSourceItems(Result);
 		}
         #endregion
 

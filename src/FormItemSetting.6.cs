@@ -559,7 +559,7 @@ namespace GARROZO
             {
                 // PopulateItemList runs after the lists are cleared and before any foreign choices
                 // are added.
-                PopulateItemList(Localization.StringTable.DecodeText20312Len4());
+                AddSourceItems(Localization.StringTable.DecodeText20312Len4());
                 // The foreign order array is walked from 1 through common.MaxIndex inclusive, so
                 // index 0 is skipped and the array needs at least MaxIndex + 1 entries. A MaxIndex
                 // below 1 adds nothing.

@@ -685,7 +685,7 @@ namespace GARROZO
             }
 
             // Add waldlist lists
-            PopulateItemList(StringTable.DecodeText20312Len4());
+            AddSourceItems(StringTable.DecodeText20312Len4());
 
             // The upper bound is inclusive and comes from common.MaxIndex, not a fixed count.
             // AddItem_Wld_Seq must therefore have at least MaxIndex + 1 elements.

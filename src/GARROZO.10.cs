@@ -63,7 +63,7 @@ namespace GARROZO
 			CheckBox1 = new CheckBox();
 			Label7 = new Label();
 			Label8 = new Label();
-			ComboBox1 = new ComboBox();
+			ListTypeComboBox = new ComboBox();
 			Label9 = new Label();
 			ActivationPanel = new Panel();
 			Button5 = new Button();
@@ -815,21 +815,21 @@ namespace GARROZO
 			Label8.Size = new Size(91, 15);
 			Label8.TabIndex = 55;
 			Label8.Text = StringTable.ΰ();
-			ComboBox1.BackColor = SystemColors.Control;
-			ComboBox1.FlatStyle = FlatStyle.System;
-			ComboBox1.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
-			ComboBox1.ForeColor = Color.Black;
-			ComboBox1.FormattingEnabled = true;
-			ComboBox1.Items.AddRange(new object[2]
+			ListTypeComboBox.BackColor = SystemColors.Control;
+			ListTypeComboBox.FlatStyle = FlatStyle.System;
+			ListTypeComboBox.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			ListTypeComboBox.ForeColor = Color.Black;
+			ListTypeComboBox.FormattingEnabled = true;
+			ListTypeComboBox.Items.AddRange(new object[2]
 			{
 				StringTable.α(),
 				StringTable.β()
 			});
-			ComboBox1.Location = new Point(81, 29);
-			ComboBox1.MaxDropDownItems = 2;
-			ComboBox1.Name = StringTable.γ();
-			ComboBox1.Size = new Size(107, 22);
-			ComboBox1.TabIndex = 59;
+			ListTypeComboBox.Location = new Point(81, 29);
+			ListTypeComboBox.MaxDropDownItems = 2;
+			ListTypeComboBox.Name = StringTable.γ();
+			ListTypeComboBox.Size = new Size(107, 22);
+			ListTypeComboBox.TabIndex = 59;
 			Label9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
 			Label9.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
 			Label9.ForeColor = Color.Red;
@@ -3886,7 +3886,7 @@ namespace GARROZO
 			Button15.TabIndex = 66;
 			Button15.Text = StringTable.TextAt25102Len10();
 			Button15.UseVisualStyleBackColor = false;
-			Button15.Click += OnLoadListClick;
+			Button15.Click += ImportRevisePriceCsv_Click;
 			Label70.BackColor = SystemColors.Control;
 			Label70.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
 			Label70.ForeColor = Color.Black;
@@ -4029,7 +4029,7 @@ namespace GARROZO
 			Controls.Add(Button2);
 			Controls.Add(Label7);
 			Controls.Add(DataGridView2);
-			Controls.Add(ComboBox1);
+			Controls.Add(ListTypeComboBox);
 			Controls.Add(Label8);
 			Controls.Add(Panel10);
 			Controls.Add(Label17);

@@ -104,11 +104,11 @@ namespace GARROZO
             MenuItem6.Enabled = false;
             Button2.Enabled = false;
             Button3.Enabled = false;
-            InputTypeBox.Enabled = false;
+            ListTypeComboBox.Enabled = false;
             TextBox1.Enabled = false;
             OutputFolderBox.Enabled = false;
 
-            InputTypeBox.Enabled = false;
+            ListTypeComboBox.Enabled = false;
             TextBox1.Enabled = false;
             OutputFolderBox.Enabled = false;
 
@@ -122,7 +122,7 @@ namespace GARROZO
 
             // These input types use one delimiter and every other type uses the other. Any new
             // input type must be added to this list as well as to the per-type parsing below.
-            if (InputTypeBox.Text == StringTable.InputTypeAlpha() | InputTypeBox.Text == StringTable.Segment24004Len24() | InputTypeBox.Text == StringTable.InputTypeBeta() | InputTypeBox.Text == StringTable.Segment13850Len16() | InputTypeBox.Text == StringTable.Segment23790Len26())
+            if (ListTypeComboBox.Text == StringTable.InputTypeAlpha() | ListTypeComboBox.Text == StringTable.Segment24004Len24() | ListTypeComboBox.Text == StringTable.InputTypeBeta() | ListTypeComboBox.Text == StringTable.Segment13850Len16() | ListTypeComboBox.Text == StringTable.Segment23790Len26())
             {
                 parser.Delimiters = new string[] { StringTable.TextAt266Len2() };
             }
@@ -149,12 +149,12 @@ namespace GARROZO
                 // The array grows by one slot per line read, including the header line. rowCount
                 // is not advanced for the header, so the first data row reuses that slot. Example:
                 // a header plus 3 data rows gives an array of length 3 and rowCount 3.
-                Array.Resize(ref common.csv_aacData, rowCount + 1);
+                Array.Resize(ref csv_aacData, rowCount + 1);
                 string[] fields = parser.ReadFields();
 
                 // For these input types each line must hold exactly one field, and that field is
                 // taken as the product ID.
-                if (InputTypeBox.Text == StringTable.InputTypeAlpha() | InputTypeBox.Text == StringTable.InputTypeBeta() | InputTypeBox.Text == StringTable.Segment13850Len16())
+                if (ListTypeComboBox.Text == StringTable.InputTypeAlpha() | ListTypeComboBox.Text == StringTable.InputTypeBeta() | ListTypeComboBox.Text == StringTable.Segment13850Len16())
                 {
                     // csvファイルの１行目はスキップします。
                     if (Sskip == 0)
@@ -182,11 +182,11 @@ namespace GARROZO
 
                         // Only the first field is kept, so any later columns in a line are
                         // ignored.
-                        common.csv_aacData[rowCount].Data_01 = fields[0];
+                        csv_aacData[rowCount].Data_01 = fields[0];
                         rowCount = rowCount + 1;
                     }
                 }
-                else if (InputTypeBox.Text == StringTable.Segment24004Len24())
+                else if (ListTypeComboBox.Text == StringTable.Segment24004Len24())
                 {
                     // csvファイルの１行目はスキップします。
                     if (Sskip == 0)
@@ -223,47 +223,47 @@ namespace GARROZO
                                     // An empty ID cell still produces a row, holding a placeholder
                                     // value. The report writer later turns that placeholder back
                                     // into an empty cell.
-                                    common.csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
+                                    csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
                                 }
                                 else
                                 {
                                     // Only the last 10 characters are kept, which drops any
                                     // prefix. For example, "ABC-0123456789" becomes "0123456789".
                                     // A value shorter than 10 characters is kept whole.
-                                    common.csv_aacData[rowCount].Data_01 = Strings.Right(fields[10], 10);
+                                    csv_aacData[rowCount].Data_01 = Strings.Right(fields[10], 10);
                                 }
 
                                 break;
                             case 23:
                                 if (string.IsNullOrEmpty(fields[1]))
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
+                                    csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
                                 }
                                 else
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = Strings.Right(fields[1], 10);
+                                    csv_aacData[rowCount].Data_01 = Strings.Right(fields[1], 10);
                                 }
 
                                 break;
                             case 48:
                                 if (string.IsNullOrEmpty(fields[31]))
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
+                                    csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
                                 }
                                 else
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = Strings.Right(fields[31], 10);
+                                    csv_aacData[rowCount].Data_01 = Strings.Right(fields[31], 10);
                                 }
 
                                 break;
                             case 22:
                                 if (string.IsNullOrEmpty(fields[1]))
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
+                                    csv_aacData[rowCount].Data_01 = StringTable.Segment20984Len20();
                                 }
                                 else
                                 {
-                                    common.csv_aacData[rowCount].Data_01 = Strings.Right(fields[1], 10);
+                                    csv_aacData[rowCount].Data_01 = Strings.Right(fields[1], 10);
                                 }
 
                                 break;
@@ -272,7 +272,7 @@ namespace GARROZO
                         rowCount = rowCount + 1;
                     }
                 }
-                else if (InputTypeBox.Text == StringTable.Segment20666Len24())
+                else if (ListTypeComboBox.Text == StringTable.Segment20666Len24())
                 {
                     // csvファイルの１行目はスキップします。
                     if (Sskip == 0)
@@ -293,11 +293,11 @@ namespace GARROZO
                     else
                     {
                         // The second column of each data row is taken as the ID.
-                        common.csv_aacData[rowCount].Data_01 = fields[1];
+                        csv_aacData[rowCount].Data_01 = fields[1];
                         rowCount = rowCount + 1;
                     }
                 }
-                else if (InputTypeBox.Text == StringTable.Segment19974Len16())
+                else if (ListTypeComboBox.Text == StringTable.Segment19974Len16())
                 {
                     // csvファイルの１行目はスキップします。
                     if (Sskip == 0)
@@ -323,11 +323,11 @@ namespace GARROZO
                         }
 
                         // Only the third column is used.
-                        common.csv_aacData[rowCount].Data_01 = fields[2];
+                        csv_aacData[rowCount].Data_01 = fields[2];
                         rowCount = rowCount + 1;
                     }
                 }
-                else if (InputTypeBox.Text == StringTable.Segment23790Len26())
+                else if (ListTypeComboBox.Text == StringTable.Segment23790Len26())
                 {
                     // csvファイルの１行目はスキップします。
                     if (Sskip == 0)
@@ -338,7 +338,7 @@ namespace GARROZO
                     }
                     else
                     {
-                        common.csv_aacData[rowCount].Data_01 = fields[0];
+                        csv_aacData[rowCount].Data_01 = fields[0];
                         rowCount = rowCount + 1;
                     }
                 }
@@ -362,7 +362,7 @@ namespace GARROZO
             MenuItem6.Enabled = false;
             Button2.Enabled = false;
             Button3.Enabled = false;
-            InputTypeBox.Enabled = false;
+            ListTypeComboBox.Enabled = false;
             TextBox1.Enabled = false;
             OutputFolderBox.Enabled = false;
 
@@ -400,11 +400,11 @@ namespace GARROZO
                 }
 
                 // The count label uses wording that matches the input type.
-                if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                 {
                     Label2.Text = StringTable.Segment51050Len12() + rowCount.ToString();
                 }
-                else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                 {
                     Label2.Text = StringTable.Segment42540Len12() + rowCount.ToString();
                 }
@@ -422,11 +422,11 @@ namespace GARROZO
 
                 // Column 0 holds the ID and its heading depends on the input type. It must match
                 // the first header cell written to the file.
-                if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                 {
                     DataGridView2.Columns.Add(StringTable.Segment35260Len6(), StringTable.Segment35260Len6());
                 }
-                else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                 {
                     DataGridView2.Columns.Add(StringTable.TextAt1768Len6(), StringTable.TextAt1768Len6());
                 }
@@ -1247,11 +1247,11 @@ namespace GARROZO
                 writer = new StreamWriter(OutputFolderBox.Text + StringTable.Segment622Len2() + strTOUTPUTFILE, false, Encoding.GetEncoding(StringTable.TextAt55424Len18()));
 
                 // ヘッダー文字列の出力
-                if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                 {
                     writer.Write(StringTable.Segment35260Len6());
                 }
-                else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                 {
                     writer.Write(StringTable.TextAt1768Len6());
                 }
@@ -2870,7 +2870,7 @@ namespace GARROZO
                     // input type.
                     if (common.pubCanceled == true)
                     {
-                        if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                        if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                         {
                             if (common.batMODE)
                             {
@@ -2881,7 +2881,7 @@ namespace GARROZO
                                 strTOUTPUTFILE = StringTable.BlobText237() + endTime.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + endTime.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText030();
                             }
                         }
-                        else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                        else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                         {
                             if (common.batMODE)
                             {
@@ -2906,7 +2906,7 @@ namespace GARROZO
                     }
                     else
                     {
-                        if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                        if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                         {
                             if (common.batMODE)
                             {
@@ -2917,7 +2917,7 @@ namespace GARROZO
                                 strTOUTPUTFILE = StringTable.BlobText238() + endTime.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + endTime.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText030();
                             }
                         }
-                        else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                        else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                         {
                             if (common.batMODE)
                             {
@@ -2951,7 +2951,7 @@ namespace GARROZO
                     // here mirrors the file name chosen above.
                     if (common.pubCanceled == true)
                     {
-                        if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                        if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                         {
                             if (common.batMODE)
                             {
@@ -2962,7 +2962,7 @@ namespace GARROZO
                                 writer.Write(StringTable.BlobText237() + endTime.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + endTime.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText034());
                             }
                         }
-                        else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                        else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                         {
                             if (common.batMODE)
                             {
@@ -2987,7 +2987,7 @@ namespace GARROZO
                     }
                     else
                     {
-                        if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                        if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                         {
                             if (common.batMODE)
                             {
@@ -2998,7 +2998,7 @@ namespace GARROZO
                                 writer.Write(StringTable.BlobText238() + endTime.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + endTime.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText034());
                             }
                         }
-                        else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                        else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                         {
                             if (common.batMODE)
                             {
@@ -3045,7 +3045,7 @@ namespace GARROZO
                 }
 
                 // Only this input type produces the extra six-column report.
-                if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                 {
                     // 出力ファイル名
                     if (common.pubCanceled == true)
@@ -3128,11 +3128,11 @@ namespace GARROZO
                 // min, 5 s.
                 int chour = (int)Math.Round(Math.Floor(iDIFF / 3600d)), cminute = (int)Math.Round(Math.Floor((iDIFF - chour * 3600) / 60d)), cseconds = (int)Math.Round(Math.Floor(iDIFF - chour * 3600 - cminute * 60m)); // 処理時間出力
 
-                if (InputTypeBox.Text == StringTable.InputTypeBeta())
+                if (ListTypeComboBox.Text == StringTable.InputTypeBeta())
                 {
                     Label20.Text = StringTable.Segment51050Len12() + rowCount + StringTable.BlobText134() + chour + StringTable.TextAt8686Len4() + cminute + StringTable.TextAt20076Len2() + cseconds + StringTable.TextAt68044Len4();
                 }
-                else if (InputTypeBox.Text == StringTable.Segment13850Len16())
+                else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
                 {
                     Label20.Text = StringTable.Segment42540Len12() + rowCount + StringTable.BlobText134() + chour + StringTable.TextAt8686Len4() + cminute + StringTable.TextAt20076Len2() + cseconds + StringTable.TextAt68044Len4();
                 }
@@ -3239,7 +3239,7 @@ namespace GARROZO
             MenuItem6.Enabled = true;
             Button2.Enabled = true;
             Button3.Enabled = true;
-            InputTypeBox.Enabled = true;
+            ListTypeComboBox.Enabled = true;
             TextBox1.Enabled = true;
             OutputFolderBox.Enabled = true;
             UpdateButtonStates();
@@ -3248,7 +3248,7 @@ namespace GARROZO
             parser.Dispose();
             parser.Close();
             parser = null;
-            common.csv_aacData = null;
+            csv_aacData = null;
             GC.Collect();
         }
     }

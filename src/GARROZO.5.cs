@@ -111,11 +111,11 @@ namespace GARROZO
 
 			if (!string.IsNullOrEmpty(common.pl_merchantId) & !string.IsNullOrEmpty(common.pl_token))
 			{
-				arg.Enabled = true;
+				CheckBox10.Enabled = true;
 			}
 			else
 			{
-				arg.Enabled = false;
+				CheckBox10.Enabled = false;
 			}
 
 			if (!string.IsNullOrEmpty(common.se_merchantId) & !string.IsNullOrEmpty(common.se_token))
@@ -138,7 +138,7 @@ namespace GARROZO
 
 			// BtnAll needs at least one non-JP marketplace enabled; JP credentials alone leave it
 			// disabled.
-			if((CheckBox6.Enabled|CheckBox5.Enabled|CheckBox4.Enabled|CheckBox2.Enabled|CanadaCheckBox.Enabled|CheckBox8.Enabled|CheckBox7.Enabled|CheckBox9.Enabled|AustraliaCheckBox.Enabled|arg.Enabled|CheckBox11.Enabled|CheckBox12.Enabled))
+			if((CheckBox6.Enabled|CheckBox5.Enabled|CheckBox4.Enabled|CheckBox2.Enabled|CanadaCheckBox.Enabled|CheckBox8.Enabled|CheckBox7.Enabled|CheckBox9.Enabled|AustraliaCheckBox.Enabled|CheckBox10.Enabled|CheckBox11.Enabled|CheckBox12.Enabled))
 			{
 				BtnAll.Enabled = true;
 			}
@@ -148,7 +148,7 @@ namespace GARROZO
 			}
 
 			//価格改定モード
-			if(!string.IsNullOrEmpty(common.jp_merchantId) & !string.IsNullOrEmpty(common.jp_token) | (CheckBox6.Enabled|CheckBox5.Enabled|CheckBox4.Enabled|CheckBox2.Enabled|CanadaCheckBox.Enabled|CheckBox8.Enabled|CheckBox7.Enabled|CheckBox9.Enabled|AustraliaCheckBox.Enabled|arg.Enabled|CheckBox11.Enabled|CheckBox12.Enabled))
+			if(!string.IsNullOrEmpty(common.jp_merchantId) & !string.IsNullOrEmpty(common.jp_token) | (CheckBox6.Enabled|CheckBox5.Enabled|CheckBox4.Enabled|CheckBox2.Enabled|CanadaCheckBox.Enabled|CheckBox8.Enabled|CheckBox7.Enabled|CheckBox9.Enabled|AustraliaCheckBox.Enabled|CheckBox10.Enabled|CheckBox11.Enabled|CheckBox12.Enabled))
 			{
 				// Reached when JP has both values (& binds tighter than |, so the JP pair is
 				// tested as a unit) or any other marketplace box is enabled.
@@ -191,7 +191,7 @@ namespace GARROZO
                 RadioButton113.Enabled = false;
             }
             //取得項目追加設定　PL
-            if (arg.Enabled)
+            if (CheckBox10.Enabled)
             {
                 RadioButton110.Enabled = true;
             }

@@ -139,7 +139,7 @@ namespace GARROZO
 			var num2 = GraphBox.ClientRectangle.Width;
 			var num3 = GraphBox.ClientRectangle.Height;
 			GraphBox.Image = new Bitmap(num2, num3);
-			ApplyIniSettings(true);
+			Condition_Select(true);
 			if (!common.batMODE)
 			{
 				var mode = StringTable.DecodeText61116Len4();

@@ -106,7 +106,7 @@ namespace GARROZO
 
 			common.ModeCondition = StringTable.DecodeText32824Len4();
 
-			ApplyIniSettings(false);
+			Condition_Select(false);
 
 			UpdateButtonStates();
 		}
@@ -125,7 +125,7 @@ namespace GARROZO
 
 			common.ModeCondition = StringTable.DecodeText30598Len4();
 
-			ApplyIniSettings(false);
+			Condition_Select(false);
 
 			UpdateButtonStates();
 		}
@@ -144,7 +144,7 @@ namespace GARROZO
 
 			common.ModeCondition = StringTable.DecodeText31654Len10();
 
-			ApplyIniSettings(false);
+			Condition_Select(false);
 
 			UpdateButtonStates();
 		}
@@ -163,7 +163,7 @@ namespace GARROZO
 
 			common.ModeCondition = StringTable.DecodeText8670Len8();
 
-			ApplyIniSettings(false);
+			Condition_Select(false);
 
 			UpdateButtonStates();
 		}

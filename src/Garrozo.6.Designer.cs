@@ -91,20 +91,20 @@ namespace GARROZO
 		{
 			get
 			{
-				return this._Label6;
+				return this.Label7;
 			}
 			set
 			{
-				if (this._Label6 != null)
+				if (this.Label7 != null)
 				{
-					this._Label6.MouseDown -= this.RecordDragOrigin11;
-					this._Label6.MouseMove -= this.MoveFormByDrag11;
+					this.Label7.MouseDown -= this.RecordDragOrigin11;
+					this.Label7.MouseMove -= this.MoveFormByDrag11;
 				}
-				this._Label6 = value;
-				if (this._Label6 != null)
+				this.Label7 = value;
+				if (this.Label7 != null)
 				{
-					this._Label6.MouseDown += this.RecordDragOrigin11;
-					this._Label6.MouseMove += this.MoveFormByDrag11;
+					this.Label7.MouseDown += this.RecordDragOrigin11;
+					this.Label7.MouseMove += this.MoveFormByDrag11;
 				}
 			}
 		}
@@ -493,12 +493,12 @@ namespace GARROZO
 			{
 				if (this.Button15 != null)
 				{
-					this.Button15.Click -= this.btn_import_Click;
+					this.Button15.Click -= this.ImportRevisePriceCsv_Click;
 				}
 				this.Button15 = value;
 				if (this.Button15 != null)
 				{
-					this.Button15.Click += this.btn_import_Click;
+					this.Button15.Click += this.ImportRevisePriceCsv_Click;
 				}
 			}
 		}
@@ -675,18 +675,18 @@ namespace GARROZO
 		{
 			get
 			{
-				return this._PRIMAライセンス登録ToolStripMenuItem;
+				return this.MenuItem17;
 			}
 			set
 			{
-				if (this._PRIMAライセンス登録ToolStripMenuItem != null)
+				if (this.MenuItem17 != null)
 				{
-					this._PRIMAライセンス登録ToolStripMenuItem.Click -= this.OnLicenseClick;
+					this.MenuItem17.Click -= this.OnLicenseClick;
 				}
-				this._PRIMAライセンス登録ToolStripMenuItem = value;
-				if (this._PRIMAライセンス登録ToolStripMenuItem != null)
+				this.MenuItem17 = value;
+				if (this.MenuItem17 != null)
 				{
-					this._PRIMAライセンス登録ToolStripMenuItem.Click += this.OnLicenseClick;
+					this.MenuItem17.Click += this.OnLicenseClick;
 				}
 			}
 		}
@@ -695,18 +695,18 @@ namespace GARROZO
 		{
 			get
 			{
-				return this._SPAPIのID登録ToolStripMenuItem;
+				return this.MenuItem18;
 			}
 			set
 			{
-				if (this._SPAPIのID登録ToolStripMenuItem != null)
+				if (this.MenuItem18 != null)
 				{
-					this._SPAPIのID登録ToolStripMenuItem.Click -= this.OnSpApiClick;
+					this.MenuItem18.Click -= this.OnSpApiClick;
 				}
-				this._SPAPIのID登録ToolStripMenuItem = value;
-				if (this._SPAPIのID登録ToolStripMenuItem != null)
+				this.MenuItem18 = value;
+				if (this.MenuItem18 != null)
 				{
-					this._SPAPIのID登録ToolStripMenuItem.Click += this.OnSpApiClick;
+					this.MenuItem18.Click += this.OnSpApiClick;
 				}
 			}
 		}
@@ -755,18 +755,18 @@ namespace GARROZO
 		{
 			get
 			{
-				return this._新品コンディションモードToolStripMenuItem;
+				return this.MenuItem8;
 			}
 			set
 			{
-				if (this._新品コンディションモードToolStripMenuItem != null)
+				if (this.MenuItem8 != null)
 				{
-					this._新品コンディションモードToolStripMenuItem.Click -= this.OnModeOneClick;
+					this.MenuItem8.Click -= this.OnModeOneClick;
 				}
-				this._新品コンディションモードToolStripMenuItem = value;
-				if (this._新品コンディションモードToolStripMenuItem != null)
+				this.MenuItem8 = value;
+				if (this.MenuItem8 != null)
 				{
-					this._新品コンディションモードToolStripMenuItem.Click += this.OnModeOneClick;
+					this.MenuItem8.Click += this.OnModeOneClick;
 				}
 			}
 		}

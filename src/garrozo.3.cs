@@ -152,7 +152,7 @@ namespace GARROZO
 			MenuItem6.Enabled = false;
 			Button2.Enabled = false;
 			Button3.Enabled = false;
-			InputTypeComboBox.Enabled = false;
+			ListTypeComboBox.Enabled = false;
 			TextBox1.Enabled = false;
 			OutputFolderBox.Enabled = false;
 			if (!common.pubCanceled)
@@ -166,7 +166,7 @@ namespace GARROZO
 				parser.HasFieldsEnclosedInQuotes = true;
 				// These layouts use the first delimiter and all other layouts use the second. The
 				// assignment above is only the starting value.
-				if (InputTypeComboBox.Text == StringTable.InputTypeText1() || InputTypeComboBox.Text == StringTable.Segment24004Len24() || InputTypeComboBox.Text == StringTable.InputTypeText2() || InputTypeComboBox.Text == StringTable.Segment13850Len16() || InputTypeComboBox.Text == StringTable.Segment23790Len26())
+				if (ListTypeComboBox.Text == StringTable.InputTypeText1() || ListTypeComboBox.Text == StringTable.Segment24004Len24() || ListTypeComboBox.Text == StringTable.InputTypeText2() || ListTypeComboBox.Text == StringTable.Segment13850Len16() || ListTypeComboBox.Text == StringTable.Segment23790Len26())
 				{
 					parser.Delimiters = new string[1] { StringTable.TextAt266Len2() };
 				}
@@ -198,7 +198,7 @@ namespace GARROZO
 					string[] fields = parser.ReadFields();
 					// These single-column layouts reject any record, header or data, that does not
 					// have exactly one field.
-					if (InputTypeComboBox.Text == StringTable.InputTypeText1() || InputTypeComboBox.Text == StringTable.InputTypeText2() || InputTypeComboBox.Text == StringTable.Segment13850Len16())
+					if (ListTypeComboBox.Text == StringTable.InputTypeText1() || ListTypeComboBox.Text == StringTable.InputTypeText2() || ListTypeComboBox.Text == StringTable.Segment13850Len16())
 					{
 						if (headerChecked == 0)
 						{
@@ -220,7 +220,7 @@ namespace GARROZO
 							rowCount++;
 						}
 					}
-					else if (InputTypeComboBox.Text == StringTable.Segment24004Len24())
+					else if (ListTypeComboBox.Text == StringTable.Segment24004Len24())
 					{
 						if (headerChecked == 0)
 						{
@@ -293,7 +293,7 @@ namespace GARROZO
 							rowCount++;
 						}
 					}
-					else if (InputTypeComboBox.Text == StringTable.Segment20666Len24())
+					else if (ListTypeComboBox.Text == StringTable.Segment20666Len24())
 					{
 						if (headerChecked == 0)
 						{
@@ -312,7 +312,7 @@ namespace GARROZO
 							rowCount++;
 						}
 					}
-					else if (InputTypeComboBox.Text == StringTable.Segment19974Len16())
+					else if (ListTypeComboBox.Text == StringTable.Segment19974Len16())
 					{
 						if (headerChecked == 0)
 						{
@@ -336,7 +336,7 @@ namespace GARROZO
 							rowCount++;
 						}
 					}
-					else if (InputTypeComboBox.Text == StringTable.Segment23790Len26())
+					else if (ListTypeComboBox.Text == StringTable.Segment23790Len26())
 					{
 						if (headerChecked == 0)
 						{
@@ -366,7 +366,7 @@ namespace GARROZO
 					MenuItem6.Enabled = false;
 					Button2.Enabled = false;
 					Button3.Enabled = false;
-					InputTypeComboBox.Enabled = false;
+					ListTypeComboBox.Enabled = false;
 					TextBox1.Enabled = false;
 					OutputFolderBox.Enabled = false;
 					startStatusIndicate();
@@ -403,11 +403,11 @@ namespace GARROZO
 							global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.TextAt16926Len54(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
 							return;
 						}
-						if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+						if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 						{
 							Label2.Text = StringTable.Segment51050Len12() + rowCount.ToString();
 						}
-						else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+						else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 						{
 							Label2.Text = StringTable.Segment42540Len12() + rowCount.ToString();
 						}
@@ -422,11 +422,11 @@ namespace GARROZO
 						DataGridView2.Columns.Clear();
 						DataGridView2.DataSource = null;
 						global::System.GC.Collect();
-						if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+						if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 						{
 							DataGridView2.Columns.Add(StringTable.Segment35260Len6(), StringTable.Segment35260Len6());
 						}
-						else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+						else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 						{
 							DataGridView2.Columns.Add(StringTable.TextAt1768Len6(), StringTable.TextAt1768Len6());
 						}
@@ -643,11 +643,11 @@ namespace GARROZO
 						}
 						writer = new global::System.IO.StreamWriter(new global::System.IO.FileStream(OutputFolderBox.Text + StringTable.Segment622Len2() + outputFileName, global::System.IO.FileMode.Append), global::System.Text.Encoding.GetEncoding(StringTable.Segment65226Len10()));
 						// The first header field matches the column 0 title chosen for the grid.
-						if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+						if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 						{
 							writer.Write(StringTable.Segment35260Len6());
 						}
-						else if (InputTypeComboBox.Text == StringTable.Segment65122Len16())
+						else if (ListTypeComboBox.Text == StringTable.Segment65122Len16())
 						{
 							writer.Write(StringTable.TextAt1768Len6());
 						}
@@ -835,7 +835,7 @@ namespace GARROZO
 						{
 							if (common.pubCanceled)
 							{
-								if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+								if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 								{
 									if (common.batMODE)
 									{
@@ -846,7 +846,7 @@ namespace GARROZO
 										outputFileName = StringTable.Segment58196Len30() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText030();
 									}
 								}
-								else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+								else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 								{
 									if (common.batMODE)
 									{
@@ -866,7 +866,7 @@ namespace GARROZO
 									outputFileName = StringTable.Segment58196Len30() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText032();
 								}
 							}
-							else if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+							else if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 							{
 								if (common.batMODE)
 								{
@@ -877,7 +877,7 @@ namespace GARROZO
 									outputFileName = StringTable.Segment58202Len24() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText030();
 								}
 							}
-							else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+							else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 							{
 								if (common.batMODE)
 								{
@@ -906,7 +906,7 @@ namespace GARROZO
 							// to.
 							if (common.pubCanceled)
 							{
-								if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+								if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 								{
 									if (common.batMODE)
 									{
@@ -917,7 +917,7 @@ namespace GARROZO
 										writer.Write(StringTable.Segment58196Len30() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText034());
 									}
 								}
-								else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+								else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 								{
 									if (common.batMODE)
 									{
@@ -937,7 +937,7 @@ namespace GARROZO
 									writer.Write(StringTable.Segment58196Len30() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText038());
 								}
 							}
-							else if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+							else if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 							{
 								if (common.batMODE)
 								{
@@ -948,7 +948,7 @@ namespace GARROZO
 									writer.Write(StringTable.Segment58202Len24() + finishedAt.ToString(StringTable.TextAt15880Len12()) + StringTable.TextAt4Len2() + finishedAt.ToString(StringTable.TextAt18310Len12()) + StringTable.TextAt4Len2() + System.IO.Path.GetFileName(txtAsins.Text) + StringTable.BlobText034());
 								}
 							}
-							else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+							else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 							{
 								if (common.batMODE)
 								{
@@ -1196,7 +1196,7 @@ namespace GARROZO
 						}
 						// The detail file exists only for this input layout. It is written whether
 						// or not errors occurred.
-						if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+						if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 						{
 							if (common.pubCanceled)
 							{
@@ -1331,11 +1331,11 @@ namespace GARROZO
 						int hours = (int)Math.Round(Math.Floor(elapsedSeconds / 3600d));
 						int minutes = (int)Math.Round(Math.Floor((elapsedSeconds - hours * 3600) / 60d));
 						int seconds = (int)Math.Round(Math.Floor((decimal)(elapsedSeconds - hours * 3600 - minutes * 60)));
-						if (InputTypeComboBox.Text == StringTable.InputTypeText2())
+						if (ListTypeComboBox.Text == StringTable.InputTypeText2())
 						{
 							Label20.Text = StringTable.Segment51050Len12() + rowCount.ToString() + StringTable.BlobText134() + hours.ToString() + StringTable.TextAt8686Len4() + minutes.ToString() + StringTable.TextAt20076Len2() + seconds.ToString() + StringTable.TextAt68044Len4();
 						}
-						else if (InputTypeComboBox.Text == StringTable.Segment13850Len16())
+						else if (ListTypeComboBox.Text == StringTable.Segment13850Len16())
 						{
 							Label20.Text = StringTable.Segment42540Len12() + rowCount.ToString() + StringTable.BlobText134() + hours.ToString() + StringTable.TextAt8686Len4() + minutes.ToString() + StringTable.TextAt20076Len2() + seconds.ToString() + StringTable.TextAt68044Len4();
 						}
@@ -1426,7 +1426,7 @@ namespace GARROZO
 					MenuItem6.Enabled = true;
 					Button2.Enabled = true;
 					Button3.Enabled = true;
-					InputTypeComboBox.Enabled = true;
+					ListTypeComboBox.Enabled = true;
 					TextBox1.Enabled = true;
 					OutputFolderBox.Enabled = true;
 					UpdateButtonStates();
