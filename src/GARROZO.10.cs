@@ -3221,6 +3221,7 @@ namespace GARROZO
 			DataGridView3.Margin = new Padding(1);
 			DataGridView3.MultiSelect = false;
 			DataGridView3.Name = StringTable.TextAt27740Len32();
+			DataGridView3.CellDoubleClick += OnDataGridCellClick;
 			DataGridView3.ReadOnly = true;
 			dataGridViewCellStyle8.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle8.BackColor = SystemColors.ActiveCaption;
@@ -3619,6 +3620,8 @@ namespace GARROZO
 			Panel46.Controls.Add(RadioButton121);
 			Panel46.Location = new Point(706, 12);
 			Panel46.Name = StringTable.TextAt34102Len16();
+			Panel46.MouseDown += RecordDragOrigin07;
+			Panel46.MouseMove += MoveFormByDrag07;
 			Panel46.Size = new Size(280, 79);
 			Panel46.TabIndex = 65;
 			RadioButton109.AutoSize = true;
@@ -3777,6 +3780,8 @@ namespace GARROZO
 			Label67.ForeColor = Color.Transparent;
 			Label67.Location = new Point(988, 540);
 			Label67.Name = StringTable.TextAt57562Len18();
+			Label67.MouseDown += RecordDragOrigin10;
+			Label67.MouseMove += MoveFormByDrag10;
 			Label67.Size = new Size(125, 40);
 			Label67.TabIndex = 79;
 			Label68.Anchor = AnchorStyles.Top | AnchorStyles.Right;
@@ -3814,6 +3819,8 @@ namespace GARROZO
 			DataGridView1.Location = new Point(19, 103);
 			DataGridView1.Margin = new Padding(1);
 			DataGridView1.Name = StringTable.TextAt27740Len34();
+			DataGridView1.MouseDown += RecordDragOrigin21;
+			DataGridView1.MouseMove += MoveFormByDrag21;
 			DataGridView1.ReadOnly = true;
 			dataGridViewCellStyle12.Alignment = DataGridViewContentAlignment.MiddleLeft;
 			dataGridViewCellStyle12.BackColor = SystemColors.ActiveCaption;
@@ -3866,6 +3873,8 @@ namespace GARROZO
 			TextBox3.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
 			TextBox3.Location = new Point(112, 12);
 			TextBox3.Name = StringTable.TextAt25930Len24();
+			TextBox3.DragEnter += OnPriceCsvDragEnter;
+			TextBox3.DragDrop += OnPriceCsvFileDrop;
 			TextBox3.Size = new Size(556, 16);
 			TextBox3.TabIndex = 70;
 			Panel47.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
