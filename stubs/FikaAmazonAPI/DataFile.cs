@@ -12,6 +12,9 @@
 //                     "shippingTime": { "maximumHours": 48, "availabilityType": "NOW|FUTURE_WITHOUT_DATE|FUTURE_WITH_DATE" },
 //                     "sellerFeedbackRating": { "feedbackCount": 1200, "sellerPositiveFeedbackRating": 98 } } ],
 //       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } } }
+// Absent flags are false; an offer's landed price is listingPrice + shipping - points; a buy-box
+// winner also counts as buy-box eligible; an ASIN without "fees" (or without "fbaFee", for an
+// Amazon-fulfilled request) gets a fee result without an estimate.
 using System;
 using System.Collections.Generic;
 using System.IO;
