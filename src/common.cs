@@ -2,7 +2,12 @@ using System;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Data.SQLite;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
+using Localization;
+using Microsoft.VisualBasic;
+using Microsoft.Win32;
 
 namespace GARROZO
 {
@@ -28,6 +33,46 @@ namespace GARROZO
         /// </summary>
         static public SQLiteConnection m_conn ;
 		public static string m_cDB2;
+
+		/// <summary>
+		/// The program's folder, with its trailing separator, so that a name can be appended
+		/// directly. The INI files and the template database sit in it.
+		/// </summary>
+		public static string StrCurrentDir = AppDomain.CurrentDomain.BaseDirectory;
+		public static IniFile m_cIni = new IniFile(StrCurrentDir + "GARROZO.ini");
+		public static IniFile m_cIniBackUp = new IniFile(StrCurrentDir + "GARROZO_backup.ini");
+		/// <summary>
+		/// The empty template database shipped beside the program. Each run copies it to m_cDB2.
+		/// </summary>
+		public static string m_cDB = StrCurrentDir + "GARROZO.db";
+
+		public static bool pubCanceled;
+		public static bool errlogoutFlg;
+		public static bool blnデータ取得実行中;
+		public static bool bln価格改定実行中;
+		public static bool rePriceContinuous;
+
+		/// <summary>
+		/// The input list of the Japan export (RunExport).
+		/// </summary>
+		public static csv_aacData[] csv_aacData;
+
+		/// <summary>
+		/// Receive times for the speed graph, one slot per point the graph draws (21 points at
+		/// 7.4 px in GraphBox), dataRecvTimePt being the next slot. dataRecvTimeFunc keeps the
+		/// same slots per fetch function.
+		/// </summary>
+		public static long[] dataRecvTimeTotal = new long[21];
+		public static long[,] dataRecvTimeFunc = new long[8, 21];
+		public static int dataRecvTimePt;
+
+		/// <summary>
+		/// Output item order filled by GetAddItem. AddItem_Jp_Seq holds item codes at 1..78;
+		/// AddItem_Wld_Seq holds market prefix + item code at 1..MaxIndex. Index 0 is not used.
+		/// </summary>
+		public static string[] AddItem_Jp_Seq = new string[79];
+		public static string[] AddItem_Wld_Seq = new string[79];
+		public static int MaxIndex;
 		/// <summary>
 		/// Mode and ModeCondition start as empty strings rather than null, so comparisons against
 		/// them can run before anything is assigned. The string fields with no initializer start as
@@ -41,6 +86,11 @@ namespace GARROZO
 		/// </summary>
 		public static string Timer_Time="";
 		public static string Timer_Target="";
+		/// <summary>
+		/// Starts at the timer's stop value, the value OnStopTimerClick sets. The run loops in
+		/// RunExport and ExportAsinData end or repeat only on one of the two timer values.
+		/// </summary>
+		public static string Timer_Enable = StringTable.TextAt48244Len6();
 		/// <summary>
 		/// Until assigned this holds DateTime.MinValue, which compares earlier than any real
 		/// restart time.
@@ -1177,5 +1227,432 @@ namespace GARROZO
         public static bool AddItem_NL_VariationInfo; //variation info
         public static bool AddItem_NL_VariationSize;
         public static bool AddItem_NL_VariationColor;
+
+
+		//出力項目の読込
+		/// <summary>
+		/// Loads an output item list that FormItemSetting saved and sets the AddItem_* flags and
+		/// the order array from it. mode is the Japan list (BlobText140) or the overseas list
+		/// (Segment60Len6) in use, or a saved preset: GetTextAt578Len6 + slot for its Japan list,
+		/// GetTextAt60Len8 + slot for its overseas list. A list is its codes joined by
+		/// TextAt266Len2; an overseas entry is a two-character market prefix and an item code.
+		/// Loading one side first clears that side's flags.
+		/// </summary>
+		public static void GetAddItem(string mode)
+		{
+			string strKey;
+			bool blnJp;
+			if (mode == StringTable.BlobText140())
+			{
+				strKey = StringTable.ItemSettingKey();
+				blnJp = true;
+			}
+			else if (mode == StringTable.Segment60Len6())
+			{
+				strKey = StringTable.ChoiceSettingKey();
+				blnJp = false;
+			}
+			else if (mode.StartsWith(StringTable.GetTextAt578Len6(), StringComparison.Ordinal))
+			{
+				strKey = StringTable.GetTextAt4634Len26() + Strings.Mid(mode, StringTable.GetTextAt578Len6().Length + 1) + StringTable.GetTextAt6034Len24();
+				blnJp = true;
+			}
+			else
+			{
+				strKey = StringTable.GetTextAt4634Len26() + Strings.Mid(mode, StringTable.GetTextAt60Len8().Length + 1) + StringTable.GetTextAt53278Len26();
+				blnJp = false;
+			}
+
+			string[] strItems = m_cIni.GetIniString(StringTable.TextAt53106Len12(), strKey, null).Split(new[] { StringTable.TextAt266Len2() }, StringSplitOptions.RemoveEmptyEntries);
+			string[] strSeq = new string[Math.Max(strItems.Length, 78) + 1];
+			for (int i = 0; i < strSeq.Length; i++)
+			{
+				strSeq[i] = (i >= 1 && i <= strItems.Length) ? strItems[i - 1] : "";
+			}
+
+			if (blnJp)
+			{
+				string[,] jpItems = GetJpItemTable();
+				for (int row = 0; row < jpItems.GetLength(0); row++)
+				{
+					SetAddItemFlag("Jp", jpItems[row, 1], false);
+				}
+				foreach (string strItem in strItems)
+				{
+					for (int row = 0; row < jpItems.GetLength(0); row++)
+					{
+						if (strItem == jpItems[row, 0])
+						{
+							SetAddItemFlag("Jp", jpItems[row, 1], true);
+							break;
+						}
+					}
+				}
+				AddItem_Jp_Seq = strSeq;
+			}
+			else
+			{
+				string[,] wldItems = GetWldItemTable();
+				string[,] markets = GetMarketTable();
+				for (int mk = 0; mk < markets.GetLength(0); mk++)
+				{
+					for (int row = 0; row < wldItems.GetLength(0); row++)
+					{
+						SetAddItemFlag(markets[mk, 1], wldItems[row, 1], false);
+					}
+				}
+				foreach (string strItem in strItems)
+				{
+					string strMarket = Strings.Mid(strItem, 1, 2);
+					string strCode = Strings.Mid(strItem, 3);
+					for (int mk = 0; mk < markets.GetLength(0); mk++)
+					{
+						if (strMarket != markets[mk, 0])
+						{
+							continue;
+						}
+						for (int row = 0; row < wldItems.GetLength(0); row++)
+						{
+							if (strCode == wldItems[row, 0])
+							{
+								SetAddItemFlag(markets[mk, 1], wldItems[row, 1], true);
+								break;
+							}
+						}
+						break;
+					}
+				}
+				AddItem_Wld_Seq = strSeq;
+				MaxIndex = strItems.Length;
+			}
+		}
+
+		/// <summary>
+		/// Sets the flag AddItem_{market}_{item} ("Jp", "US", ...). A market without that item
+		/// (LinkMnrate outside US, AmazonClosingFee in CN and the like) has no such flag and is
+		/// passed over.
+		/// </summary>
+		private static void SetAddItemFlag(string market, string item, bool value)
+		{
+			System.Reflection.FieldInfo field = typeof(common).GetField("AddItem_" + market + "_" + item);
+			if (field != null)
+			{
+				field.SetValue(null, value);
+			}
+		}
+
+		/// <summary>
+		/// Japan item codes in the order of FormItemSetting's output setting table, with the flag
+		/// each one sets. The code ReadStringAt76528Len8 (the row between CartWinnerShipping and
+		/// lowest_jisya_Price) has no Japan flag and is left out.
+		/// </summary>
+		private static string[,] GetJpItemTable()
+		{
+			return new string[,]
+			{
+				{ StringTable.BlobText142(), "NumberOfSellers" },
+				{ StringTable.BlobText143(), "Price" },
+				{ StringTable.BlobText144(), "Shipping" },
+				{ StringTable.BlobText145(), "ProductName" },
+				{ StringTable.BlobText146(), "ManufactName" },
+				{ StringTable.BlobText147(), "ManufactModel" },
+				{ StringTable.BlobText148(), "BrandName" },
+				{ StringTable.BlobText149(), "Thumbnail" },
+				{ StringTable.BlobText150(), "Photo1" },
+				{ StringTable.BlobText151(), "Platform" },
+				{ StringTable.BlobText152(), "CartPrice" },
+				{ StringTable.BlobText153(), "CartShipping" },
+				{ StringTable.BlobText154(), "PackageQuantity" },
+				{ StringTable.BlobText155(), "size_Weight" },
+				{ StringTable.BlobText156(), "size_Height" },
+				{ StringTable.BlobText157(), "size_Length" },
+				{ StringTable.BlobText158(), "size_Width" },
+				{ StringTable.BlobText159(), "ReleaseDate" },
+				{ StringTable.BlobText160(), "ListPrice" },
+				{ StringTable.BlobText161(), "RegionCode" },
+				{ StringTable.BlobText162(), "AdultFlag" },
+				{ StringTable.BlobText163(), "CartGetFlag" },
+				{ StringTable.BlobText164(), "NumberOfSellers_MER" },
+				{ StringTable.BlobText165(), "NumberOfSellers_FBA" },
+				{ StringTable.BlobText166(), "CartWinnerShipping" },
+				{ StringTable.BlobText167(), "lowest_jisya_Price" },
+				{ StringTable.BlobText168(), "lowest_jisya_Shipping" },
+				{ StringTable.BlobText169(), "lowest_fba_Price" },
+				{ StringTable.BlobText170(), "AmazonCateCommRate" },
+				{ StringTable.BlobText171(), "AmazonFBAComm" },
+				{ StringTable.BlobText172(), "NumOfCartPossi_MER" },
+				{ StringTable.BlobText173(), "NumOfCartPossi_FBA" },
+				{ StringTable.BlobText174(), "APT_Price" },
+				{ StringTable.BlobText175(), "APT_Shipping" },
+				{ StringTable.BlobText176(), "APT_APT" },
+				{ StringTable.BlobText177(), "APT_lowest_jisya_Price" },
+				{ StringTable.BlobText178(), "APT_lowest_jisya_Shipping" },
+				{ StringTable.BlobText179(), "APT_lowest_jisya_APT" },
+				{ StringTable.BlobText180(), "APT_lowest_fba_Price" },
+				{ StringTable.BlobText181(), "APT_lowest_fba_APT" },
+				{ StringTable.BlobText182(), "AmazonClosingFee" },
+				{ StringTable.BlobText183(), "Price_2" },
+				{ StringTable.BlobText184(), "Shipping_2" },
+				{ StringTable.BlobText185(), "lowest_jisya_Price_2" },
+				{ StringTable.BlobText186(), "lowest_jisya_Shipping_2" },
+				{ StringTable.BlobText187(), "lowest_fba_Price_2" },
+				{ StringTable.BlobText188(), "Price_3" },
+				{ StringTable.BlobText189(), "Shipping_3" },
+				{ StringTable.BlobText190(), "lowest_jisya_Price_3" },
+				{ StringTable.BlobText191(), "lowest_jisya_Shipping_3" },
+				{ StringTable.BlobText192(), "lowest_fba_Price_3" },
+				{ StringTable.BlobText193(), "Rank_TOP_ID" },
+				{ StringTable.BlobText194(), "Rank_TOP_Name" },
+				{ StringTable.BlobText195(), "Rank_TOP_Rank" },
+				{ StringTable.BlobText196(), "Rank_BTM_ID" },
+				{ StringTable.BlobText197(), "Rank_BTM_Name" },
+				{ StringTable.BlobText198(), "Rank_BTM_Rank" },
+				{ StringTable.BlobText199(), "ProductGroup" },
+				{ StringTable.BlobText200(), "MyPrice" },
+				{ StringTable.BlobText201(), "MyShipping" },
+				{ StringTable.BlobText202(), "MyFilfiment" },
+				{ StringTable.BlobText203(), "MyCondition" },
+				{ StringTable.BlobText204(), "MySubconditon" },
+				{ StringTable.BlobText205(), "CatalogExistence" },
+				{ StringTable.BlobText206(), "VariationInfo" },
+				{ StringTable.BlobText207(), "VariationSize" },
+				{ StringTable.BlobText208(), "VariationColor" }
+			};
+		}
+
+		/// <summary>
+		/// Overseas item codes (the part after the market prefix) in the order of FormItemSetting's
+		/// choice table, with the flag each one sets in the market's AddItem_* set.
+		/// </summary>
+		private static string[,] GetWldItemTable()
+		{
+			return new string[,]
+			{
+				{ StringTable.DecodeText104Len2(), "NumberOfSellers" },
+				{ StringTable.DecodeText560Len2(), "Price" },
+				{ StringTable.DecodeText6Len2(), "Shipping" },
+				{ StringTable.DecodeText152Len2(), "AdultFlag" },
+				{ StringTable.DecodeText108Len2(), "ProductName" },
+				{ StringTable.DecodeText570Len2(), "ManufactName" },
+				{ StringTable.DecodeText436Len2(), "ManufactModel" },
+				{ StringTable.DecodeText4374Len4(), "BrandName" },
+				{ StringTable.DecodeText4198Len4(), "Thumbnail" },
+				{ StringTable.DecodeText4128Len4(), "Photo1" },
+				{ StringTable.DecodeText3254Len4(), "CartPrice" },
+				{ StringTable.DecodeText3898Len4(), "CartShipping" },
+				{ StringTable.DecodeText3250Len4(), "PackageQuantity" },
+				{ StringTable.DecodeText3740Len4(), "size_Weight" },
+				{ StringTable.DecodeText560Len4(), "size_Height" },
+				{ StringTable.DecodeText3572Len4(), "size_Length" },
+				{ StringTable.Segment3264Len4(), "size_Width" },
+				{ StringTable.Segment3174Len4(), "ReleaseDate" },
+				{ StringTable.Segment3006Len4(), "ListPrice" },
+				{ StringTable.Segment2752Len4(), "CartGetFlag" },
+				{ StringTable.Segment2620Len4(), "NumberOfSellers_MER" },
+				{ StringTable.Segment2508Len4(), "NumberOfSellers_FBA" },
+				{ StringTable.Segment2326Len4(), "CartWinnerShipping" },
+				{ StringTable.Segment3102Len4(), "LinkMnrate" },
+				{ StringTable.Segment2194Len4(), "lowest_jisya_Price" },
+				{ StringTable.Segment2140Len4(), "lowest_jisya_Shipping" },
+				{ StringTable.Segment2116Len4(), "lowest_fba_Price" },
+				{ StringTable.Segment5250Len4(), "AmazonCateCommRate" },
+				{ StringTable.Segment1868Len4(), "AmazonFBAComm" },
+				{ StringTable.Segment1680Len4(), "NumOfCartPossi_MER" },
+				{ StringTable.Segment1520Len4(), "NumOfCartPossi_FBA" },
+				{ StringTable.Segment1504Len4(), "Platform" },
+				{ StringTable.Segment7926Len4(), "AmazonClosingFee" },
+				{ StringTable.Segment1206Len4(), "Price_2" },
+				{ StringTable.Segment572Len4(), "Shipping_2" },
+				{ StringTable.Segment934Len4(), "lowest_jisya_Price_2" },
+				{ StringTable.Segment894Len4(), "lowest_jisya_Shipping_2" },
+				{ StringTable.Segment768Len4(), "lowest_fba_Price_2" },
+				{ StringTable.Segment106Len4(), "Price_3" },
+				{ StringTable.Segment568Len4(), "Shipping_3" },
+				{ StringTable.Segment434Len4(), "lowest_jisya_Price_3" },
+				{ StringTable.Segment308Len4(), "lowest_jisya_Shipping_3" },
+				{ StringTable.Segment152Len4(), "lowest_fba_Price_3" },
+				{ StringTable.Segment1272Len4(), "Rank_TOP_ID" },
+				{ StringTable.DecodeText936Len2(), "Rank_TOP_Name" },
+				{ StringTable.DecodeText106Len2(), "Rank_TOP_Rank" },
+				{ StringTable.Segment260Len4(), "Rank_BTM_ID" },
+				{ StringTable.Segment1198Len4(), "Rank_BTM_Name" },
+				{ StringTable.Segment6070Len4(), "Rank_BTM_Rank" },
+				{ StringTable.Segment838Len4(), "ProductGroup" },
+				{ StringTable.Segment672Len4(), "MyPrice" },
+				{ StringTable.Segment2264Len4(), "MyShipping" },
+				{ StringTable.Segment4602Len4(), "MyFilfiment" },
+				{ StringTable.Segment5556Len4(), "MyCondition" },
+				{ StringTable.Segment11936Len4(), "MySubconditon" },
+				{ StringTable.Segment11772Len4(), "CatalogExistence" },
+				{ StringTable.Segment5270Len4(), "VariationInfo" },
+				{ StringTable.Segment5242Len4(), "VariationSize" },
+				{ StringTable.Segment5084Len4(), "VariationColor" }
+			};
+		}
+
+		/// <summary>
+		/// The two-character market prefixes of the overseas list, with the market part of the
+		/// AddItem_* flag names.
+		/// </summary>
+		private static string[,] GetMarketTable()
+		{
+			return new string[,]
+			{
+				{ StringTable.TextAt1168Len4(), "US" },
+				{ StringTable.TextAt0Len4(), "UK" },
+				{ StringTable.TextAt2982Len4(), "DE" },
+				{ StringTable.TextAt318Len4(), "FR" },
+				{ StringTable.TextAt556Len4(), "CA" },
+				{ StringTable.TextAt396Len4(), "IT" },
+				{ StringTable.TextAt514Len4(), "ES" },
+				{ StringTable.TextAt148Len4(), "MX" },
+				{ StringTable.TextAt2206Len4(), "CN" },
+				{ StringTable.TextAt1524Len4(), "AU" },
+				{ StringTable.TextAt4906Len4(), "PL" },
+				{ StringTable.TextAt676Len4(), "SE" },
+				{ StringTable.TextAt372Len4(), "NL" }
+			};
+		}
+
+		//禁則文字チェック
+		/// <summary>
+		/// True when the text holds none of the characters that a name stored in the INI file,
+		/// in an SQL text or in a file name cannot carry.
+		/// </summary>
+		public static bool CHK_Character_Prohibition(string strText)
+		{
+			return strText.IndexOfAny(new[] { '\\', '/', ':', '*', '?', '"', '<', '>', '|', '\'', ',' }) < 0;
+		}
+
+		//数値チェック
+		/// <summary>
+		/// True when the text reads as a decimal number.
+		/// </summary>
+		public static bool CHK_IsNumeric_Decimal(string strText)
+		{
+			decimal value;
+			return decimal.TryParse(strText, out value);
+		}
+
+		//小数点以下桁数チェック
+		/// <summary>
+		/// True when the number has at most two digits after the decimal point. Callers check
+		/// CHK_IsNumeric_Decimal first.
+		/// </summary>
+		public static bool CHK_Decimal(string strText)
+		{
+			decimal value = decimal.Parse(strText);
+			return decimal.Round(value, 2) == value;
+		}
+
+		//URLエンコード
+		/// <summary>
+		/// The text escaped for a request URL (SKUs passed to the pricing API).
+		/// </summary>
+		public static string CHK_Encode(string strText)
+		{
+			return Uri.EscapeDataString(strText);
+		}
+
+		//ランダム文字列の生成
+		/// <summary>
+		/// A random string of the given length of ASCII letters and digits.
+		/// </summary>
+		public static string GeneratePassword(int length)
+		{
+			const string chars = "ABCDEFGHIJKLMNOPQRSTUVWXYZabcdefghijklmnopqrstuvwxyz0123456789";
+			byte[] bytes = new byte[length];
+			using (var rng = new RNGCryptoServiceProvider())
+			{
+				rng.GetBytes(bytes);
+			}
+			var sb = new StringBuilder(length);
+			foreach (byte b in bytes)
+			{
+				sb.Append(chars[b % chars.Length]);
+			}
+			return sb.ToString();
+		}
+
+		//文字列の暗号化
+		/// <summary>
+		/// Encrypts the text (UTF-8) with AES under a key and IV derived from the key string, and
+		/// returns the cipher bytes as Base64. DecryptString reverses it.
+		/// </summary>
+		public static string EncryptString(string sourceString, string password)
+		{
+			using (Aes aes = CreateAes(password))
+			using (ICryptoTransform encryptor = aes.CreateEncryptor())
+			{
+				byte[] strBytes = Encoding.UTF8.GetBytes(sourceString);
+				byte[] encBytes = encryptor.TransformFinalBlock(strBytes, 0, strBytes.Length);
+				return Convert.ToBase64String(encBytes);
+			}
+		}
+
+		//文字列の復号化
+		/// <summary>
+		/// Decrypts a Base64 text made by EncryptString under the same key string.
+		/// </summary>
+		public static string DecryptString(string sourceString, string password)
+		{
+			using (Aes aes = CreateAes(password))
+			using (ICryptoTransform decryptor = aes.CreateDecryptor())
+			{
+				byte[] strBytes = Convert.FromBase64String(sourceString);
+				byte[] decBytes = decryptor.TransformFinalBlock(strBytes, 0, strBytes.Length);
+				return Encoding.UTF8.GetString(decBytes);
+			}
+		}
+
+		/// <summary>
+		/// AES with its key and IV derived from the key string (PBKDF2, the salt being the
+		/// SHA-256 of the key string).
+		/// </summary>
+		private static Aes CreateAes(string password)
+		{
+			byte[] salt;
+			using (SHA256 sha = SHA256.Create())
+			{
+				salt = sha.ComputeHash(Encoding.UTF8.GetBytes(password));
+			}
+			Aes aes = Aes.Create();
+			using (var deriveBytes = new Rfc2898DeriveBytes(password, salt, 1000))
+			{
+				aes.Key = deriveBytes.GetBytes(aes.KeySize / 8);
+				aes.IV = deriveBytes.GetBytes(aes.BlockSize / 8);
+			}
+			return aes;
+		}
+
+		//.NET Frameworkのバージョン確認
+		/// <summary>
+		/// The installed .NET Framework 4.5 or later, read from the Release value under
+		/// HKLM\SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full and given as the version
+		/// digits times 1000 (4.8 gives 48000, 4.7.2 gives 47200). 0 when nothing is recorded.
+		/// </summary>
+		public static int CheckDotNetVersion()
+		{
+			using (RegistryKey ndpKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
+			{
+				if (ndpKey == null || ndpKey.GetValue("Release") == null)
+				{
+					return 0;
+				}
+				int releaseKey = Convert.ToInt32(ndpKey.GetValue("Release"));
+				if (releaseKey >= 533320) return 48100;
+				if (releaseKey >= 528040) return 48000;
+				if (releaseKey >= 461808) return 47200;
+				if (releaseKey >= 461308) return 47100;
+				if (releaseKey >= 460798) return 47000;
+				if (releaseKey >= 394802) return 46200;
+				if (releaseKey >= 394254) return 46100;
+				if (releaseKey >= 393295) return 46000;
+				if (releaseKey >= 379893) return 45200;
+				if (releaseKey >= 378675) return 45100;
+				if (releaseKey >= 378389) return 45000;
+				return 0;
+			}
+		}
     }
 }
