@@ -53,11 +53,6 @@ namespace GARROZO
 		public static bool rePriceContinuous;
 
 		/// <summary>
-		/// The input list of the Japan export (RunExport).
-		/// </summary>
-		public static csv_aacData[] csv_aacData;
-
-		/// <summary>
 		/// Receive times for the speed graph, one slot per point the graph draws (21 points at
 		/// 7.4 px in GraphBox), dataRecvTimePt being the next slot. dataRecvTimeFunc keeps the
 		/// same slots per fetch function.
