@@ -11,7 +11,7 @@ namespace GARROZO
 
     public partial class CompetitivePricingService
     {
-        private sealed partial class OfferScanState
+        private sealed class OfferScanState
         {
             /// <summary>
             /// Scans offers for each ASIN in this.asins and writes its results into the shared
@@ -802,9 +802,7 @@ namespace GARROZO
                     this.index--;
                 }
             }
-        }
-        private sealed partial class OfferBatchState
-        {
+
             public List<string> asins;
 
             public AmazonConnection amazonConnection;
@@ -826,7 +824,12 @@ namespace GARROZO
 
             public GARROZO _form;
 
-            public OfferBatchState()
+            /// <summary>
+            /// The condition whose offers ProcessOffers requests for every ASIN.
+            /// </summary>
+            public Constants.ItemCondition itemCond;
+
+            public OfferScanState()
             {
 
             }
