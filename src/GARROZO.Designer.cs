@@ -125,10 +125,14 @@ namespace GARROZO
 
 			GetLatestVersion();
 
+			var num2 = GraphBox.ClientRectangle.Width;
+			var num3 = GraphBox.ClientRectangle.Height;
+			GraphBox.Image = new Bitmap(num2, num3);
+
 			if (common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText22964Len20(), null) != StringTable.DecodeText30284Len8())
 			{
-				ActivationPanel.Left = 2;
-				ActivationPanel.Top = 2;
+				// Mono does not lay out a hidden anchored panel when the window is resized, so it is sized here.
+				ActivationPanel.SetBounds(2, 2, ClientSize.Width - 4, ClientSize.Height - 4);
 				ActivationPanel.Visible = true;
 				Button6.Visible = true;
 				Button7.Text = StringTable.θ();
@@ -136,9 +140,6 @@ namespace GARROZO
 				return;
 			}
 
-			var num2 = GraphBox.ClientRectangle.Width;
-			var num3 = GraphBox.ClientRectangle.Height;
-			GraphBox.Image = new Bitmap(num2, num3);
 			Condition_Select(true);
 			if (!common.batMODE)
 			{

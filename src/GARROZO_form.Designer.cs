@@ -74,8 +74,8 @@ namespace GARROZO
 
 		private void OnOpenMenuClick(object sender, EventArgs e)
 		{
-			ActivationPanel.Left = 2;
-			ActivationPanel.Top = 2;
+			// Mono does not lay out a hidden anchored panel when the window is resized, so it is sized here.
+			ActivationPanel.SetBounds(2, 2, ClientSize.Width - 4, ClientSize.Height - 4);
 			ActivationPanel.Visible = true;
 			Button6.Visible = false;
 			Button7.Text = StringTable.TextAt312Len6();

@@ -54,6 +54,8 @@ namespace GARROZO.Tests
                     Button button = Controls(dialog).OfType<Button>().FirstOrDefault(b => b.DialogResult == answer);
                     if (button != null)
                         button.PerformClick();
+                    else if (dialog.GetType().Name == "MessageBoxForm")
+                        dialog.DialogResult = answer; // Mono's message box gives only its Cancel button a DialogResult
                     else
                         dialog.Close();
                 }
