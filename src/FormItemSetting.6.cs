@@ -575,36 +575,34 @@ namespace GARROZO
                     // distinct in one list.
                     switch ((Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 3) ?? ""))
                     {
-                        case var case96 when case96 == "1":
+                        case var case96 when case96 == Localization.StringTable.DecodeText104Len2():
                             {
-                                // Codes "1", "2", "3", "7", "8" and "9" are compared as literal
-                                // strings, while the other codes come from the string table. The
-                                // order of the cases matters only if two of them return the same
-                                // text.
+                                // The order of the cases matters only if two of them return the
+                                // same text.
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment942Len10());
                                 break;
                             }
-                        case var case97 when case97 == "2":
+                        case var case97 when case97 == Localization.StringTable.DecodeText560Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment322Len8());
                                 break;
                             }
-                        case var case98 when case98 == "3":
+                        case var case98 when case98 == Localization.StringTable.DecodeText6Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment610Len12());
                                 break;
                             }
-                        case var case99 when case99 == "7":
+                        case var case99 when case99 == Localization.StringTable.DecodeText108Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment23224Len8());
                                 break;
                             }
-                        case var case100 when case100 == "8":
+                        case var case100 when case100 == Localization.StringTable.DecodeText570Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment20694Len10());
                                 break;
                             }
-                        case var case101 when case101 == "9":
+                        case var case101 when case101 == Localization.StringTable.DecodeText436Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment1528Len12());
                                 break;
@@ -894,17 +892,16 @@ namespace GARROZO
                     }
 
                     // This second switch runs for every entry, whether or not the first one
-                    // matched, and it only handles codes "4" and "5". If a getter in the first
-                    // switch ever returned "4" or "5", that entry would add two items.
+                    // matched, and it only handles the codes DecodeText936Len2 and DecodeText106Len2.
                     switch ((Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 3) ?? ""))
                     {
-                        case var case94 when case94 == "4":
+                        case var case94 when case94 == Localization.StringTable.DecodeText936Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment14402Len18());
                                 break;
                             }
 
-                        case var case95 when case95 == "5":
+                        case var case95 when case95 == Localization.StringTable.DecodeText106Len2():
                             {
                                 PrimaryChoiceList.Items.Add(Strings.Mid(common.AddItem_Wld_Seq[i].ToString(), 1, 2) + Localization.StringTable.Segment798Len30());
                                 break;

@@ -62,12 +62,13 @@ namespace GARROZO
 		}
 
 		/// <summary>
-		/// Appends the labels to the shared list in a fixed order, so each label's position in the
-		/// list depends on where it sits here. The list is not cleared, so every call adds another
-		/// full copy after whatever is already there.
+		/// Fills the shared list with the labels in a fixed order, so each label's position in the
+		/// list depends on where it sits here. The list is cleared first, so a dialog opened again
+		/// holds one copy of each label.
 		/// </summary>
 		private void PopulateItemNames()
 		{
+			ItemName_JP.Clear();
 			ItemName_JP.Add(StringTable.TextAt324Len6());
 			ItemName_JP.Add(StringTable.BlobText210());
 			ItemName_JP.Add(StringTable.BlobText213());

@@ -575,49 +575,49 @@ namespace GARROZO
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText2406Len64(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton73.Checked == true)
+				if (RadioButton88.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1804Len60(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton75.Checked == true)
+				else if (RadioButton90.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1804Len60(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton74.Checked == true)
+				else if (RadioButton89.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1804Len60(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton72.Checked == true)
+				else if (RadioButton87.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1804Len60(), Localization.StringTable.DecodeText936Len2());
 				}
 
-				if (RadioButton70.Checked == true)
+				if (RadioButton85.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1000Len80(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton71.Checked == true)
+				else if (RadioButton86.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1000Len80(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton69.Checked == true)
+				else if (RadioButton84.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText1000Len80(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton78.Checked == true)
+				if (RadioButton82.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText32Len62(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton79.Checked == true)
+				else if (RadioButton83.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText32Len62(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton77.Checked == true)
+				else if (RadioButton81.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText32Len62(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton76.Checked == true)
+				else if (RadioButton80.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText32Len62(), Localization.StringTable.DecodeText936Len2());
 				}
@@ -635,49 +635,49 @@ namespace GARROZO
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText85192Len72(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton42.Checked == true)
+				if (RadioButton73.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83914Len60(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton44.Checked == true)
+				else if (RadioButton75.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83914Len60(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton43.Checked == true)
+				else if (RadioButton74.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83914Len60(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton41.Checked == true)
+				else if (RadioButton72.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83914Len60(), Localization.StringTable.DecodeText936Len2());
 				}
 
-				if (RadioButton39.Checked == true)
+				if (RadioButton70.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83380Len80(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton40.Checked == true)
+				else if (RadioButton71.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83380Len80(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton38.Checked == true)
+				else if (RadioButton69.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText83380Len80(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton47.Checked == true)
+				if (RadioButton78.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText82472Len62(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton48.Checked == true)
+				else if (RadioButton79.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText82472Len62(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton46.Checked == true)
+				else if (RadioButton77.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText82472Len62(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton45.Checked == true)
+				else if (RadioButton76.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText82472Len62(), Localization.StringTable.DecodeText936Len2());
 				}
@@ -844,49 +844,49 @@ namespace GARROZO
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText74560Len66(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton73.Checked == true)
+				if (RadioButton88.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73818Len62(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton75.Checked == true)
+				else if (RadioButton90.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73818Len62(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton74.Checked == true)
+				else if (RadioButton89.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73818Len62(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton72.Checked == true)
+				else if (RadioButton87.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73818Len62(), Localization.StringTable.DecodeText936Len2());
 				}
 
-				if (RadioButton70.Checked == true)
+				if (RadioButton85.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73206Len82(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton71.Checked == true)
+				else if (RadioButton86.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73206Len82(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton69.Checked == true)
+				else if (RadioButton84.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText73206Len82(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton78.Checked == true)
+				if (RadioButton82.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText72434Len64(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton79.Checked == true)
+				else if (RadioButton83.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText72434Len64(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton77.Checked == true)
+				else if (RadioButton81.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText72434Len64(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton76.Checked == true)
+				else if (RadioButton80.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText72434Len64(), Localization.StringTable.DecodeText936Len2());
 				}
@@ -904,49 +904,49 @@ namespace GARROZO
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText71806Len74(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton42.Checked == true)
+				if (RadioButton73.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70968Len62(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton44.Checked == true)
+				else if (RadioButton75.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70968Len62(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton43.Checked == true)
+				else if (RadioButton74.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70968Len62(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton41.Checked == true)
+				else if (RadioButton72.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70968Len62(), Localization.StringTable.DecodeText936Len2());
 				}
 
-				if (RadioButton39.Checked == true)
+				if (RadioButton70.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70270Len82(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton40.Checked == true)
+				else if (RadioButton71.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70270Len82(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton38.Checked == true)
+				else if (RadioButton69.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText70270Len82(), Localization.StringTable.DecodeText6Len2());
 				}
 
-				if (RadioButton47.Checked == true)
+				if (RadioButton78.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText69770Len64(), Localization.StringTable.DecodeText104Len2());
 				}
-				else if (RadioButton48.Checked == true)
+				else if (RadioButton79.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText69770Len64(), Localization.StringTable.DecodeText560Len2());
 				}
-				else if (RadioButton46.Checked == true)
+				else if (RadioButton77.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText69770Len64(), Localization.StringTable.DecodeText6Len2());
 				}
-				else if (RadioButton45.Checked == true)
+				else if (RadioButton76.Checked == true)
 				{
 					common.m_cIni.SetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText69770Len64(), Localization.StringTable.DecodeText936Len2());
 				}

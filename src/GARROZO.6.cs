@@ -44,8 +44,7 @@ namespace GARROZO
             // CompareString treats a null string as equal to an empty one, so a null result
             // matches no option instead of throwing. With the third argument false the comparison
             // is binary, so case and width must match exactly, and a result of zero means equal.
-            // This group has ten options, and the button numbers run downward against the value
-            // order.
+            // This group has thirteen options, the same as SaveSettings writes.
             if (Operators.CompareString(common.m_cIni.GetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText28330Len18(), null), Localization.StringTable.TextAt1776Len4(), false) == 0)
             {
                 // Setting Checked to true on a RadioButton with AutoCheck on clears the other
@@ -89,6 +88,18 @@ namespace GARROZO
             else if (Operators.CompareString(common.m_cIni.GetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText28330Len18(), null), Localization.StringTable.TextAt1524Len4(), false) == 0)
             {
                 RadioButton109.Checked = true;
+            }
+            else if (Operators.CompareString(common.m_cIni.GetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText28330Len18(), null), Localization.StringTable.TextAt4906Len4(), false) == 0)
+            {
+                RadioButton110.Checked = true;
+            }
+            else if (Operators.CompareString(common.m_cIni.GetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText28330Len18(), null), Localization.StringTable.TextAt676Len4(), false) == 0)
+            {
+                RadioButton111.Checked = true;
+            }
+            else if (Operators.CompareString(common.m_cIni.GetIniString(Localization.StringTable.TextAt53106Len12(), Localization.StringTable.DecodeText28330Len18(), null), Localization.StringTable.TextAt372Len4(), false) == 0)
+            {
+                RadioButton112.Checked = true;
             }
             // CheckBox1 is set in both directions, so any stored value other than exactly
             // DecodeText30284Len8() clears it. That includes a difference in case or surrounding
