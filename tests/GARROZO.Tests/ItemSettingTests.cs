@@ -173,22 +173,22 @@ namespace GARROZO.Tests
                 Assert.Equal(4, overseas.Count);
                 var dialogs = new List<Form>();
                 name.Text = "";
-                ModeTests.Press(() => Click(d, "searchButton"), DialogResult.OK, dialogs);
+                Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK, dialogs);
                 name.Text = "a/b";
-                ModeTests.Press(() => Click(d, "searchButton"), DialogResult.OK, dialogs);
+                Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK, dialogs);
                 Assert.Equal(2, dialogs.Count);
                 Assert.Equal("", Ini(StringTable.GetTextAt58338Len32()));
 
                 // The first preset is written under whole-key texts (see the report).
                 name.Text = "First";
-                ModeTests.Press(() => Click(d, "searchButton"), DialogResult.OK);
+                Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK);
                 Assert.Equal(StringTable.DecodeText336Len2(), Ini(StringTable.GetTextAt58338Len32()));
                 Assert.Equal("First", Ini(StringTable.GetTextAt11446Len40()));
 
                 List(d, "LeftSourceListBox").SelectedItem = StringTable.TextAt324Len6();
                 Click(d, "leftAddButton");
                 name.Text = "Second";
-                ModeTests.Press(() => Click(d, "searchButton"), DialogResult.OK);
+                Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK);
                 Assert.Contains("Second", presets.Items.Cast<string>());
 
                 // Loading the preset refills the emptied lists.
@@ -200,7 +200,7 @@ namespace GARROZO.Tests
 
                 dialogs.Clear();
                 name.Text = "Second";
-                ModeTests.Press(() => Click(d, "fourthButton"), DialogResult.OK, dialogs);
+                Ui.Answer(() => Click(d, "fourthButton"), DialogResult.OK, dialogs);
                 Assert.Equal(2, dialogs.Count);
                 Assert.DoesNotContain("Second", presets.Items.Cast<string>());
                 Assert.Equal("", Ini(StringTable.GetTextAt4634Len26() + StringTable.DecodeText336Len2() + StringTable.GetTextAt11474Len12()));

@@ -23,34 +23,6 @@ namespace GARROZO.Tests
             return form;
         }
 
-        /// <summary>
-        /// Like Ui.Answer, but gives every modal dialog the answer itself: Mono's message boxes
-        /// have no button carrying a DialogResult, and closing one answers Cancel.
-        /// </summary>
-        internal static void Press(System.Action action, DialogResult answer, List<Form> dialogs = null)
-        {
-            var own = Application.OpenForms.Cast<Form>().ToList();
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal && !own.Contains(f)).ToList())
-                {
-                    own.Add(dialog);
-                    dialogs?.Add(dialog);
-                    dialog.DialogResult = answer;
-                }
-            };
-            timer.Start();
-            try
-            {
-                action();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-        }
-
         internal static void Menu(GARROZO form, string name, List<Form> dialogs = null) =>
             Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, name).PerformClick(), DialogResult.OK, dialogs);
 
@@ -148,7 +120,7 @@ namespace GARROZO.Tests
             Menu(form, "MenuItem16");
             Menu(form, "MenuItem9");
             Assert.Equal(chosen, Checked(used));
-            Press(() => form.Close(), DialogResult.OK);
+            Ui.Answer(() => form.Close(), DialogResult.OK);
             Assert.True(form.IsDisposed);
             common.ModeCondition = "";
             form = Ui.Start();
