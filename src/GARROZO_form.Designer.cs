@@ -20,7 +20,7 @@ namespace GARROZO
 
 		private void OnAsinsFileDrop(object sender, DragEventArgs e)
 		{
-			txtAsins.Text = Conversions.ToString(e.Data.GetData(DataFormats.FileDrop));
+			txtAsins.Text = ((string[])e.Data.GetData(DataFormats.FileDrop))[0];
 		}
 
 		private void OnPriceCsvDragEnter(object sender, DragEventArgs e)
@@ -31,7 +31,7 @@ namespace GARROZO
 
 		private void OnPriceCsvFileDrop(object sender, DragEventArgs e)
 		{
-			txt価格改定用CSV.Text = Conversions.ToString(e.Data.GetData(DataFormats.FileDrop));
+			txt価格改定用CSV.Text = ((string[])e.Data.GetData(DataFormats.FileDrop))[0];
 		}
 
 		private void OnExitClick(object sender, EventArgs e)
