@@ -4016,7 +4016,7 @@ namespace GARROZO
 			ElapsedLabel.TabIndex = 325;
 			ElapsedLabel.Text = StringTable.TextAt309Len2();
 			AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
-			AutoScaleMode = AutoScaleMode.Font;
+			AutoScaleMode = AutoScaleMode.None;
 			BackColor = SystemColors.Control;
 			BackgroundImage = (Image)componentResourceManager.GetObject(StringTable.TextAt18482Len42());
 			ClientSize = new System.Drawing.Size(1431, 726);

@@ -30,11 +30,12 @@ namespace GARROZO.Tests
 
         private static void Choosers()
         {
-            GARROZO form = Session.FirstStart();
+            GARROZO form = Ui.FirstStart();
             string folder = Session.TempFolder();
             string file = Path.Combine(folder, "asins.csv");
             File.WriteAllText(file, "B000000001\n");
 
+            Assert.True(Ui.InWindow(form, Ui.Get<Button>(form, "Button3")));
             Session.ChooseFolder(() => Ui.Get<Button>(form, "Button3").PerformClick(), folder);
             Assert.Equal(folder, Ui.Get<TextBox>(form, "OutputFolderBox").Text);
             Assert.Equal(folder, common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.TextAt29242Len46()));
@@ -58,7 +59,7 @@ namespace GARROZO.Tests
 
         private static void Export()
         {
-            GARROZO form = Session.FirstStart();
+            GARROZO form = Ui.FirstStart();
             Session.RePricingMode(form);
             string folder = Session.TempFolder();
             var grid = Ui.Get<DataGridView>(form, "DataGridView1");
@@ -79,7 +80,7 @@ namespace GARROZO.Tests
         private static void Schedule()
         {
             var dialogs = new List<Form>();
-            GARROZO form = Session.FirstStart();
+            GARROZO form = Ui.FirstStart();
             var start = Ui.Get<Button>(form, "Button10");
             var value = Ui.Get<ComboBox>(form, "CmbTimeValue");
             var unit = Ui.Get<ComboBox>(form, "CmbTimeUnit");
@@ -111,7 +112,7 @@ namespace GARROZO.Tests
 
         private static void Drag()
         {
-            GARROZO form = Session.FirstStart();
+            GARROZO form = Ui.FirstStart();
             string[] areas = { "Label2", "Label7", "Panel2", "Panel3", "Panel4", "Panel9", "Panel12", "Panel13", "Panel14", "Panel16", "Panel46",
                 "Label25", "Label26", "Label33", "Label34", "Label44", "Label45", "Label49", "Label55", "Label67", "MenuStrip1", "DataGridView1" };
             foreach (Control area in areas.Select(name => Ui.Get<Control>(form, name)).Append(form))
@@ -130,13 +131,6 @@ namespace GARROZO.Tests
     /// <summary>Steps of a user's session that these tests share.</summary>
     internal static class Session
     {
-        /// <summary>A first start, the terms accepted.</summary>
-        public static GARROZO FirstStart()
-        {
-            Ui.FreshStart();
-            return WindowTests.Accepted();
-        }
-
         /// <summary>The re-pricing mode, chosen by the mode menu (from the new-item mode).</summary>
         public static void RePricingMode(GARROZO form)
         {
@@ -154,7 +148,7 @@ namespace GARROZO.Tests
 
         /// <summary>Runs open and chooses the folder in the folder dialog (Mono's own form) that it shows.</summary>
         public static void ChooseFolder(Action open, string folder) =>
-            WindowTests.Use<Form>(open, dialog =>
+            Ui.Use<Form>(open, dialog =>
             {
                 var chooser = (FolderBrowserDialog)dialog.GetType().GetField("owner", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
                 chooser.SelectedPath = folder;

@@ -19,36 +19,9 @@ namespace GARROZO.Tests
         [Fact]
         public void NamedPresetsAreSavedLoadedAndDeleted() => Child.Run<ItemSettingTests>(nameof(Presets));
 
-        /// <summary>
-        /// Opens the dialog from its menu as a user does and runs inside on it while it is shown,
-        /// then closes it.
-        /// </summary>
-        private static void InDialog(GARROZO form, Action<FormItemSetting> inside)
-        {
-            Exception error = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                FormItemSetting dialog = Application.OpenForms.OfType<FormItemSetting>().FirstOrDefault(f => f.Visible);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                try
-                {
-                    inside(dialog);
-                }
-                catch (Exception x)
-                {
-                    error = x;
-                }
-                dialog.Close();
-            };
-            timer.Start();
-            Ui.Get<ToolStripMenuItem>(form, "MenuItem4").PerformClick();
-            timer.Dispose();
-            if (error != null)
-                throw new TargetInvocationException(error);
-        }
+        /// <summary>Opens the dialog from its menu as a user does and runs inside on it while it is shown, then closes it.</summary>
+        private static void InDialog(GARROZO form, Action<FormItemSetting> inside) =>
+            Ui.Use(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem4").PerformClick(), inside);
 
         private static ListBox List(FormItemSetting dialog, string name) => Ui.Get<ListBox>(dialog, name);
 
@@ -63,7 +36,7 @@ namespace GARROZO.Tests
 
         private static void ChooseAndApply()
         {
-            GARROZO form = ModeTests.StartPastTerms();
+            GARROZO form = Ui.FirstStart();
             string price = StringTable.TextAt324Len6(), shipping = StringTable.BlobText210();
             InDialog(form, d =>
             {
@@ -126,7 +99,7 @@ namespace GARROZO.Tests
 
         private static void ListsAndKeys()
         {
-            GARROZO form = ModeTests.StartPastTerms();
+            GARROZO form = Ui.FirstStart();
             // Every overseas item code of one market, as an earlier Apply stores them, newest first.
             var table = (string[,])typeof(common).GetMethod("GetWldItemTable", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             List<string> stored = Enumerable.Range(0, table.GetLength(0)).Reverse().Select(row => StringTable.TextAt1168Len4() + table[row, 0]).ToList();
@@ -162,7 +135,7 @@ namespace GARROZO.Tests
 
         private static void Presets()
         {
-            GARROZO form = ModeTests.StartPastTerms();
+            GARROZO form = Ui.FirstStart();
             string us = StringTable.TextAt1168Len4(), uk = StringTable.TextAt0Len4();
             SetIni(StringTable.ChoiceSettingKey(), new[] { us + StringTable.DecodeText560Len2(), uk + StringTable.DecodeText6Len2(), us + StringTable.DecodeText936Len2(), uk + StringTable.DecodeText4374Len4() });
             InDialog(form, d =>

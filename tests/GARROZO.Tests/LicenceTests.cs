@@ -31,7 +31,7 @@ namespace GARROZO.Tests
             common.m_cIniBackUp.SetIniString(Backup, StringTable.DecodeText69158Len28(), "A1JPSELLER");
             common.m_cIniBackUp.SetIniString(Backup, StringTable.DecodeText69580Len28(), "jp-token");
             var dialogs = new List<Form>();
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             ExportInput(form);
             Ui.Answer(() => Ui.Get<Button>(form, "BtnJp").PerformClick(), DialogResult.OK, dialogs);
             Assert.Equal(new[] { StringTable.Segment23500Len60() }, Texts(dialogs));
@@ -67,7 +67,7 @@ namespace GARROZO.Tests
             Ui.FreshStart();
             GARROZO form = Ui.Start();
             Button decline = Ui.Get<Button>(form, "Button5");
-            Assert.True(form.ClientRectangle.Contains(form.RectangleToClient(decline.RectangleToScreen(decline.ClientRectangle))));
+            Assert.True(Ui.InWindow(form, decline));
             System.Console.WriteLine("declining");
             Ui.Answer(() => decline.PerformClick(), DialogResult.OK);
         }
@@ -78,9 +78,9 @@ namespace GARROZO.Tests
         private static void LicenceDialog()
         {
             Ui.FreshStart();
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             var dialogs = new List<Form>();
-            Use<FormLicense>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem17").PerformClick(), licence =>
+            Ui.Use<FormLicense>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem17").PerformClick(), licence =>
             {
                 Assert.Equal(StringTable.GetTextAt27040Len74(), licence.StatusLabel.Text);
                 Button send = Ui.Get<Button>(licence, "btnRegistLicense");

@@ -14,15 +14,6 @@ namespace GARROZO.Tests
         [Fact]
         public void ConditionSettingsComeBackAfterASwitchAndARestart() => Child.Run<ModeTests>(nameof(SettingsComeBack));
 
-        /// <summary>A start after the terms were accepted, as a user's first start goes on.</summary>
-        internal static GARROZO StartPastTerms()
-        {
-            Ui.FreshStart();
-            GARROZO form = Ui.Start();
-            Ui.Answer(() => Ui.Get<Button>(form, "Button4").PerformClick(), DialogResult.OK);
-            return form;
-        }
-
         internal static void Menu(GARROZO form, string name, List<Form> dialogs = null) =>
             Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, name).PerformClick(), DialogResult.OK, dialogs);
 
@@ -34,7 +25,7 @@ namespace GARROZO.Tests
 
         private static void ModeMenus()
         {
-            GARROZO form = StartPastTerms();
+            GARROZO form = Ui.FirstStart();
             // No mode is chosen yet on this path; the re-pricing menu waits for one.
             Assert.False(Enabled(form, "MenuItem10"));
 
@@ -91,7 +82,7 @@ namespace GARROZO.Tests
 
         private static void SettingsComeBack()
         {
-            GARROZO form = StartPastTerms();
+            GARROZO form = Ui.FirstStart();
             // Each option of each group in turn, the other groups on their first option: what
             // SaveSettings writes, Condition_Select puts back on the same button, whatever the
             // buttons showed in between.

@@ -116,7 +116,7 @@ namespace GARROZO.Tests
         /// <summary>A first start, the re-pricing mode by the mode menu, the editor by its menu.</summary>
         private static GARROZO Open()
         {
-            GARROZO form = Session.FirstStart();
+            GARROZO form = Ui.FirstStart();
             var menu = Ui.Get<ToolStripMenuItem>(form, "MenuItem5");
             Assert.False(menu.Enabled);
             Session.RePricingMode(form);

@@ -30,6 +30,59 @@ namespace GARROZO.Tests
             return form;
         }
 
+        /// <summary>A first start whose terms the user accepts (a later start reads back the settings a closing saves).</summary>
+        public static GARROZO Accepted(List<Form> dialogs = null)
+        {
+            GARROZO form = Ui.Start(dialogs);
+            Ui.Answer(() => Ui.Get<Button>(form, "Button4").PerformClick(), DialogResult.OK, dialogs);
+            return form;
+        }
+
+        /// <summary>Runs open; when a modal dialog of type T shows, runs use on it, then closes it.</summary>
+        public static void Use<T>(Action open, Action<T> use) where T : Form
+        {
+            Exception failure = null;
+            var timer = new Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
+                if (dialog == null)
+                    return;
+                timer.Stop();
+                try
+                {
+                    use(dialog);
+                }
+                catch (Exception ex)
+                {
+                    failure = ex;
+                }
+                dialog.Close();
+            };
+            timer.Start();
+            try
+            {
+                open();
+            }
+            finally
+            {
+                timer.Dispose();
+            }
+            if (failure != null)
+                throw failure;
+        }
+
+        /// <summary>A first start from no settings, the terms accepted.</summary>
+        public static GARROZO FirstStart()
+        {
+            FreshStart();
+            return Accepted();
+        }
+
+        /// <summary>Whether the whole control lies inside the window, where a user can reach it.</summary>
+        public static bool InWindow(Form form, Control control) =>
+            form.ClientRectangle.Contains(form.RectangleToClient(control.RectangleToScreen(control.ClientRectangle)));
+
         /// <summary>Ends the window without its closing confirmation.</summary>
         public static void End(Form form)
         {

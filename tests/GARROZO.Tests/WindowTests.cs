@@ -19,48 +19,6 @@ namespace GARROZO.Tests
         internal static List<string> Texts(List<Form> dialogs) =>
             dialogs.Select(d => Ui.Get<string>(d, "msgbox_text")).ToList();
 
-        /// <summary>A first start whose terms the user accepts (a later start reads back the settings a closing saves).</summary>
-        internal static GARROZO Accepted(List<Form> dialogs = null)
-        {
-            GARROZO form = Ui.Start(dialogs);
-            Ui.Answer(() => Ui.Get<Button>(form, "Button4").PerformClick(), DialogResult.OK, dialogs);
-            return form;
-        }
-
-        /// <summary>Runs open; when a modal dialog of type T shows, runs use on it, then closes it.</summary>
-        internal static void Use<T>(Action open, Action<T> use) where T : Form
-        {
-            Exception failure = null;
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                T dialog = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Modal);
-                if (dialog == null)
-                    return;
-                timer.Stop();
-                try
-                {
-                    use(dialog);
-                }
-                catch (Exception ex)
-                {
-                    failure = ex;
-                }
-                dialog.Close();
-            };
-            timer.Start();
-            try
-            {
-                open();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            if (failure != null)
-                throw failure;
-        }
-
         /// <summary>The dialog's 26 ID and token boxes, each with the common field it stands for (JpMerchantIdBox: jp_merchantId).</summary>
         private static IEnumerable<(TextBox Box, FieldInfo Field)> Boxes(FormSpApi dialog) =>
             typeof(FormSpApi).GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public)
@@ -76,9 +34,9 @@ namespace GARROZO.Tests
             Ui.FreshStart();
             common.m_cIni.SetIniString(Main, StringTable.DecodeText69158Len28(), "A1JPSELLER");
             common.m_cIni.SetIniString(Main, StringTable.DecodeText62656Len28(), "au-token");
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             var dialogs = new List<Form>();
-            Use<FormSpApi>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem18").PerformClick(), ids =>
+            Ui.Use<FormSpApi>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem18").PerformClick(), ids =>
             {
                 Assert.Equal("A1JPSELLER", ids.JpMerchantIdBox.Text);
                 Assert.Equal("au-token", ids.AuTokenBox.Text);
@@ -97,10 +55,10 @@ namespace GARROZO.Tests
         private static void IdKeys()
         {
             Ui.FreshStart();
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             common.Mode = StringTable.DecodeText20374Len6();
             var typed = new List<(string Value, FieldInfo Field)>();
-            Use<FormSpApi>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem18").PerformClick(), ids =>
+            Ui.Use<FormSpApi>(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem18").PerformClick(), ids =>
             {
                 foreach (var (box, field) in Boxes(ids))
                 {
@@ -125,7 +83,7 @@ namespace GARROZO.Tests
         private static void Version()
         {
             Ui.FreshStart();
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             var dialogs = new List<Form>();
             Ui.Answer(() => Ui.Get<ToolStripMenuItem>(form, "MenuItem12").PerformClick(), DialogResult.OK, dialogs);
             var version = FileVersionInfo.GetVersionInfo(typeof(GARROZO).Assembly.Location);
@@ -143,7 +101,7 @@ namespace GARROZO.Tests
             Ui.FreshStart();
             common.m_cIni.SetIniString(Main, StringTable.DecodeText69158Len28(), "A1JPSELLER");
             common.m_cIni.SetIniString(Main, StringTable.DecodeText62656Len28(), "au-token");
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             var dialogs = new List<Form>();
             Ui.Answer(() => form.Close(), DialogResult.Cancel, dialogs);
             Assert.Equal(StringTable.DecodeText41518Len78(), Texts(dialogs).Single());
@@ -171,7 +129,7 @@ namespace GARROZO.Tests
         {
             Ui.FreshStart();
             common.m_cIni.SetIniString(Main, StringTable.DecodeText69158Len28(), "A1JPSELLER");
-            GARROZO form = Accepted();
+            GARROZO form = Ui.Accepted();
             Ui.Get<TextBox>(form, "OutputFolderBox").Text = Path.GetTempPath();
             Console.WriteLine("exiting");
             Ui.Get<ToolStripMenuItem>(form, "MenuItem2").PerformClick();
