@@ -1228,18 +1228,9 @@ namespace GARROZO
 				ClientId = common.ClientId,
 				ClientSecret = common.ClientSecret,
 				RefreshToken = refreshToken,
-				MarketPlace = MarketPlaceFromID(marketplaceId)
+				MarketPlace = MarketPlace.GetMarketPlaceByID(marketplaceId)
 			};
 			return new AmazonConnection(credential);
-		}
-
-		/// <summary>
-		/// The marketplace with this ID, or null.
-		/// </summary>
-		private static MarketPlace MarketPlaceFromID(string marketplaceId)
-		{
-			MarketPlace[] marketPlaces = { MarketPlace.Japan, MarketPlace.US, MarketPlace.UK, MarketPlace.Germany, MarketPlace.France, MarketPlace.Canada, MarketPlace.Italy, MarketPlace.Spain, MarketPlace.Mexico, MarketPlace.Australia, MarketPlace.Poland, MarketPlace.Sweden, MarketPlace.Netherlands };
-			return marketPlaces.FirstOrDefault(marketPlace => marketPlace.ID == marketplaceId);
 		}
 
 		/// <summary>

@@ -88,7 +88,7 @@ namespace FikaAmazonAPI
         /// <summary>The marketplace's items; an id that is no marketplace is refused.</summary>
         public static Dictionary<string, ItemData> Marketplace(string marketplaceId)
         {
-            if (MarketPlace.ById(marketplaceId) == null)
+            if (MarketPlace.GetMarketPlaceByID(marketplaceId) == null)
                 throw new AmazonException("InvalidInput", "'" + marketplaceId + "' is not a valid marketplace id");
             var data = Load();
             Dictionary<string, ItemData> items;

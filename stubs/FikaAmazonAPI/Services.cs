@@ -179,7 +179,7 @@ namespace FikaAmazonAPI.Services
                 ItemData item = DataFile.ItemByAsin(marketplaceId, request.IdValue);
 
                 Fees.PriceToEstimateFees price = estimate?.PriceToEstimateFees;
-                string currency = price?.ListingPrice?.CurrencyCode ?? MarketPlace.ById(marketplaceId).CurrencyCode;
+                string currency = price?.ListingPrice?.CurrencyCode ?? MarketPlace.GetMarketPlaceByID(marketplaceId).CurrencyCode;
                 int digits = currency == "JPY" ? 0 : 2;
                 decimal basePrice = (price?.ListingPrice?.Amount ?? 0) + (price?.Shipping?.Amount ?? 0);
                 bool amazonFulfilled = estimate?.IsAmazonFulfilled == true;

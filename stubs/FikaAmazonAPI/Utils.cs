@@ -35,7 +35,7 @@ namespace FikaAmazonAPI.Utils
 
         internal string CurrencyCode { get; }
 
-        internal static MarketPlace ById(string id)
+        public static MarketPlace GetMarketPlaceByID(string id)
         {
             return All.Find(m => m.ID == id);
         }

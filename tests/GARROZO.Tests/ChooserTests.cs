@@ -49,9 +49,9 @@ namespace GARROZO.Tests
             {
                 var target = Ui.Get<TextBox>(form, box);
                 var drop = new DragEventArgs(new DataObject(DataFormats.FileDrop, new[] { file }), 0, 10, 10, DragDropEffects.All, DragDropEffects.None);
-                Session.Raise(target, "OnDragEnter", drop);
+                Ui.Call(target, "OnDragEnter", drop);
                 Assert.Equal(DragDropEffects.Copy, drop.Effect);
-                Session.Raise(target, "OnDragDrop", drop);
+                Ui.Call(target, "OnDragDrop", drop);
                 Assert.Equal(file, target.Text);
             }
             Ui.End(form);
@@ -118,10 +118,10 @@ namespace GARROZO.Tests
             foreach (Control area in areas.Select(name => Ui.Get<Control>(form, name)).Append(form))
             {
                 Point before = form.Location;
-                Session.Raise(area, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
-                Session.Raise(area, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));
+                Ui.Call(area, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, 10, 10, 0));
+                Ui.Call(area, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, 30, 25, 0));
                 Assert.Equal(new Point(before.X + 20, before.Y + 15), form.Location);
-                Session.Raise(area, "OnMouseMove", new MouseEventArgs(MouseButtons.Right, 0, 60, 60, 0));
+                Ui.Call(area, "OnMouseMove", new MouseEventArgs(MouseButtons.Right, 0, 60, 60, 0));
                 Assert.Equal(new Point(before.X + 20, before.Y + 15), form.Location);
             }
             Ui.End(form);
@@ -154,9 +154,5 @@ namespace GARROZO.Tests
                 chooser.SelectedPath = folder;
                 ((Button)dialog.AcceptButton).PerformClick();
             });
-
-        /// <summary>Raises an event of a control as its window would (OnMouseDown, OnDragDrop...).</summary>
-        public static void Raise(Control control, string method, EventArgs e) =>
-            control.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
     }
 }

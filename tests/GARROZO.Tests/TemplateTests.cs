@@ -141,6 +141,6 @@ namespace GARROZO.Tests
         }
 
         private static void DoubleClick(DataGridView grid, int row) =>
-            Session.Raise(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, row));
+            Ui.Call(grid, "OnCellDoubleClick", new DataGridViewCellEventArgs(1, row));
     }
 }
