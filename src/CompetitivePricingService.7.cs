@@ -22,11 +22,11 @@ namespace GARROZO
 		static readonly object amu = new object();
 
 		/// <summary>
-		/// IDs fetched per batch by the Japan export. RefreshDisplay divides by it, so it is never 0.
+		/// IDs fetched per batch by the export that runs (Japan or overseas). RefreshDisplay divides by it, so it is never 0.
 		/// </summary>
 		public static int 同時処理件数 = 4;
 		/// <summary>
-		/// Index of the input row that the Japan export is at; RefreshDisplay reads it too.
+		/// Index of the input row that the export is at (Japan or overseas); RefreshDisplay reads it too.
 		/// </summary>
 		public static int csv_i;
 		/// <summary>
@@ -1334,43 +1334,6 @@ namespace GARROZO
 		public static void GetMyPriceForSKU_JP_up(int int_number, GARROZO _form)
 		{
 			throw new NotImplementedException("Japan export");
-		}
-
-		// ---- Overseas export ----
-
-		public static void Main_get_Wld(bool market01, bool market02, bool market03, bool market04, bool market05, bool market06, bool market07, bool market08, bool market09, bool market10, bool market11, bool market12, bool market13, GARROZO _form)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void main_GetCompetitivePricingForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void main_GetLowestPricedOffersForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void main_GetMyFeesEstimate_WLD_up(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void main_GetMyPriceForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void main_GetMyPriceForSKU_WLD_up(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
-		}
-
-		public static void UpdateCountryAsync(object contry, GARROZO _form, int CountryCode)
-		{
-			throw new NotImplementedException("Overseas export");
 		}
 
 		// ---- Re-pricing ----

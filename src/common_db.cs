@@ -83,10 +83,11 @@ namespace GARROZO
 		//登録
 		/// <summary>
 		/// strPoint names the failing place in the error log (the input row number, or the step).
+		/// values, when given, go in order into the statement's parameters (?).
 		/// </summary>
-		public static bool SQLiteInsert(string strSql, string strPoint)
+		public static bool SQLiteInsert(string strSql, string strPoint, params object[] values)
 		{
-			return Execute(strSql, strPoint);
+			return Execute(strSql, strPoint, values);
 		}
 
 		//更新
@@ -101,12 +102,14 @@ namespace GARROZO
 			return Execute(strSql, null);
 		}
 
-		private static bool Execute(string strSql, string strPoint)
+		private static bool Execute(string strSql, string strPoint, params object[] values)
 		{
 			try
 			{
 				using (var command = new SQLiteCommand(strSql, common.m_conn))
 				{
+					foreach (object value in values)
+						command.Parameters.Add(new SQLiteParameter { Value = value });
 					command.ExecuteNonQuery();
 				}
 				return true;

@@ -1,0 +1,470 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Linq;
+using System.Windows.Forms;
+using FikaAmazonAPI;
+using FikaAmazonAPI.AmazonSpApiSDK.Models.ProductPricing;
+using FikaAmazonAPI.Parameter.ProductPricing;
+using FikaAmazonAPI.Utils;
+using Localization;
+using MarketplaceWebServiceProducts.Model;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace GARROZO
+{
+	public partial class CompetitivePricingService
+	{
+		// ---- Overseas export: Main_get_Wld, its workers and UpdateCountryAsync ----
+
+		/// <summary>
+		/// BtnAll's export (ExportAsinData). It walks the form's csv_aacData in batches of up to ten
+		/// codes, the slots 1 to 10 of the per-market arrays. For each ticked marketplace it runs the
+		/// entry points that the items chosen for it in AddItem_Wld_Seq ask for. Then it adds one
+		/// DataGridView2 row per code, with the marketplace statuses in columns 1 to 13 and the
+		/// chosen items after them, and stores the row under common.pubStartTime. A failed statement
+		/// ends the program, as in Main_get_JP_up. It returns at the end of the list, or when
+		/// common.pubCanceled is seen.
+		/// </summary>
+		public static void Main_get_Wld(bool market01, bool market02, bool market03, bool market04, bool market05, bool market06, bool market07, bool market08, bool market09, bool market10, bool market11, bool market12, bool market13, GARROZO _form)
+		{
+			// The marketplace flags: GetMarketplaceFlag tells for each slot family whether its
+			// marketplace is ticked for this run.
+			nx = market01;
+			qo = market02;
+			td = market03;
+			vs = market04;
+			yh = market05;
+			aaw = market06;
+			adp = market07;
+			agh = market08;
+			aiz = market09;
+			akw = market10;
+			ald = market11;
+			alk = market12;
+			alr = market13;
+			// The codes in CountryToID's order; index 0 (Japan) is not fetched here.
+			string[] countries = { StringTable.TextAt1776Len4(), StringTable.TextAt1168Len4(), StringTable.TextAt0Len4(), StringTable.TextAt2982Len4(), StringTable.TextAt318Len4(), StringTable.TextAt556Len4(), StringTable.TextAt396Len4(), StringTable.TextAt514Len4(), StringTable.TextAt148Len4(), StringTable.TextAt2206Len4(), StringTable.TextAt1524Len4(), StringTable.TextAt4906Len4(), StringTable.TextAt676Len4(), StringTable.TextAt372Len4() };
+			bool isSku = _form.ListTypeComboBox.Text == StringTable.Segment13850Len16();
+			int Count = 0;
+
+			asinList = new ASINListType();
+			sellerSkuList = new SellerSKUListType();
+			get_MWSID();
+			wld_currentCnt = 0;
+			同時処理件数 = 10;
+			amv();
+
+			csv_i = 0;
+			while (csv_i < _form.csv_aacData.Length)
+			{
+				if (common.pubCanceled)
+				{
+					// キャンセルボタンが押されたらループを抜ける
+					Interaction.Beep();
+					return;
+				}
+
+				wld_currentCnt += 1;
+				if (isSku)
+				{
+					sellerSkuList.SellerSKU.Add(_form.csv_aacData[csv_i].Data_01);
+				}
+				else
+				{
+					asinList.ASIN.Add(_form.csv_aacData[csv_i].Data_01);
+				}
+
+				if (wld_currentCnt == 同時処理件数 | csv_i + 1 == _form.csv_aacData.Length)
+				{
+					Stopwatch skWatch = Stopwatch.StartNew();
+					for (int idx = 0; idx < common.dataRecvTimeFunc.GetLength(0); idx++)
+					{
+						common.dataRecvTimeFunc[idx, common.dataRecvTimePt] = 0;
+					}
+
+					ClearMarketplaceResults();
+					for (int country = 1; country <= 13; country++)
+					{
+						WldSlots(country, out object slotKey, out _, out _);
+						if (!GetMarketplaceFlag(slotKey))
+						{
+							continue;
+						}
+
+						DispatchKeyDefaults(slotKey, StringTable.TextAt1106Len60(), _form);
+						// Which groups of slots (see WldItemSlot) the items chosen for this
+						// marketplace fall in; each group has its entry point.
+						bool catalog = false, pricing = false, offers = false, fees = false, own = false;
+						for (int item = 1; item <= common.MaxIndex; item++)
+						{
+							if (Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2) != countries[country])
+							{
+								continue;
+							}
+
+							int slot = WldItemSlot(Strings.Mid(common.AddItem_Wld_Seq[item], 3));
+							catalog |= slot >= 0 && slot < 16;
+							offers |= slot >= 16 && slot < 31 || slot >= 38 && slot < 43;
+							pricing |= slot >= 31 && slot < 38;
+							fees |= slot >= 43 && slot < 46;
+							own |= slot >= 46;
+						}
+
+						if (catalog)
+						{
+							BeginCountryUpdate(countries[country], _form);
+						}
+						if (pricing && isSku)
+						{
+							// This piece reads all SKUs of the batch in one call and lets the API's
+							// error through, so a refusal marks every slot.
+							string result = "";
+							ForEachWldId(slotKey, new List<string> { "" }, (i, sku) => GetCompetitivePricingForSKU_WLD_up(countries[country], ref result, _form), wld_currentCnt);
+						}
+						else if (pricing)
+						{
+							GetCompetitivePricingForASIN_WLD_up(countries[country], _form);
+						}
+						if (offers)
+						{
+							GetLowestPricedOffersForASIN_WLD_up(countries[country], _form);
+						}
+						if (fees)
+						{
+							GetMyFeesEstimate_WLD_up(countries[country], _form);
+						}
+						if (own && isSku)
+						{
+							GetMyPriceForSKU_WLD(countries[country], _form);
+						}
+						else if (own)
+						{
+							GetMyPriceForASIN_WLD_up(countries[country], _form);
+						}
+					}
+
+					for (int row = 1; row <= wld_currentCnt; row++)
+					{
+						string code = _form.csv_aacData[csv_i - wld_currentCnt + row].Data_01;
+						string rowNo = (csv_i - wld_currentCnt + row + 1).ToString();
+						// DataGridViewの1行に、新しいデータを表示
+						DataGridViewRow DataGridViewRowCreate = new DataGridViewRow();
+						DataGridViewRowCreate.CreateCells(_form.DataGridView2);
+						DataGridViewRowCreate.Cells[0].Value = code;
+						for (int country = 1; country <= 13; country++)
+						{
+							string[][] slots = WldSlots(country, out object slotKey, out _, out _);
+							if (GetMarketplaceFlag(slotKey))
+							{
+								// Appending nothing turns a slot that no fetch marked into the
+								// success status.
+								AppendMarketplaceResult(slotKey, "", row);
+								DataGridViewRowCreate.Cells[country].Value = slots[51][row];
+							}
+						}
+
+						// The statement is built as Main_get_JP_up builds its insert: the run key,
+						// the row number and the code, then one column per chosen item, named as
+						// ExportAsinData reads them back; the values go in as parameters.
+						string Exc_Str1 = StringTable.GetTextAt59084Len50() + StringTable.ReadStringAt58544Len26() + StringTable.DecodeText58326Len12() + StringTable.Segment2360Len8();
+						List<object> values = new List<object> { common.pubStartTime, rowNo, code };
+						for (int item = 1; item <= common.MaxIndex; item++)
+						{
+							int country = CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2));
+							if (country < 1)
+							{
+								continue;
+							}
+
+							// A marketplace not ticked, or whose fetch failed for this code, leaves
+							// the code's items empty.
+							string[][] slots = WldSlots(country, out object slotKey, out _, out _);
+							int slot = WldItemSlot(Strings.Mid(common.AddItem_Wld_Seq[item], 3));
+							string value = GetMarketplaceFlag(slotKey) && slot >= 0 && slots[51][row] != StringTable.TextAt296Len6() ? slots[slot][row] : "";
+							DataGridViewRowCreate.Cells[item + 13].Value = value;
+							Exc_Str1 = Exc_Str1 + StringTable.TextAt26Len2() + StringTable.BlobText020() + item;
+							values.Add(value);
+						}
+						Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20() + string.Join(", ", values.Select(value => "?")) + StringTable.TextAt792Len2();
+
+						if (Count <= 99999)
+						{
+							_form.DataGridView2.Rows.Add(DataGridViewRowCreate);
+							Count += 1;
+							if (_form.DataGridView2.Rows.Count > 21)
+							{
+								_form.DataGridView2.Rows.RemoveAt(0);
+							}
+
+							_form.DataGridView2.FirstDisplayedScrollingRowIndex = _form.DataGridView2.Rows.Count - 1;
+						}
+
+						if (common_db.SQLiteInsert(Exc_Str1, rowNo, values.ToArray()) == false)
+						{
+							Environment.Exit(0);
+						}
+					}
+
+					wld_currentCnt = 0;
+					asinList = new ASINListType();
+					sellerSkuList = new SellerSKUListType();
+					_form.Label2.Text = (_form.ListTypeComboBox.Text == StringTable.InputTypeText2() ? StringTable.Segment51050Len12() : isSku ? StringTable.Segment42540Len12() : StringTable.Segment50140Len14()) + (csv_i + 1) + StringTable.TextAt118Len2() + _form.csv_aacData.Length;
+					_form.Refresh();
+
+					common.dataRecvTimeTotal[common.dataRecvTimePt] = skWatch.ElapsedMilliseconds;
+					common.dataRecvTimePt++;
+					if (common.dataRecvTimePt >= common.dataRecvTimeFunc.GetLength(1))
+					{
+						common.dataRecvTimePt = 0;
+					}
+				}
+
+				Application.DoEvents();
+				csv_i += 1;
+			}
+
+			_form.ElapsedLabel.Text = "";
+		}
+
+		/// <summary>
+		/// The arrays of one overseas marketplace (CountryToID's number), each indexed by slot, in
+		/// the order that WldItemSlot gives the items: 0-15 the catalog (setValues1), 16-30 the
+		/// offer slots (FillOfferSlots), 31-37 the competitive price (FillCompetitivePriceSlots),
+		/// 38-42 the seller counts (setValues4), 43-45 the fees (setValues5), 46-50 the own offer
+		/// (setValues7), 51 the status (AppendMarketplaceResult). With them come the key of the
+		/// marketplace's slot family, its marketplace ID (get_MWSID) and the seller's token for it.
+		/// Code 9 has no marketplace (no ID, no token) and ExportAsinData never ticks it: no arrays.
+		/// </summary>
+		private static string[][] WldSlots(int CountryCode, out object slotKey, out string marketplaceId, out string token)
+		{
+			switch (CountryCode)
+			{
+				case 1:
+					slotKey = StringTable.TextAt156Len4();
+					marketplaceId = usToken;
+					token = common.us_token;
+					return new[] { od, oe, of, og, oh, oi, ol, ob, oo, op, oq, os, ot, ou, pg, py,
+						nz, oa, oz, pa, pb, pi, pj, pk, pl, pm, pn, po, pp, pq, pr,
+						oc, oj, ok, ov, pu, px, pv, ow, ox, oy, pe, pf, pc, ph, pd,
+						pz, qa, qb, qc, qd, ny };
+				case 2:
+					slotKey = StringTable.TextAt1976Len4();
+					marketplaceId = ukToken;
+					token = common.uk_token;
+					return new[] { qv, qw, qx, qy, qz, ra, rd, qu, re, rf, rg, rh, ri, rj, rv, sn,
+						qq, qr, ro, rp, rq, rx, ry, rz, sa, sb, sc, sd, se, sf, sg,
+						qs, rb, rc, rk, sj, sm, sk, rl, rm, rn, rt, ru, rr, rw, rs,
+						so, sp, sq, sr, ss, qp };
+				case 3:
+					slotKey = StringTable.TextAt848Len4();
+					marketplaceId = deToken;
+					token = common.de_token;
+					return new[] { tk, tl, tm, tn, to, tp, ts, tj, tt, tu, tv, tw, tx, ty, uk, vc,
+						tf, tg, ud, ue, uf, um, un, uo, up, uq, ur, us, ut, uu, uv,
+						th, tq, tr, tz, uy, vb, uz, ua, ub, uc, ui, uj, ug, ul, uh,
+						vd, ve, vf, vg, vh, te };
+				case 4:
+					slotKey = StringTable.TextAt270Len4();
+					marketplaceId = frToken;
+					token = common.fr_token;
+					return new[] { vz, wa, wb, wc, wd, we, wh, vy, wi, wj, wk, wl, wm, wn, wz, xr,
+						vu, vv, ws, wt, wu, xb, xc, xd, xe, xf, xg, xh, xi, xj, xk,
+						vw, wf, wg, wo, xn, xq, xo, wp, wq, wr, wx, wy, wv, xa, ww,
+						xs, xt, xu, xv, xw, vt };
+				case 5:
+					slotKey = StringTable.TextAt3958Len4();
+					marketplaceId = caToken;
+					token = common.ca_token;
+					return new[] { yo, yp, yq, yr, ys, yt, yw, yn, yx, yy, yz, za, zb, zc, zo, aag,
+						yj, yk, zh, zi, zj, zq, zr, zs, zt, zu, zv, zw, zx, zy, zz,
+						yl, yu, yv, zd, aac, aaf, aad, ze, zf, zg, zm, zn, zk, zp, zl,
+						aah, aai, aaj, aak, aal, yi };
+				case 6:
+					slotKey = StringTable.TextAt84Len4();
+					marketplaceId = itToken;
+					token = common.it_token;
+					return new[] { abd, abe, abf, abg, abh, abi, abl, abc, abm, abn, abo, abp, abq, abr, acg, acy,
+						aay, aaz, abz, aca, acb, aci, acj, ack, acl, acm, acn, aco, acp, acq, acr,
+						aba, abj, abk, abu, acu, acx, acv, abv, abw, abx, ace, acf, acc, ach, acd,
+						acz, ada, adb, adc, ade, aax };
+				case 7:
+					slotKey = StringTable.TextAt168Len4();
+					marketplaceId = esToken;
+					token = common.es_token;
+					return new[] { adw, adx, ady, adz, aea, aeb, aee, adv, aef, aeg, aeh, aei, aej, aek, aez, afr,
+						adr, ads, aes, aet, aeu, afb, afc, afd, afe, aff, afg, afh, afi, afj, afk,
+						adt, aec, aed, aen, afn, afq, afo, aeo, aep, aeq, aex, aey, aev, afa, aew,
+						afs, aft, afu, afv, afw, adq };
+				case 8:
+					slotKey = StringTable.TextAt12900Len4();
+					marketplaceId = mxToken;
+					token = common.mx_token;
+					return new[] { ago, agp, agq, agr, ags, agt, agw, agn, agx, agy, agz, aha, ahb, ahc, ahr, aij,
+						agj, agk, ahk, ahl, ahm, aht, ahu, ahv, ahw, ahx, ahy, ahz, aia, aib, aic,
+						agl, agu, agv, ahf, aif, aii, aig, ahg, ahh, ahi, ahp, ahq, ahn, ahs, aho,
+						aik, ail, aim, ain, aio, agi };
+				case 10:
+					slotKey = StringTable.TextAt6282Len4();
+					marketplaceId = auToken;
+					token = common.au_token;
+					return new[] { aC, ad, aD, ae, aE, af, aG, ac, ah, aH, ai, aI, aj, aJ, aP, aY,
+						aa, aA, am, aM, an, aQ, ar, aR, rowLabels, aS, at, aT, au, aU, av,
+						ab, aF, ag, ak, aW, ay, ax, aK, al, aL, aO, ap, aN, aq, ao,
+						az, aZ, A0, A1, A2, a9 };
+				case 11:
+					slotKey = StringTable.TextAt198Len4();
+					marketplaceId = plToken;
+					token = common.pl_token;
+					return new[] { AB, Ac, AC, Ad, AD, Ae, AF, Ab, Ag, AG, Ah, AH, Ai, AI, AO, AX,
+						A8, A9, Al, AL, Am, AP, Aq, AQ, Ar, AR, As, AS, At, AT, Au,
+						Aa, AE, Af, Aj, AV, Ax, Aw, AJ, Ak, AK, AN, Ao, AM, Ap, An,
+						Ay, AY, Az, AZ, b0, A7 };
+				case 12:
+					slotKey = StringTable.TextAt760Len4();
+					marketplaceId = seToken;
+					token = common.se_token;
+					return new[] { bA, bb, bB, bc, bC, bd, bE, ba, bf, bF, bg, bG, bh, bH, bN, bW,
+						b6, b7, bk, bK, bl, bO, bp, bP, bq, bQ, br, bR, bs, bS, bt,
+						b8, bD, be, bi, bU, bw, bv, bI, bj, bJ, bM, bn, bL, bo, bm,
+						bx, bX, by, bY, bz, b5 };
+				case 13:
+					slotKey = StringTable.TextAt6730Len4();
+					marketplaceId = all;
+					token = common.nl_token;
+					return new[] { B9, Ba, BA, Bb, BB, Bc, BD, B8, Be, BE, Bf, BF, Bg, BG, BM, BV,
+						B4, B5, Bj, BJ, Bk, BN, Bo, BO, Bp, BP, Bq, BQ, Br, BR, Bs,
+						B6, BC, Bd, Bh, BT, Bv, Bu, BH, Bi, BI, BL, Bm, BK, Bn, Bl,
+						Bw, BW, Bx, BX, By, B3 };
+				default:
+					slotKey = StringTable.TextAt11944Len4();
+					marketplaceId = null;
+					token = null;
+					return null;
+			}
+		}
+
+		/// <summary>
+		/// The place of an overseas item code (AddItem_Wld_Seq after the market prefix) in
+		/// WldSlots' arrays, or -1 for an item that no fetch fills.
+		/// </summary>
+		private static int WldItemSlot(string code)
+		{
+			string[] codes =
+			{
+				StringTable.DecodeText3740Len4(), StringTable.DecodeText3572Len4(), StringTable.Segment3264Len4(), StringTable.DecodeText560Len4(),
+				StringTable.DecodeText108Len2(), StringTable.Segment3006Len4(), StringTable.DecodeText570Len2(), StringTable.DecodeText436Len2(),
+				StringTable.DecodeText4374Len4(), StringTable.DecodeText4198Len4(), StringTable.DecodeText4128Len4(), StringTable.DecodeText936Len2(),
+				StringTable.DecodeText106Len2(), StringTable.Segment1198Len4(), StringTable.Segment6070Len4(), StringTable.Segment5270Len4(),
+				StringTable.DecodeText560Len2(), StringTable.DecodeText6Len2(), StringTable.Segment2194Len4(), StringTable.Segment2140Len4(), StringTable.Segment2116Len4(),
+				StringTable.Segment1206Len4(), StringTable.Segment572Len4(), StringTable.Segment934Len4(), StringTable.Segment894Len4(), StringTable.Segment768Len4(),
+				StringTable.Segment106Len4(), StringTable.Segment568Len4(), StringTable.Segment434Len4(), StringTable.Segment308Len4(), StringTable.Segment152Len4(),
+				StringTable.DecodeText104Len2(), StringTable.DecodeText3254Len4(), StringTable.DecodeText3898Len4(), StringTable.Segment2752Len4(), null, null, null,
+				StringTable.Segment2620Len4(), StringTable.Segment2508Len4(), StringTable.Segment2326Len4(), StringTable.Segment1680Len4(), StringTable.Segment1520Len4(),
+				StringTable.Segment5250Len4(), StringTable.Segment7926Len4(), StringTable.Segment1868Len4(),
+				StringTable.Segment672Len4(), StringTable.Segment2264Len4(), StringTable.Segment4602Len4(), StringTable.Segment5556Len4(), StringTable.Segment11936Len4()
+			};
+			return Array.IndexOf(codes, code);
+		}
+
+		/// <summary>
+		/// Runs fetch for each ID of the batch with i = wld_currentCnt - slot, the index the
+		/// setValues pieces take (slot 1 for the first ID). When a call fails (an ID the marketplace
+		/// does not know, a marketplace without a token), the ID's slot, or each of the last slots
+		/// when one call serves them all, gets the error status TextAt296Len6 in the marketplace's
+		/// results.
+		/// </summary>
+		private static void ForEachWldId(object slotKey, List<string> ids, Action<int, string> fetch, int slots = 1)
+		{
+			for (int cnt_i = 0; cnt_i < ids.Count; cnt_i++)
+			{
+				try
+				{
+					fetch(wld_currentCnt - 1 - cnt_i, ids[cnt_i]);
+				}
+				catch (Exception ex)
+				{
+					Console.WriteLine(ex.Message);
+					for (int slot = cnt_i + 1; slot < cnt_i + 1 + slots; slot++)
+					{
+						AppendMarketplaceResult(slotKey, StringTable.TextAt296Len6(), slot);
+					}
+				}
+			}
+		}
+
+		/// <summary>
+		/// The item condition that the mode asks for (new unless used or collector is chosen).
+		/// </summary>
+		private static FikaAmazonAPI.Utils.Constants.ItemCondition WldCondition()
+		{
+			if (common.ModeCondition == StringTable.DecodeText30598Len4())
+			{
+				return FikaAmazonAPI.Utils.Constants.ItemCondition.Used;
+			}
+			return common.ModeCondition == StringTable.DecodeText31654Len10() ? FikaAmazonAPI.Utils.Constants.ItemCondition.Collectible : FikaAmazonAPI.Utils.Constants.ItemCondition.New;
+		}
+
+		/// <summary>
+		/// The catalog item of each ASIN of the batch, into the marketplace's catalog arrays.
+		/// </summary>
+		public static void UpdateCountryAsync(object contry, GARROZO _form, int CountryCode)
+		{
+			throw new NotImplementedException("Overseas export");
+		}
+
+		/// <summary>
+		/// The competitive price of each ASIN of the batch (offer count, buy-box price and shipping,
+		/// whether it is the seller's), into the marketplace's competitive-price arrays.
+		/// </summary>
+		public static void main_GetCompetitivePricingForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
+		{
+			throw new NotImplementedException("Overseas export");
+		}
+
+		/// <summary>
+		/// The offers of each ASIN of the batch in the mode's condition: the seller counts per
+		/// channel, the buy-box winner's origin and the buy-box-eligible counts (setValues4), and
+		/// the three lowest offers overall, self-shipped and by FBA (FillOfferSlots).
+		/// </summary>
+		public static void main_GetLowestPricedOffersForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
+		{
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
+			{
+				GetOffersResult offers_result = amazonConnection.ProductPricing.GetItemOffers(new ParameterGetItemOffers { MarketplaceId = marketplaceId, ItemCondition = WldCondition(), Asin = asin });
+				setValues4(offers_result, i, ref slots[38], ref slots[39], ref slots[40], ref slots[41], ref slots[42]);
+				FillOfferSlots(offers_result, i, ref slots[16], ref slots[17], ref slots[18], ref slots[19], ref slots[20], ref slots[21], ref slots[22], ref slots[23], ref slots[24], ref slots[25], ref slots[26], ref slots[27], ref slots[28], ref slots[29], ref slots[30], "", "");
+			});
+		}
+
+		/// <summary>
+		/// The fees of each ASIN of the batch at its lowest price (offer slot 16; 0 before the offers
+		/// are fetched), into the marketplace's fee arrays. No currency is given, so the estimate is
+		/// in the marketplace's own.
+		/// </summary>
+		public static void main_GetMyFeesEstimate_WLD_up(object contry, GARROZO _form, int CountryCode)
+		{
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) => setValues5(i, wld_currentCnt - 1 - i, asin, marketplaceId, token, null, Conversions.ToInteger(Conversion.Val(slots[16][wld_currentCnt - i])), 0, ref slots[43], ref slots[44], ref slots[45]));
+		}
+
+		/// <summary>
+		/// The seller's own offer of each ASIN of the batch, into the marketplace's own-offer arrays.
+		/// </summary>
+		public static void main_GetMyPriceForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
+		{
+			throw new NotImplementedException("Overseas export");
+		}
+
+		/// <summary>
+		/// The seller's own offer of each SKU of the batch, into the marketplace's own-offer arrays.
+		/// </summary>
+		public static void main_GetMyPriceForSKU_WLD_up(object contry, GARROZO _form, int CountryCode)
+		{
+			throw new NotImplementedException("Overseas export");
+		}
+	}
+}
