@@ -26,10 +26,12 @@ namespace FikaAmazonAPI
             if (credential == null) throw new ArgumentNullException(nameof(credential));
             ProductPricing = new ProductPricingService(credential);
             ProductFee = new ProductFeeService(credential);
+            CatalogItem = new CatalogItemService(credential);
         }
 
         public ProductPricingService ProductPricing { get; }
         public ProductFeeService ProductFee { get; }
+        public CatalogItemService CatalogItem { get; }
     }
 
     /// <summary>

@@ -3,6 +3,7 @@
 // instead of Amazon's servers. It is read afresh at every call. Layout (JSON, names as below):
 //   { "<marketplace id>": { "<ASIN>": {
 //       "catalog": { Catalog Items 2022-04-01 item: attributes, summaries, images, salesRanks, relationships },
+//       "jans": [ the item's JAN codes (catalog search by identifier) ],
 //       "skus": [ own seller SKUs listed on this ASIN ],
 //       "offers": [ { "condition": "New|Used|Collectible|Refurbished|Club", "subCondition": "new|mint|very_good|...",
 //                     "listingPrice": 1980, "shipping": 0, "points": 20,
@@ -28,6 +29,7 @@ namespace FikaAmazonAPI
     internal class ItemData
     {
         public Item Catalog { get; set; }
+        public List<string> Jans { get; set; } = new List<string>();
         public List<string> Skus { get; set; } = new List<string>();
         public List<OfferData> Offers { get; set; } = new List<OfferData>();
         public FeeRates Fees { get; set; }
@@ -101,6 +103,15 @@ namespace FikaAmazonAPI
             if (asin == null || !Marketplace(marketplaceId).TryGetValue(asin, out item) || item == null)
                 throw new AmazonException("InvalidInput", asin + " is not a valid ASIN for marketplace " + marketplaceId);
             return item;
+        }
+
+        /// <summary>The item on which the seller lists an own SKU.</summary>
+        public static KeyValuePair<string, ItemData> ItemBySku(string marketplaceId, string sku)
+        {
+            foreach (var entry in Marketplace(marketplaceId))
+                if (entry.Value != null && entry.Value.Skus != null && entry.Value.Skus.Contains(sku))
+                    return entry;
+            throw new AmazonException("InvalidInput", sku + " is not a valid SKU for marketplace " + marketplaceId);
         }
 
         /// <summary>The marketplace id of a request, or the credential's marketplace when it is empty.</summary>

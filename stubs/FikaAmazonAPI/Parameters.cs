@@ -18,6 +18,48 @@ namespace FikaAmazonAPI.Parameter.ProductPricing
     {
         public string MarketplaceId { get; set; }
         public ICollection<string> Skus { get; set; }
+        public ICollection<string> Asins { get; set; }
+    }
+
+    public class ParameterGetPricing
+    {
+        public string MarketplaceId { get; set; }
+        public Constants.ItemType ItemType { get; set; }
+        public ICollection<string> Asins { get; set; }
+        public ICollection<string> Skus { get; set; }
+    }
+}
+
+namespace FikaAmazonAPI.Parameter.CatalogItems
+{
+    /// <summary>The data sets a catalog answer holds; the others stay absent (null).</summary>
+    public enum IncludedData
+    {
+        attributes,
+        images,
+        relationships,
+        salesRanks,
+        summaries
+    }
+
+    public enum IdentifiersType
+    {
+        JAN
+    }
+
+    public class ParameterGetCatalogItem
+    {
+        public string ASIN { get; set; }
+        public IList<string> marketplaceIds { get; set; }
+        public IList<IncludedData> includedData { get; set; }
+    }
+
+    public class ParameterSearchCatalogItems
+    {
+        public IList<string> identifiers { get; set; }
+        public IdentifiersType identifiersType { get; set; }
+        public IList<string> marketplaceIds { get; set; }
+        public IList<IncludedData> includedData { get; set; }
     }
 }
 

@@ -98,6 +98,8 @@ namespace FikaAmazonAPI.AmazonSpApiSDK.Models.ProductPricing
 
     public class Price
     {
+        public string ASIN { get; set; }
+        public string SellerSKU { get; set; }
         public Product Product { get; set; }
     }
 

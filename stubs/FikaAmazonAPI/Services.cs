@@ -1,6 +1,7 @@
 // Stand-in for the Selling Partner API client library FikaAmazonAPI (CSharpAmazonSpAPI): the
-// product pricing and product fees services. Instead of calling Amazon's servers they compute
-// each answer from the local data file SPAPI_DATA (see DataFile.cs), read at every call.
+// product pricing (competitive pricing, item offers, own prices) and product fees services.
+// Instead of calling Amazon's servers they compute each answer from the local data file
+// SPAPI_DATA (see DataFile.cs), read at every call.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -72,62 +73,88 @@ namespace FikaAmazonAPI.Services
         }
 
         /// <summary>
-        /// Per own SKU: the buy-box price of each condition that has a buy-box winner, the number of
-        /// offer listings per condition and in all ("Any"), the item's sales ranks, and the
-        /// requester's own offers for that SKU.
+        /// Per ASIN and per own SKU: the buy-box price of each condition that has a buy-box winner,
+        /// the number of offer listings per condition and in all ("Any"), the item's sales ranks,
+        /// and the requester's own offers (for a SKU: those of that SKU).
         /// </summary>
         public IList<Price> GetCompetitivePricing(ParameterGetCompetitivePricing parameterGetCompetitivePricing)
         {
             string marketplaceId = DataFile.MarketplaceId(parameterGetCompetitivePricing.MarketplaceId, credential);
-            Dictionary<string, ItemData> items = DataFile.Marketplace(marketplaceId);
             var prices = new List<Price>();
+            foreach (string asin in parameterGetCompetitivePricing.Asins ?? new string[0])
+                prices.Add(CompetitivePrice(asin, null, DataFile.ItemByAsin(marketplaceId, asin)));
             foreach (string sku in parameterGetCompetitivePricing.Skus ?? new string[0])
             {
-                ItemData item = items.Values.FirstOrDefault(i => i != null && i.Skus != null && i.Skus.Contains(sku));
-                if (item == null)
-                    throw new AmazonException("InvalidInput", sku + " is not a valid SKU for marketplace " + marketplaceId);
-                List<OfferData> offers = OffersOf(item);
-
-                var pricing = new CompetitivePricingType
-                {
-                    CompetitivePrices = new CompetitivePriceList(),
-                    NumberOfOfferListings = new NumberOfOfferListingsList()
-                };
-                foreach (string condition in Conditions)
-                {
-                    List<OfferData> ofCondition = offers.Where(o => string.Equals(o.Condition, condition, StringComparison.OrdinalIgnoreCase)).ToList();
-                    if (ofCondition.Count == 0)
-                        continue;
-                    pricing.NumberOfOfferListings.Add(new OfferListingCountType { Condition = condition, Count = ofCondition.Count });
-                    OfferData winner = ofCondition.Where(o => o.IsBuyBoxWinner).OrderBy(o => o.LandedPrice).FirstOrDefault();
-                    if (winner != null)
-                        pricing.CompetitivePrices.Add(new CompetitivePriceType { Condition = condition, Price = PriceOf(winner), BelongsToRequester = winner.MyOffer });
-                }
-                pricing.NumberOfOfferListings.Add(new OfferListingCountType { Condition = "Any", Count = offers.Count });
-
-                var own = new OffersList();
-                foreach (OfferData o in offers.Where(o => o.MyOffer && (o.Sku == null || o.Sku == sku)))
-                {
-                    own.Add(new OfferType
-                    {
-                        BuyingPrice = PriceOf(o),
-                        FulfillmentChannel = o.IsFulfilledByAmazon ? "Amazon" : "Merchant",
-                        ItemCondition = Conditions.FirstOrDefault(c => string.Equals(c, o.Condition, StringComparison.OrdinalIgnoreCase)) ?? o.Condition,
-                        ItemSubCondition = PascalCase(o.SubCondition)
-                    });
-                }
-
-                var ranks = new SalesRankList();
-                foreach (var byMarketplace in item.Catalog?.SalesRanks ?? Enumerable.Empty<AmazonSpApiSDK.Models.CatalogItems.V20220401.ItemSalesRanksByMarketplace>())
-                {
-                    int count = (byMarketplace.DisplayGroupRanks?.Count ?? 0) + (byMarketplace.ClassificationRanks?.Count ?? 0);
-                    for (int k = 0; k < count; k++)
-                        ranks.Add(new SalesRankType());
-                }
-
-                prices.Add(new Price { Product = new Product { CompetitivePricing = pricing, SalesRankings = ranks, Offers = own } });
+                KeyValuePair<string, ItemData> entry = DataFile.ItemBySku(marketplaceId, sku);
+                prices.Add(CompetitivePrice(entry.Key, sku, entry.Value));
             }
             return prices;
+        }
+
+        /// <summary>
+        /// getPricing: per ASIN or per own SKU (ItemType), the item's ASIN and the requester's own
+        /// offers (for a SKU: those of that SKU).
+        /// </summary>
+        public IList<Price> GetPricing(ParameterGetPricing parameterGetPricing)
+        {
+            string marketplaceId = DataFile.MarketplaceId(parameterGetPricing.MarketplaceId, credential);
+            var prices = new List<Price>();
+            bool bySku = parameterGetPricing.ItemType == Constants.ItemType.Sku;
+            foreach (string id in (bySku ? parameterGetPricing.Skus : parameterGetPricing.Asins) ?? new string[0])
+            {
+                KeyValuePair<string, ItemData> entry = bySku ? DataFile.ItemBySku(marketplaceId, id) : new KeyValuePair<string, ItemData>(id, DataFile.ItemByAsin(marketplaceId, id));
+                string sku = bySku ? id : null;
+                prices.Add(new Price { ASIN = entry.Key, SellerSKU = sku, Product = new Product { Offers = OwnOffers(entry.Value, sku) } });
+            }
+            return prices;
+        }
+
+        private static Price CompetitivePrice(string asin, string sku, ItemData item)
+        {
+            List<OfferData> offers = OffersOf(item);
+            var pricing = new CompetitivePricingType
+            {
+                CompetitivePrices = new CompetitivePriceList(),
+                NumberOfOfferListings = new NumberOfOfferListingsList()
+            };
+            foreach (string condition in Conditions)
+            {
+                List<OfferData> ofCondition = offers.Where(o => string.Equals(o.Condition, condition, StringComparison.OrdinalIgnoreCase)).ToList();
+                if (ofCondition.Count == 0)
+                    continue;
+                pricing.NumberOfOfferListings.Add(new OfferListingCountType { Condition = condition, Count = ofCondition.Count });
+                OfferData winner = ofCondition.Where(o => o.IsBuyBoxWinner).OrderBy(o => o.LandedPrice).FirstOrDefault();
+                if (winner != null)
+                    pricing.CompetitivePrices.Add(new CompetitivePriceType { Condition = condition, Price = PriceOf(winner), BelongsToRequester = winner.MyOffer });
+            }
+            pricing.NumberOfOfferListings.Add(new OfferListingCountType { Condition = "Any", Count = offers.Count });
+
+            var ranks = new SalesRankList();
+            foreach (var byMarketplace in item.Catalog?.SalesRanks ?? Enumerable.Empty<AmazonSpApiSDK.Models.CatalogItems.V20220401.ItemSalesRanksByMarketplace>())
+            {
+                int count = (byMarketplace.DisplayGroupRanks?.Count ?? 0) + (byMarketplace.ClassificationRanks?.Count ?? 0);
+                for (int k = 0; k < count; k++)
+                    ranks.Add(new SalesRankType());
+            }
+
+            return new Price { ASIN = asin, SellerSKU = sku, Product = new Product { CompetitivePricing = pricing, SalesRankings = ranks, Offers = OwnOffers(item, sku) } };
+        }
+
+        // The requester's own offers on the item; for a SKU only those of that SKU (or of no SKU).
+        private static OffersList OwnOffers(ItemData item, string sku)
+        {
+            var own = new OffersList();
+            foreach (OfferData o in OffersOf(item).Where(o => o.MyOffer && (sku == null || o.Sku == null || o.Sku == sku)))
+            {
+                own.Add(new OfferType
+                {
+                    BuyingPrice = PriceOf(o),
+                    FulfillmentChannel = o.IsFulfilledByAmazon ? "Amazon" : "Merchant",
+                    ItemCondition = Conditions.FirstOrDefault(c => string.Equals(c, o.Condition, StringComparison.OrdinalIgnoreCase)) ?? o.Condition,
+                    ItemSubCondition = PascalCase(o.SubCondition)
+                });
+            }
+            return own;
         }
 
         private static List<OfferData> OffersOf(ItemData item)

@@ -51,5 +51,11 @@ namespace FikaAmazonAPI.Utils
             Refurbished,
             Club
         }
+
+        public enum ItemType
+        {
+            Asin,
+            Sku
+        }
     }
 }
