@@ -270,7 +270,8 @@ namespace GARROZO
         /// <summary>
         /// Appends text to the matching marketplace's entry at the given index. After that, every
         /// one of the thirteen entries at that index is reduced to one of three fixed texts,
-        /// whichever marketplace was passed.
+        /// whichever marketplace was passed. The texts are looked for ordinally: culture rules
+        /// give the table's private-use characters no weight, so any entry would seem to hold them.
         /// </summary>
         static void AppendMarketplaceResult(object marketplace, string text, int index)
         {
@@ -291,44 +292,44 @@ namespace GARROZO
             // Precedence: if the entry contains the first text, it becomes that text. Otherwise,
             // if it contains the second, it becomes that. Anything else, including an empty entry,
             // becomes the third text. Running this again on its own output gives the same result.
-            if (ny[index].IndexOf(StringTable.TextAt296Len6()) >= 0) ny[index] = StringTable.TextAt296Len6();
-            else if (ny[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) ny[index] = StringTable.TextAt6652Len12();
+            if (ny[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) ny[index] = StringTable.TextAt296Len6();
+            else if (ny[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) ny[index] = StringTable.TextAt6652Len12();
             else ny[index] = StringTable.TextAt506Len14();
-            if (qp[index].IndexOf(StringTable.TextAt296Len6()) >= 0) qp[index] = StringTable.TextAt296Len6();
-            else if (qp[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) qp[index] = StringTable.TextAt6652Len12();
+            if (qp[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) qp[index] = StringTable.TextAt296Len6();
+            else if (qp[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) qp[index] = StringTable.TextAt6652Len12();
             else qp[index] = StringTable.TextAt506Len14();
-            if (te[index].IndexOf(StringTable.TextAt296Len6()) >= 0) te[index] = StringTable.TextAt296Len6();
-            else if (te[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) te[index] = StringTable.TextAt6652Len12();
+            if (te[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) te[index] = StringTable.TextAt296Len6();
+            else if (te[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) te[index] = StringTable.TextAt6652Len12();
             else te[index] = StringTable.TextAt506Len14();
-            if (vt[index].IndexOf(StringTable.TextAt296Len6()) >= 0) vt[index] = StringTable.TextAt296Len6();
-            else if (vt[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) vt[index] = StringTable.TextAt6652Len12();
+            if (vt[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) vt[index] = StringTable.TextAt296Len6();
+            else if (vt[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) vt[index] = StringTable.TextAt6652Len12();
             else vt[index] = StringTable.TextAt506Len14();
-            if (yi[index].IndexOf(StringTable.TextAt296Len6()) >= 0) yi[index] = StringTable.TextAt296Len6();
-            else if (yi[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) yi[index] = StringTable.TextAt6652Len12();
+            if (yi[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) yi[index] = StringTable.TextAt296Len6();
+            else if (yi[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) yi[index] = StringTable.TextAt6652Len12();
             else yi[index] = StringTable.TextAt506Len14();
-            if (aax[index].IndexOf(StringTable.TextAt296Len6()) >= 0) aax[index] = StringTable.TextAt296Len6();
-            else if (aax[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) aax[index] = StringTable.TextAt6652Len12();
+            if (aax[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) aax[index] = StringTable.TextAt296Len6();
+            else if (aax[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) aax[index] = StringTable.TextAt6652Len12();
             else aax[index] = StringTable.TextAt506Len14();
-            if (adq[index].IndexOf(StringTable.TextAt296Len6()) >= 0) adq[index] = StringTable.TextAt296Len6();
-            else if (adq[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) adq[index] = StringTable.TextAt6652Len12();
+            if (adq[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) adq[index] = StringTable.TextAt296Len6();
+            else if (adq[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) adq[index] = StringTable.TextAt6652Len12();
             else adq[index] = StringTable.TextAt506Len14();
-            if (agi[index].IndexOf(StringTable.TextAt296Len6()) >= 0) agi[index] = StringTable.TextAt296Len6();
-            else if (agi[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) agi[index] = StringTable.TextAt6652Len12();
+            if (agi[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) agi[index] = StringTable.TextAt296Len6();
+            else if (agi[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) agi[index] = StringTable.TextAt6652Len12();
             else agi[index] = StringTable.TextAt506Len14();
-            if (aja[index].IndexOf(StringTable.TextAt296Len6()) >= 0) aja[index] = StringTable.TextAt296Len6();
-            else if (aja[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) aja[index] = StringTable.TextAt6652Len12();
+            if (aja[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) aja[index] = StringTable.TextAt296Len6();
+            else if (aja[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) aja[index] = StringTable.TextAt6652Len12();
             else aja[index] = StringTable.TextAt506Len14();
-            if (a9[index].IndexOf(StringTable.TextAt296Len6()) >= 0) a9[index] = StringTable.TextAt296Len6();
-            else if (a9[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) a9[index] = StringTable.TextAt6652Len12();
+            if (a9[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) a9[index] = StringTable.TextAt296Len6();
+            else if (a9[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) a9[index] = StringTable.TextAt6652Len12();
             else a9[index] = StringTable.TextAt506Len14();
-            if (A7[index].IndexOf(StringTable.TextAt296Len6()) >= 0) A7[index] = StringTable.TextAt296Len6();
-            else if (A7[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) A7[index] = StringTable.TextAt6652Len12();
+            if (A7[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) A7[index] = StringTable.TextAt296Len6();
+            else if (A7[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) A7[index] = StringTable.TextAt6652Len12();
             else A7[index] = StringTable.TextAt506Len14();
-            if (b5[index].IndexOf(StringTable.TextAt296Len6()) >= 0) b5[index] = StringTable.TextAt296Len6();
-            else if (b5[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) b5[index] = StringTable.TextAt6652Len12();
+            if (b5[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) b5[index] = StringTable.TextAt296Len6();
+            else if (b5[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) b5[index] = StringTable.TextAt6652Len12();
             else b5[index] = StringTable.TextAt506Len14();
-            if (B3[index].IndexOf(StringTable.TextAt296Len6()) >= 0) B3[index] = StringTable.TextAt296Len6();
-            else if (B3[index].IndexOf(StringTable.TextAt6652Len12()) >= 0) B3[index] = StringTable.TextAt6652Len12();
+            if (B3[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) B3[index] = StringTable.TextAt296Len6();
+            else if (B3[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) B3[index] = StringTable.TextAt6652Len12();
             else B3[index] = StringTable.TextAt506Len14();
         }
         /// <summary>

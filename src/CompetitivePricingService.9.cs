@@ -4,7 +4,9 @@ using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using FikaAmazonAPI;
+using FikaAmazonAPI.AmazonSpApiSDK.Models.CatalogItems.V20220401;
 using FikaAmazonAPI.AmazonSpApiSDK.Models.ProductPricing;
+using FikaAmazonAPI.Parameter.CatalogItems;
 using FikaAmazonAPI.Parameter.ProductPricing;
 using FikaAmazonAPI.Utils;
 using Localization;
@@ -145,14 +147,13 @@ namespace GARROZO
 						}
 					}
 
+					// The whole batch shows in the grid before its statements run.
 					for (int row = 1; row <= wld_currentCnt; row++)
 					{
-						string code = _form.csv_aacData[csv_i - wld_currentCnt + row].Data_01;
-						string rowNo = (csv_i - wld_currentCnt + row + 1).ToString();
 						// DataGridViewの1行に、新しいデータを表示
 						DataGridViewRow DataGridViewRowCreate = new DataGridViewRow();
 						DataGridViewRowCreate.CreateCells(_form.DataGridView2);
-						DataGridViewRowCreate.Cells[0].Value = code;
+						DataGridViewRowCreate.Cells[0].Value = _form.csv_aacData[csv_i - wld_currentCnt + row].Data_01;
 						for (int country = 1; country <= 13; country++)
 						{
 							string[][] slots = WldSlots(country, out object slotKey, out _, out _);
@@ -164,30 +165,13 @@ namespace GARROZO
 								DataGridViewRowCreate.Cells[country].Value = slots[51][row];
 							}
 						}
-
-						// The statement is built as Main_get_JP_up builds its insert: the run key,
-						// the row number and the code, then one column per chosen item, named as
-						// ExportAsinData reads them back; the values go in as parameters.
-						string Exc_Str1 = StringTable.GetTextAt59084Len50() + StringTable.ReadStringAt58544Len26() + StringTable.DecodeText58326Len12() + StringTable.Segment2360Len8();
-						List<object> values = new List<object> { common.pubStartTime, rowNo, code };
 						for (int item = 1; item <= common.MaxIndex; item++)
 						{
-							int country = CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2));
-							if (country < 1)
+							if (CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)) >= 1)
 							{
-								continue;
+								DataGridViewRowCreate.Cells[item + 13].Value = WldValue(row, item);
 							}
-
-							// A marketplace not ticked, or whose fetch failed for this code, leaves
-							// the code's items empty.
-							string[][] slots = WldSlots(country, out object slotKey, out _, out _);
-							int slot = WldItemSlot(Strings.Mid(common.AddItem_Wld_Seq[item], 3));
-							string value = GetMarketplaceFlag(slotKey) && slot >= 0 && slots[51][row] != StringTable.TextAt296Len6() ? slots[slot][row] : "";
-							DataGridViewRowCreate.Cells[item + 13].Value = value;
-							Exc_Str1 = Exc_Str1 + StringTable.TextAt26Len2() + StringTable.BlobText020() + item;
-							values.Add(value);
 						}
-						Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20() + string.Join(", ", values.Select(value => "?")) + StringTable.TextAt792Len2();
 
 						if (Count <= 99999)
 						{
@@ -200,7 +184,25 @@ namespace GARROZO
 
 							_form.DataGridView2.FirstDisplayedScrollingRowIndex = _form.DataGridView2.Rows.Count - 1;
 						}
+					}
 
+					for (int row = 1; row <= wld_currentCnt; row++)
+					{
+						// The statement is built as Main_get_JP_up builds its insert: the run key,
+						// the row number and the code, then one column per chosen item, named as
+						// ExportAsinData reads them back; the values go in as parameters.
+						string rowNo = (csv_i - wld_currentCnt + row + 1).ToString();
+						string Exc_Str1 = StringTable.GetTextAt59084Len50() + StringTable.ReadStringAt58544Len26() + StringTable.DecodeText58326Len12() + StringTable.Segment2360Len8();
+						List<object> values = new List<object> { common.pubStartTime, rowNo, _form.csv_aacData[csv_i - wld_currentCnt + row].Data_01 };
+						for (int item = 1; item <= common.MaxIndex; item++)
+						{
+							if (CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)) >= 1)
+							{
+								Exc_Str1 = Exc_Str1 + StringTable.TextAt26Len2() + StringTable.BlobText020() + item;
+								values.Add(WldValue(row, item));
+							}
+						}
+						Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20() + string.Join(", ", values.Select(value => "?")) + StringTable.TextAt792Len2();
 						if (common_db.SQLiteInsert(Exc_Str1, rowNo, values.ToArray()) == false)
 						{
 							Environment.Exit(0);
@@ -395,6 +397,17 @@ namespace GARROZO
 		}
 
 		/// <summary>
+		/// The value of the chosen item AddItem_Wld_Seq[item] for the code in the batch's slot row:
+		/// empty when its marketplace is not ticked or its fetch failed for that code.
+		/// </summary>
+		private static string WldValue(int row, int item)
+		{
+			string[][] slots = WldSlots(CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)), out object slotKey, out _, out _);
+			int slot = WldItemSlot(Strings.Mid(common.AddItem_Wld_Seq[item], 3));
+			return GetMarketplaceFlag(slotKey) && slot >= 0 && slots[51][row] != StringTable.TextAt296Len6() ? slots[slot][row] : "";
+		}
+
+		/// <summary>
 		/// The item condition that the mode asks for (new unless used or collector is chosen).
 		/// </summary>
 		private static FikaAmazonAPI.Utils.Constants.ItemCondition WldCondition()
@@ -411,7 +424,13 @@ namespace GARROZO
 		/// </summary>
 		public static void UpdateCountryAsync(object contry, GARROZO _form, int CountryCode)
 		{
-			throw new NotImplementedException("Overseas export");
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
+			{
+				Item item = amazonConnection.CatalogItem.GetCatalogItem202204(new ParameterGetCatalogItem { ASIN = asin, marketplaceIds = new List<string> { marketplaceId }, includedData = new List<IncludedData> { IncludedData.attributes, IncludedData.summaries, IncludedData.images, IncludedData.salesRanks, IncludedData.relationships } });
+				setValues1(item, i, ref slots[0], ref slots[1], ref slots[2], ref slots[3], ref slots[4], ref slots[5], ref slots[6], ref slots[7], ref slots[8], ref slots[9], ref slots[10], ref slots[11], ref slots[12], ref slots[13], ref slots[14], ref slots[15]);
+			});
 		}
 
 		/// <summary>
@@ -420,7 +439,13 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetCompetitivePricingForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			throw new NotImplementedException("Overseas export");
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
+			{
+				IList<Price> prices = amazonConnection.ProductPricing.GetCompetitivePricing(new ParameterGetCompetitivePricing { MarketplaceId = marketplaceId, Asins = new List<string> { asin } });
+				FillCompetitivePriceSlots(prices[0], i, ref slots[31], ref slots[32], ref slots[33], ref slots[34], ref slots[35], ref slots[36], ref slots[37]);
+			});
 		}
 
 		/// <summary>
@@ -456,7 +481,13 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetMyPriceForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			throw new NotImplementedException("Overseas export");
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
+			{
+				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing { MarketplaceId = marketplaceId, ItemType = FikaAmazonAPI.Utils.Constants.ItemType.Asin, Asins = new List<string> { asin } });
+				setValues7(prices[0], i, ref slots[46], ref slots[47], ref slots[48], ref slots[49], ref slots[50]);
+			});
 		}
 
 		/// <summary>
@@ -464,7 +495,13 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetMyPriceForSKU_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			throw new NotImplementedException("Overseas export");
+			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			ForEachWldId(slotKey, sellerSkuList.SellerSKU, (i, sku) =>
+			{
+				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing { MarketplaceId = marketplaceId, ItemType = FikaAmazonAPI.Utils.Constants.ItemType.Sku, Skus = new List<string> { sku } });
+				setValues7(prices[0], i, ref slots[46], ref slots[47], ref slots[48], ref slots[49], ref slots[50]);
+			});
 		}
 	}
 }

@@ -15,7 +15,8 @@
 //       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } } }
 // Absent flags are false; an offer's landed price is listingPrice + shipping - points; a buy-box
 // winner also counts as buy-box eligible; an ASIN without "fees" (or without "fbaFee", for an
-// Amazon-fulfilled request) gets a fee result without an estimate.
+// Amazon-fulfilled request) gets a fee result without an estimate. A request whose connection
+// has no refresh token (the seller's token for the marketplace) is refused as unauthorized.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -114,9 +115,14 @@ namespace FikaAmazonAPI
             throw new AmazonException("InvalidInput", sku + " is not a valid SKU for marketplace " + marketplaceId);
         }
 
-        /// <summary>The marketplace id of a request, or the credential's marketplace when it is empty.</summary>
+        /// <summary>
+        /// The marketplace id of a request, or the credential's marketplace when it is empty; a
+        /// credential without a refresh token is refused.
+        /// </summary>
         public static string MarketplaceId(string requested, AmazonCredential credential)
         {
+            if (string.IsNullOrEmpty(credential.RefreshToken))
+                throw new AmazonException("Unauthorized", "Access to requested resource is denied.");
             if (!string.IsNullOrEmpty(requested))
                 return requested;
             return credential.MarketPlace?.ID;
