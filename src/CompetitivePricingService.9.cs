@@ -95,6 +95,9 @@ namespace GARROZO
 							continue;
 						}
 
+						// The entry points take the marketplace's code; their DispatchKeyDefaults
+						// compares it with the slot family keys, which are other table texts, so
+						// the family is reset here under its key.
 						DispatchKeyDefaults(slotKey, StringTable.TextAt1106Len60(), _form);
 						// Which groups of slots (see WldItemSlot) the items chosen for this
 						// marketplace fall in; each group has its entry point.
