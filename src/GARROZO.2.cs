@@ -99,6 +99,19 @@ namespace GARROZO
             //   ここから処理開始
             // ---------------------------------------------
 
+            // Runs are refused while the database is in either of these two modes, before any
+            // control is disabled or the file is opened.
+            if ((common.Mode ?? "") == (StringTable.TextAt70020Len6() ?? ""))  // DB暗号化or復号化
+            {
+                Interaction.MsgBox(StringTable.Segment23500Len60(), Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+                return;
+            }
+            else if ((common.Mode ?? "") == (StringTable.TextAt22900Len20() ?? ""))
+            {
+                Interaction.MsgBox(StringTable.TextAt22658Len80(), Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+                return;
+            } // CSVファイルのトランザクションデータ読込
+
             // 画面の選択を使用不可へ変更します
             MenuItem3.Enabled = false;
             MenuItem6.Enabled = false;
@@ -130,19 +143,6 @@ namespace GARROZO
             {
                 parser.Delimiters = new string[] { StringTable.TextAt1316Len2() };
             }
-
-            // Runs are refused while the database is in either of these two modes. The check comes
-            // after the parser is opened, so it only affects whether parsing and fetching start.
-            if ((common.Mode ?? "") == (StringTable.TextAt70020Len6() ?? ""))  // DB暗号化or復号化
-            {
-                Interaction.MsgBox(StringTable.Segment23500Len60(), Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
-                return;
-            }
-            else if ((common.Mode ?? "") == (StringTable.TextAt22900Len20() ?? ""))
-            {
-                Interaction.MsgBox(StringTable.TextAt22658Len80(), Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
-                return;
-            } // CSVファイルのトランザクションデータ読込
 
             while (parser.EndOfData == false)
             {

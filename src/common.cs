@@ -69,11 +69,12 @@ namespace GARROZO
 		public static string[] AddItem_Wld_Seq = new string[79];
 		public static int MaxIndex;
 		/// <summary>
-		/// Mode and ModeCondition start as empty strings rather than null, so comparisons against
-		/// them can run before anything is assigned. The string fields with no initializer start as
-		/// null.
+		/// Mode starts as the unlicensed mode, so a start that fails before Licence_ck has answered
+		/// leaves the gated jobs refused. ModeCondition starts as an empty string rather than null,
+		/// so comparisons against it can run before anything is assigned. The string fields with no
+		/// initializer start as null.
 		/// </summary>
-		public static string Mode="";
+		public static string Mode=StringTable.TextAt70020Len6();
 		public static string ModeCondition="";
 		/// <summary>
 		/// Timer_Time and Timer_Target start as empty strings, so an unset timer reads as "" and

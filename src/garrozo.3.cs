@@ -115,7 +115,7 @@ namespace GARROZO
 	{
 		global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.Segment25668Len80(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
 	}
-	else if (!(CheckBox6.Checked || CheckBox5.Checked || CheckBox4.Checked || CheckBox2.Checked || CanadaCheckBox.Checked || CheckBox8.Checked || CheckBox7.Checked || CheckBox9.Checked || AustraliaCheckBox.Checked || CheckBox11.Checked || CheckBox12.Checked))
+	else if (!(CheckBox6.Checked || CheckBox5.Checked || CheckBox4.Checked || CheckBox2.Checked || CanadaCheckBox.Checked || CheckBox8.Checked || CheckBox7.Checked || CheckBox9.Checked || AustraliaCheckBox.Checked || CheckBox10.Checked || CheckBox11.Checked || CheckBox12.Checked))
 	{
 		global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.Segment65910Len30(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
 	}
@@ -146,6 +146,18 @@ namespace GARROZO
 		}
 		else
 		{
+			// A restricted mode refuses the run before any control is disabled or the file is
+			// opened.
+			if (common.Mode == StringTable.TextAt70020Len6())
+			{
+				global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.Segment23500Len60(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+				return;
+			}
+			if (common.Mode == StringTable.TextAt22900Len20())
+			{
+				global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.TextAt22658Len80(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+				return;
+			}
 			// Inputs are locked before parsing starts, so the file, layout and folder cannot
 			// change mid-run.
 			MenuItem3.Enabled = false;
@@ -180,18 +192,6 @@ namespace GARROZO
 				rowCount = 0;
 				while (!parser.EndOfData)
 				{
-					// A restricted mode aborts during parsing. The controls disabled above are
-					// left disabled on this return.
-					if (common.Mode == StringTable.TextAt70020Len6())
-					{
-						global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.Segment23500Len60(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
-						return;
-					}
-					if (common.Mode == StringTable.TextAt22900Len20())
-					{
-						global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.TextAt22658Len80(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
-						return;
-					}
 					// The array grows by one slot before every record, header included. After the
 					// loop it holds rowCount + 1 slots, and the last slot is unused.
 					global::System.Array.Resize(ref csv_aacData, rowCount + 1);

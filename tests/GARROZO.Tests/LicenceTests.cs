@@ -56,6 +56,39 @@ namespace GARROZO.Tests
         }
 
         [Fact]
+        public void AStartCutShortBeforeTheLicenceCheckRefusesBothExportsAndLeavesTheWindowUsable()
+        {
+            Child.Run<LicenceTests>(nameof(TermsThenKilled));
+            Child.Run<LicenceTests>(nameof(CutShortStart));
+        }
+
+        private static void TermsThenKilled()
+        {
+            Ui.FreshStart();
+            Ui.End(Ui.Accepted()); // no closing, so no settings saved: as when the process is killed
+        }
+
+        private static void CutShortStart()
+        {
+            var dialogs = new List<Form>();
+            var form = new GARROZO();
+            Ui.Answer(() => form.Show(), DialogResult.Cancel, dialogs);
+            ExportInput(form);
+            common.m_cIni.SetIniString(Main, StringTable.ChoiceSettingKey(), StringTable.BlobText142());
+            Ui.Get<CheckBox>(form, "CheckBox10").Checked = true; // PL alone
+            foreach (string button in new[] { "BtnJp", "BtnAll" })
+            {
+                dialogs.Clear();
+                Ui.Answer(() => Ui.Get<Button>(form, button).PerformClick(), DialogResult.OK, dialogs);
+                Assert.Equal(new[] { StringTable.Segment23500Len60() }, Texts(dialogs));
+                foreach (string control in new[] { "Button2", "Button3", "ListTypeComboBox", "TextBox1", "OutputFolderBox" })
+                    Assert.True(Ui.Get<Control>(form, control).Enabled, control);
+                Assert.True(Ui.Get<ToolStripMenuItem>(form, "MenuItem3").Enabled && Ui.Get<ToolStripMenuItem>(form, "MenuItem6").Enabled);
+            }
+            Ui.End(form);
+        }
+
+        [Fact]
         public void DecliningTheTermsEndsTheProgram()
         {
             var (exitCode, output) = Child.Start<LicenceTests>(nameof(DeclineTerms));

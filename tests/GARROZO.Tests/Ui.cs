@@ -18,7 +18,7 @@ namespace GARROZO.Tests
         {
             File.Delete(common.StrCurrentDir + "GARROZO.ini");
             File.Delete(common.StrCurrentDir + "GARROZO_backup.ini");
-            common.Mode = "";
+            common.Mode = Localization.StringTable.TextAt70020Len6();
             common.ModeCondition = "";
         }
 
