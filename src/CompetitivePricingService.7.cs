@@ -1372,29 +1372,5 @@ namespace GARROZO
 		{
 			throw new NotImplementedException("Overseas export");
 		}
-
-		// ---- Re-pricing ----
-
-		public static void Main_reprice_get_JP(GARROZO _form)
-		{
-			throw new NotImplementedException("Re-pricing");
-		}
-
-		public static void Main_reprice_get_WLD(string Site, GARROZO _form)
-		{
-			throw new NotImplementedException("Re-pricing");
-		}
-
-		public static string reprice_upload(string Site, GARROZO _form)
-		{
-			throw new NotImplementedException("Re-pricing");
-		}
-
-		// ---- Seller ID check ----
-
-		public static string ck_MWSID(string Site, string merchantId, string token)
-		{
-			throw new NotImplementedException("Seller ID check");
-		}
 	}
 }

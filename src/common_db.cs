@@ -90,9 +90,12 @@ namespace GARROZO
 		}
 
 		//更新
-		public static bool SQLiteUpdate(string strSql, string strPoint = null)
+		/// <summary>
+		/// parameters give the values of a statement that names them (@name).
+		/// </summary>
+		public static bool SQLiteUpdate(string strSql, string strPoint = null, params SQLiteParameter[] parameters)
 		{
-			return Execute(strSql, strPoint);
+			return Execute(strSql, strPoint, parameters);
 		}
 
 		//削除
@@ -101,12 +104,13 @@ namespace GARROZO
 			return Execute(strSql, null);
 		}
 
-		private static bool Execute(string strSql, string strPoint)
+		private static bool Execute(string strSql, string strPoint, params SQLiteParameter[] parameters)
 		{
 			try
 			{
 				using (var command = new SQLiteCommand(strSql, common.m_conn))
 				{
+					command.Parameters.AddRange(parameters);
 					command.ExecuteNonQuery();
 				}
 				return true;

@@ -26,10 +26,14 @@ namespace FikaAmazonAPI
             if (credential == null) throw new ArgumentNullException(nameof(credential));
             ProductPricing = new ProductPricingService(credential);
             ProductFee = new ProductFeeService(credential);
+            Seller = new SellerService(credential);
+            Feed = new FeedService(credential);
         }
 
         public ProductPricingService ProductPricing { get; }
         public ProductFeeService ProductFee { get; }
+        public SellerService Seller { get; }
+        public FeedService Feed { get; }
     }
 
     /// <summary>

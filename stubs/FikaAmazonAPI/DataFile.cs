@@ -11,10 +11,13 @@
 //                     "shipsFrom": { "country": "JP" },
 //                     "shippingTime": { "maximumHours": 48, "availabilityType": "NOW|FUTURE_WITHOUT_DATE|FUTURE_WITH_DATE" },
 //                     "sellerFeedbackRating": { "feedbackCount": 1200, "sellerPositiveFeedbackRating": 98 } } ],
-//       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } } }
+//       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } },
+//     "sellers": { "<merchant ID>": { "refreshToken": "Atzr|...", "marketplaces": [ "<marketplace id>", ... ] } } }
 // Absent flags are false; an offer's landed price is listingPrice + shipping - points; a buy-box
 // winner also counts as buy-box eligible; an ASIN without "fees" (or without "fbaFee", for an
-// Amazon-fulfilled request) gets a fee result without an estimate.
+// Amazon-fulfilled request) gets a fee result without an estimate. A request is the seller's whose
+// refresh token the connection carries; the seller and feed services refuse a token no seller
+// holds and a marketplace the seller does not sell in.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -61,11 +64,22 @@ namespace FikaAmazonAPI
         public decimal? FbaFee { get; set; }
     }
 
+    internal class SellerData
+    {
+        public string RefreshToken { get; set; }
+        public List<string> Marketplaces { get; set; } = new List<string>();
+    }
+
+    internal class SellersFile
+    {
+        public Dictionary<string, SellerData> Sellers { get; set; }
+    }
+
     internal static class DataFile
     {
         public const string Variable = "SPAPI_DATA";
 
-        private static Dictionary<string, Dictionary<string, ItemData>> Load()
+        private static T Load<T>() where T : class
         {
             string path = Environment.GetEnvironmentVariable(Variable);
             if (string.IsNullOrEmpty(path))
@@ -74,7 +88,7 @@ namespace FikaAmazonAPI
                 throw new AmazonException("DataFile", "the marketplace data file " + path + " (" + Variable + ") does not exist");
             try
             {
-                var data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, ItemData>>>(File.ReadAllText(path));
+                var data = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
                 if (data == null)
                     throw new JsonException("the file holds no marketplace object");
                 return data;
@@ -90,7 +104,7 @@ namespace FikaAmazonAPI
         {
             if (MarketPlace.GetMarketPlaceByID(marketplaceId) == null)
                 throw new AmazonException("InvalidInput", "'" + marketplaceId + "' is not a valid marketplace id");
-            var data = Load();
+            var data = Load<Dictionary<string, Dictionary<string, ItemData>>>();
             Dictionary<string, ItemData> items;
             return data.TryGetValue(marketplaceId, out items) && items != null ? items : new Dictionary<string, ItemData>();
         }
@@ -101,6 +115,24 @@ namespace FikaAmazonAPI
             if (asin == null || !Marketplace(marketplaceId).TryGetValue(asin, out item) || item == null)
                 throw new AmazonException("InvalidInput", asin + " is not a valid ASIN for marketplace " + marketplaceId);
             return item;
+        }
+
+        /// <summary>
+        /// The seller whose refresh token the credential carries, when that seller sells in the
+        /// credential's marketplace; otherwise the API's refusal.
+        /// </summary>
+        public static SellerData Seller(AmazonCredential credential)
+        {
+            string marketplaceId = credential.MarketPlace?.ID;
+            foreach (var seller in Load<SellersFile>().Sellers ?? new Dictionary<string, SellerData>())
+            {
+                if (string.IsNullOrEmpty(credential.RefreshToken) || seller.Value?.RefreshToken != credential.RefreshToken)
+                    continue;
+                if (seller.Value.Marketplaces == null || !seller.Value.Marketplaces.Contains(marketplaceId))
+                    throw new AmazonException("Unauthorized", "Access to requested resource is denied: seller " + seller.Key + " does not sell in marketplace " + marketplaceId);
+                return seller.Value;
+            }
+            throw new AmazonException("invalid_grant", "The request has an invalid grant parameter : refresh_token");
         }
 
         /// <summary>The marketplace id of a request, or the credential's marketplace when it is empty.</summary>

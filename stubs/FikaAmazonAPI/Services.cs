@@ -12,7 +12,7 @@ using Fees = FikaAmazonAPI.AmazonSpApiSDK.Models.ProductFees;
 
 namespace FikaAmazonAPI.Services
 {
-    public class ProductPricingService
+    public partial class ProductPricingService
     {
         // getItemOffers answers with at most this many offers, the lowest-priced first.
         private const int MaxOffers = 20;
