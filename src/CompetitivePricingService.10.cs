@@ -76,7 +76,6 @@ namespace GARROZO
 
 				if (rowCnt % 50 == 0 || rowCnt == total)
 				{
-					_form.Refresh();
 					_form.RePrice(rowCnt, total);
 				}
 			}
