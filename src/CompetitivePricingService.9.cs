@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SQLite;
 using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
@@ -205,8 +206,8 @@ namespace GARROZO
 								values.Add(WldValue(row, item));
 							}
 						}
-						Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20() + string.Join(", ", values.Select(value => "?")) + StringTable.TextAt792Len2();
-						if (common_db.SQLiteInsert(Exc_Str1, rowNo, values.ToArray()) == false)
+						Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20() + string.Join(", ", values.Select((value, n) => "@p" + n)) + StringTable.TextAt792Len2();
+						if (common_db.SQLiteInsert(Exc_Str1, rowNo, values.Select((value, n) => new SQLiteParameter("@p" + n, value)).ToArray()) == false)
 						{
 							Environment.Exit(0);
 						}

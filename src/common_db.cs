@@ -83,17 +83,20 @@ namespace GARROZO
 		//登録
 		/// <summary>
 		/// strPoint names the failing place in the error log (the input row number, or the step).
-		/// values, when given, go in order into the statement's parameters (?).
+		/// parameters give the values of a statement that names them (@name).
 		/// </summary>
-		public static bool SQLiteInsert(string strSql, string strPoint, params object[] values)
+		public static bool SQLiteInsert(string strSql, string strPoint, params SQLiteParameter[] parameters)
 		{
-			return Execute(strSql, strPoint, values);
+			return Execute(strSql, strPoint, parameters);
 		}
 
 		//更新
-		public static bool SQLiteUpdate(string strSql, string strPoint = null)
+		/// <summary>
+		/// parameters give the values of a statement that names them (@name).
+		/// </summary>
+		public static bool SQLiteUpdate(string strSql, string strPoint = null, params SQLiteParameter[] parameters)
 		{
-			return Execute(strSql, strPoint);
+			return Execute(strSql, strPoint, parameters);
 		}
 
 		//削除
@@ -102,14 +105,13 @@ namespace GARROZO
 			return Execute(strSql, null);
 		}
 
-		private static bool Execute(string strSql, string strPoint, params object[] values)
+		private static bool Execute(string strSql, string strPoint, params SQLiteParameter[] parameters)
 		{
 			try
 			{
 				using (var command = new SQLiteCommand(strSql, common.m_conn))
 				{
-					foreach (object value in values)
-						command.Parameters.Add(new SQLiteParameter { Value = value });
+					command.Parameters.AddRange(parameters);
 					command.ExecuteNonQuery();
 				}
 				return true;

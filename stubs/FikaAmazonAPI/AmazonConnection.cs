@@ -27,11 +27,15 @@ namespace FikaAmazonAPI
             ProductPricing = new ProductPricingService(credential);
             ProductFee = new ProductFeeService(credential);
             CatalogItem = new CatalogItemService(credential);
+            Seller = new SellerService(credential);
+            Feed = new FeedService(credential);
         }
 
         public ProductPricingService ProductPricing { get; }
         public ProductFeeService ProductFee { get; }
         public CatalogItemService CatalogItem { get; }
+        public SellerService Seller { get; }
+        public FeedService Feed { get; }
     }
 
     /// <summary>

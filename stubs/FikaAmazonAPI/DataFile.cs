@@ -12,11 +12,14 @@
 //                     "shipsFrom": { "country": "JP" },
 //                     "shippingTime": { "maximumHours": 48, "availabilityType": "NOW|FUTURE_WITHOUT_DATE|FUTURE_WITH_DATE" },
 //                     "sellerFeedbackRating": { "feedbackCount": 1200, "sellerPositiveFeedbackRating": 98 } } ],
-//       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } } }
+//       "fees": { "referralFeePercent": 10, "minimumReferralFee": 30, "variableClosingFee": 0, "fbaFee": 318 } } },
+//     "sellers": { "<merchant ID>": { "refreshToken": "Atzr|...", "marketplaces": [ "<marketplace id>", ... ] } } }
 // Absent flags are false; an offer's landed price is listingPrice + shipping - points; a buy-box
 // winner also counts as buy-box eligible; an ASIN without "fees" (or without "fbaFee", for an
-// Amazon-fulfilled request) gets a fee result without an estimate. A request whose connection
-// has no refresh token (the seller's token for the marketplace) is refused as unauthorized.
+// Amazon-fulfilled request) gets a fee result without an estimate. A request is the seller's whose
+// refresh token the connection carries; the seller and feed services refuse a token no seller
+// holds and a marketplace the seller does not sell in, every service a connection without a
+// refresh token.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -64,11 +67,22 @@ namespace FikaAmazonAPI
         public decimal? FbaFee { get; set; }
     }
 
+    internal class SellerData
+    {
+        public string RefreshToken { get; set; }
+        public List<string> Marketplaces { get; set; } = new List<string>();
+    }
+
+    internal class SellersFile
+    {
+        public Dictionary<string, SellerData> Sellers { get; set; }
+    }
+
     internal static class DataFile
     {
         public const string Variable = "SPAPI_DATA";
 
-        private static Dictionary<string, Dictionary<string, ItemData>> Load()
+        private static T Load<T>() where T : class
         {
             string path = Environment.GetEnvironmentVariable(Variable);
             if (string.IsNullOrEmpty(path))
@@ -77,7 +91,7 @@ namespace FikaAmazonAPI
                 throw new AmazonException("DataFile", "the marketplace data file " + path + " (" + Variable + ") does not exist");
             try
             {
-                var data = JsonConvert.DeserializeObject<Dictionary<string, Dictionary<string, ItemData>>>(File.ReadAllText(path));
+                var data = JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
                 if (data == null)
                     throw new JsonException("the file holds no marketplace object");
                 return data;
@@ -93,7 +107,7 @@ namespace FikaAmazonAPI
         {
             if (MarketPlace.GetMarketPlaceByID(marketplaceId) == null)
                 throw new AmazonException("InvalidInput", "'" + marketplaceId + "' is not a valid marketplace id");
-            var data = Load();
+            var data = Load<Dictionary<string, Dictionary<string, ItemData>>>();
             Dictionary<string, ItemData> items;
             return data.TryGetValue(marketplaceId, out items) && items != null ? items : new Dictionary<string, ItemData>();
         }
@@ -113,6 +127,24 @@ namespace FikaAmazonAPI
                 if (entry.Value != null && entry.Value.Skus != null && entry.Value.Skus.Contains(sku))
                     return entry;
             throw new AmazonException("InvalidInput", sku + " is not a valid SKU for marketplace " + marketplaceId);
+        }
+
+        /// <summary>
+        /// The seller whose refresh token the credential carries, when that seller sells in the
+        /// credential's marketplace; otherwise the API's refusal.
+        /// </summary>
+        public static SellerData Seller(AmazonCredential credential)
+        {
+            string marketplaceId = credential.MarketPlace?.ID;
+            foreach (var seller in Load<SellersFile>().Sellers ?? new Dictionary<string, SellerData>())
+            {
+                if (string.IsNullOrEmpty(credential.RefreshToken) || seller.Value?.RefreshToken != credential.RefreshToken)
+                    continue;
+                if (seller.Value.Marketplaces == null || !seller.Value.Marketplaces.Contains(marketplaceId))
+                    throw new AmazonException("Unauthorized", "Access to requested resource is denied: seller " + seller.Key + " does not sell in marketplace " + marketplaceId);
+                return seller.Value;
+            }
+            throw new AmazonException("invalid_grant", "The request has an invalid grant parameter : refresh_token");
         }
 
         /// <summary>
