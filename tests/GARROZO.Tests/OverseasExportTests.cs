@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -102,9 +103,9 @@ namespace GARROZO.Tests
                 // The job ended at the insert of the first row (its SQL is hidden).
                 Assert.Equal("1", common.err_point);
             });
-            var dialogs = new System.Collections.Generic.List<Form>();
+            var dialogs = new List<Form>();
             Ui.Answer(() => Ui.Get<Button>(form, "BtnAll").PerformClick(), DialogResult.OK, dialogs);
-            Assert.Fail("BtnAll's job came back " + string.Join("|", Texts(dialogs).Select(t => t == StringTable.Segment65910Len30() ? "nomarket" : t == StringTable.Segment19690Len68() ? "nodata" : t == StringTable.Segment25668Len80() ? "noitem" : t == StringTable.TextAt26968Len46() ? "nofile" : "?")));
+            Assert.Fail("BtnAll's job came back after " + dialogs.Count + " message(s)");
         }
 
         [Fact]
