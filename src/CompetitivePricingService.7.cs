@@ -1294,48 +1294,6 @@ namespace GARROZO
 			return values.ToArray();
 		}
 
-		// ---- Japan export: per-API fetchers, called by Main_get_JP_up for each batch ----
-
-		public static void GetMatchingProductForId_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMatchingProductForId_JP_up_sku_jan(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetCompetitivePricingForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetLowestOfferListingsForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetLowestPricedOffersForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyFeesEstimate_JP_up(int int_number, bool retry, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyPriceForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyPriceForSKU_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
 		// ---- Overseas export ----
 
 		public static void Main_get_Wld(bool market01, bool market02, bool market03, bool market04, bool market05, bool market06, bool market07, bool market08, bool market09, bool market10, bool market11, bool market12, bool market13, GARROZO _form)

@@ -33,7 +33,7 @@ namespace FikaAmazonAPI.Utils
 
         public string ID { get; }
 
-        internal string CurrencyCode { get; }
+        public string CurrencyCode { get; }
 
         public static MarketPlace GetMarketPlaceByID(string id)
         {
