@@ -101,9 +101,8 @@ namespace GARROZO
 
                                 bool? isMyOffer = offerDetail.MyOffer;
                                 bool isTrue = true;
-                                // The seller's own offers are excluded from the filters. They
-                                // still fall through to COMP and take part in the price
-                                // comparisons.
+                                // The seller's own offers are passed over: the filters and the
+                                // price comparisons at COMP are all inside this block.
                                 if (!(isMyOffer.GetValueOrDefault() == isTrue & isMyOffer.HasValue))
                                 {
                                     int minHour;
