@@ -1293,47 +1293,5 @@ namespace GARROZO
 
 			return values.ToArray();
 		}
-
-		// ---- Japan export: per-API fetchers, called by Main_get_JP_up for each batch ----
-
-		public static void GetMatchingProductForId_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMatchingProductForId_JP_up_sku_jan(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetCompetitivePricingForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetLowestOfferListingsForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetLowestPricedOffersForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyFeesEstimate_JP_up(int int_number, bool retry, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyPriceForASIN_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
-
-		public static void GetMyPriceForSKU_JP_up(int int_number, GARROZO _form)
-		{
-			throw new NotImplementedException("Japan export");
-		}
 	}
 }
