@@ -154,7 +154,7 @@ namespace FikaAmazonAPI
         public static string MarketplaceId(string requested, AmazonCredential credential)
         {
             if (string.IsNullOrEmpty(credential.RefreshToken))
-                throw new AmazonException("Unauthorized", "Access to requested resource is denied.");
+                throw new AmazonException("invalid_grant", "The request has an invalid grant parameter : refresh_token");
             if (!string.IsNullOrEmpty(requested))
                 return requested;
             return credential.MarketPlace?.ID;

@@ -129,9 +129,10 @@ namespace GARROZO.Tests
             Assert.Null(Cps.idLabels[2]);
         }
 
-        /// <summary>A batch of the ASINs, as Main_get_JP_up starts one.</summary>
+        /// <summary>A batch of the ASINs, as Main_get_JP_up starts one, for the seller of the Japan token.</summary>
         private static void Batch(params string[] asins)
         {
+            common.jp_token = "Atzr|example-seller-token";
             Cps.asinList = new MarketplaceWebServiceProducts.Model.ASINListType();
             Cps.asinList.ASIN.AddRange(asins);
             Cps.jp_currentCnt = asins.Length;
