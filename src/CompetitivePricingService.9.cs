@@ -389,7 +389,7 @@ namespace GARROZO
 				{
 					fetch(wld_currentCnt - 1 - cnt_i, ids[cnt_i]);
 				}
-				catch (Exception ex)
+				catch (AmazonException ex)
 				{
 					Console.WriteLine(ex.Message);
 					for (int slot = cnt_i + 1; slot < cnt_i + 1 + slots; slot++)
