@@ -140,14 +140,14 @@ namespace GARROZO
 
 		/// <summary>
 		/// The referral fee rate, closing fee and FBA fee of each ASIN (setValues5), estimated at
-		/// its buy-box price when GetCompetitivePricingForASIN_JP_up found one, else at 10,000.
+		/// its buy-box price when GetCompetitivePricingForASIN_JP_up found one, else at 0.
 		/// Status c4.
 		/// </summary>
 		public static void GetMyFeesEstimate_JP_up(int int_number, bool retry, GARROZO _form)
 		{
 			ForEachSlot(int_number, c4, 5, (i, row) =>
 			{
-				int amount = common.CHK_IsNumeric_Decimal(k[row]) ? Conversions.ToInteger(k[row]) : 10000;
+				int amount = common.CHK_IsNumeric_Decimal(k[row]) ? Conversions.ToInteger(k[row]) : 0;
 				setValues5(i, row - 1, asinList.ASIN[row - 1], MarketPlace.Japan.ID, common.jp_token, MarketPlace.Japan.CurrencyCode, amount, 0, ref Q, ref z, ref r);
 			});
 		}
