@@ -35,8 +35,8 @@ namespace GARROZO
 		/// </summary>
 		public static void Main_reprice_get_WLD(string Site, GARROZO _form)
 		{
-			string marketplaceId = MarketplaceIdOf(Site);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(Site));
+			string marketplaceId = MarketplaceIdOf(CountryToID(Site));
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(CountryToID(Site)));
 			int first = common.strTemplateMode == StringTable.TextAt72844Len16() ? 9 : 7;
 			int total = _form.rp_DataGridView2.Rows.Count - 1;
 			for (int rowCnt = 1; rowCnt <= total; rowCnt++)
@@ -123,7 +123,7 @@ namespace GARROZO
 		{
 			try
 			{
-				return InitializeAmazonConnection(MarketplaceIdOf(Site), TokenOf(Site)).Feed.SubmitFeed(common.StrCurrentDir + StringTable.TextAt50880Len12() + common.pubStartTime_priceQuantity + StringTable.TextAt4Len2() + Site + StringTable.TextAt50668Len58(), FeedType.POST_FLAT_FILE_PRICEANDQUANTITYONLY_UPDATE_DATA);
+				return InitializeAmazonConnection(MarketplaceIdOf(CountryToID(Site)), TokenOf(CountryToID(Site))).Feed.SubmitFeed(common.StrCurrentDir + StringTable.TextAt50880Len12() + common.pubStartTime_priceQuantity + StringTable.TextAt4Len2() + Site + StringTable.TextAt50668Len58(), FeedType.POST_FLAT_FILE_PRICEANDQUANTITYONLY_UPDATE_DATA);
 			}
 			catch (AmazonException ex)
 			{
@@ -143,7 +143,7 @@ namespace GARROZO
 		{
 			try
 			{
-				InitializeAmazonConnection(MarketplaceIdOf(Site), token).Seller.GetMarketplaceParticipations();
+				InitializeAmazonConnection(MarketplaceIdOf(CountryToID(Site)), token).Seller.GetMarketplaceParticipations();
 				return StringTable.DecodeText52292Len4();
 			}
 			catch (AmazonException ex)
@@ -153,25 +153,23 @@ namespace GARROZO
 		}
 
 		/// <summary>
-		/// The marketplace ID of a marketplace code, by its number (CountryToID); empty for the
-		/// code that has none and for an unknown code.
+		/// The marketplace ID of a marketplace number (CountryToID); empty for the number that has
+		/// none and for an unknown code's -1.
 		/// </summary>
-		private static string MarketplaceIdOf(string Site)
+		private static string MarketplaceIdOf(int CountryCode)
 		{
 			get_MWSID();
 			string[] ids = { MarketPlace.Japan.ID, usToken, ukToken, deToken, frToken, caToken, itToken, esToken, mxToken, "", auToken, plToken, seToken, all };
-			int id = CountryToID(Site);
-			return id < 0 ? "" : ids[id];
+			return CountryCode < 0 ? "" : ids[CountryCode];
 		}
 
 		/// <summary>
-		/// The seller's token for a marketplace code (common.xx_token), by its number (CountryToID).
+		/// The seller's token for a marketplace number (CountryToID), common.xx_token.
 		/// </summary>
-		private static string TokenOf(string Site)
+		private static string TokenOf(int CountryCode)
 		{
 			string[] tokens = { common.jp_token, common.us_token, common.uk_token, common.de_token, common.fr_token, common.ca_token, common.it_token, common.es_token, common.mx_token, "", common.au_token, common.pl_token, common.se_token, common.nl_token };
-			int id = CountryToID(Site);
-			return id < 0 ? "" : tokens[id];
+			return CountryCode < 0 ? "" : tokens[CountryCode];
 		}
 	}
 }

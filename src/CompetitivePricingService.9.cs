@@ -90,7 +90,7 @@ namespace GARROZO
 					ClearMarketplaceResults();
 					for (int country = 1; country <= 13; country++)
 					{
-						WldSlots(country, out object slotKey, out _, out _);
+						WldSlots(country, out object slotKey);
 						if (!GetMarketplaceFlag(slotKey))
 						{
 							continue;
@@ -160,7 +160,7 @@ namespace GARROZO
 						DataGridViewRowCreate.Cells[0].Value = _form.csv_aacData[csv_i - wld_currentCnt + row].Data_01;
 						for (int country = 1; country <= 13; country++)
 						{
-							string[][] slots = WldSlots(country, out object slotKey, out _, out _);
+							string[][] slots = WldSlots(country, out object slotKey);
 							if (GetMarketplaceFlag(slotKey))
 							{
 								// Appending nothing turns a slot that no fetch marked into the
@@ -239,114 +239,88 @@ namespace GARROZO
 		/// the order that WldItemSlot gives the items: 0-15 the catalog (setValues1), 16-30 the
 		/// offer slots (FillOfferSlots), 31-37 the competitive price (FillCompetitivePriceSlots),
 		/// 38-42 the seller counts (setValues4), 43-45 the fees (setValues5), 46-50 the own offer
-		/// (setValues7), 51 the status (AppendMarketplaceResult). With them come the key of the
-		/// marketplace's slot family, its marketplace ID (get_MWSID) and the seller's token for it.
-		/// Code 9 has no marketplace (no ID, no token) and ExportAsinData never ticks it: no arrays.
+		/// (setValues7), 51 the status (AppendMarketplaceResult). With them comes the key of the
+		/// marketplace's slot family. Code 9 has no marketplace and ExportAsinData never ticks it:
+		/// no arrays.
 		/// </summary>
-		private static string[][] WldSlots(int CountryCode, out object slotKey, out string marketplaceId, out string token)
+		private static string[][] WldSlots(int CountryCode, out object slotKey)
 		{
 			switch (CountryCode)
 			{
 				case 1:
 					slotKey = StringTable.TextAt156Len4();
-					marketplaceId = usToken;
-					token = common.us_token;
 					return new[] { od, oe, of, og, oh, oi, ol, ob, oo, op, oq, os, ot, ou, pg, py,
 						nz, oa, oz, pa, pb, pi, pj, pk, pl, pm, pn, po, pp, pq, pr,
 						oc, oj, ok, ov, pu, px, pv, ow, ox, oy, pe, pf, pc, ph, pd,
 						pz, qa, qb, qc, qd, ny };
 				case 2:
 					slotKey = StringTable.TextAt1976Len4();
-					marketplaceId = ukToken;
-					token = common.uk_token;
 					return new[] { qv, qw, qx, qy, qz, ra, rd, qu, re, rf, rg, rh, ri, rj, rv, sn,
 						qq, qr, ro, rp, rq, rx, ry, rz, sa, sb, sc, sd, se, sf, sg,
 						qs, rb, rc, rk, sj, sm, sk, rl, rm, rn, rt, ru, rr, rw, rs,
 						so, sp, sq, sr, ss, qp };
 				case 3:
 					slotKey = StringTable.TextAt848Len4();
-					marketplaceId = deToken;
-					token = common.de_token;
 					return new[] { tk, tl, tm, tn, to, tp, ts, tj, tt, tu, tv, tw, tx, ty, uk, vc,
 						tf, tg, ud, ue, uf, um, un, uo, up, uq, ur, us, ut, uu, uv,
 						th, tq, tr, tz, uy, vb, uz, ua, ub, uc, ui, uj, ug, ul, uh,
 						vd, ve, vf, vg, vh, te };
 				case 4:
 					slotKey = StringTable.TextAt270Len4();
-					marketplaceId = frToken;
-					token = common.fr_token;
 					return new[] { vz, wa, wb, wc, wd, we, wh, vy, wi, wj, wk, wl, wm, wn, wz, xr,
 						vu, vv, ws, wt, wu, xb, xc, xd, xe, xf, xg, xh, xi, xj, xk,
 						vw, wf, wg, wo, xn, xq, xo, wp, wq, wr, wx, wy, wv, xa, ww,
 						xs, xt, xu, xv, xw, vt };
 				case 5:
 					slotKey = StringTable.TextAt3958Len4();
-					marketplaceId = caToken;
-					token = common.ca_token;
 					return new[] { yo, yp, yq, yr, ys, yt, yw, yn, yx, yy, yz, za, zb, zc, zo, aag,
 						yj, yk, zh, zi, zj, zq, zr, zs, zt, zu, zv, zw, zx, zy, zz,
 						yl, yu, yv, zd, aac, aaf, aad, ze, zf, zg, zm, zn, zk, zp, zl,
 						aah, aai, aaj, aak, aal, yi };
 				case 6:
 					slotKey = StringTable.TextAt84Len4();
-					marketplaceId = itToken;
-					token = common.it_token;
 					return new[] { abd, abe, abf, abg, abh, abi, abl, abc, abm, abn, abo, abp, abq, abr, acg, acy,
 						aay, aaz, abz, aca, acb, aci, acj, ack, acl, acm, acn, aco, acp, acq, acr,
 						aba, abj, abk, abu, acu, acx, acv, abv, abw, abx, ace, acf, acc, ach, acd,
 						acz, ada, adb, adc, ade, aax };
 				case 7:
 					slotKey = StringTable.TextAt168Len4();
-					marketplaceId = esToken;
-					token = common.es_token;
 					return new[] { adw, adx, ady, adz, aea, aeb, aee, adv, aef, aeg, aeh, aei, aej, aek, aez, afr,
 						adr, ads, aes, aet, aeu, afb, afc, afd, afe, aff, afg, afh, afi, afj, afk,
 						adt, aec, aed, aen, afn, afq, afo, aeo, aep, aeq, aex, aey, aev, afa, aew,
 						afs, aft, afu, afv, afw, adq };
 				case 8:
 					slotKey = StringTable.TextAt12900Len4();
-					marketplaceId = mxToken;
-					token = common.mx_token;
 					return new[] { ago, agp, agq, agr, ags, agt, agw, agn, agx, agy, agz, aha, ahb, ahc, ahr, aij,
 						agj, agk, ahk, ahl, ahm, aht, ahu, ahv, ahw, ahx, ahy, ahz, aia, aib, aic,
 						agl, agu, agv, ahf, aif, aii, aig, ahg, ahh, ahi, ahp, ahq, ahn, ahs, aho,
 						aik, ail, aim, ain, aio, agi };
 				case 10:
 					slotKey = StringTable.TextAt6282Len4();
-					marketplaceId = auToken;
-					token = common.au_token;
 					return new[] { aC, ad, aD, ae, aE, af, aG, ac, ah, aH, ai, aI, aj, aJ, aP, aY,
 						aa, aA, am, aM, an, aQ, ar, aR, rowLabels, aS, at, aT, au, aU, av,
 						ab, aF, ag, ak, aW, ay, ax, aK, al, aL, aO, ap, aN, aq, ao,
 						az, aZ, A0, A1, A2, a9 };
 				case 11:
 					slotKey = StringTable.TextAt198Len4();
-					marketplaceId = plToken;
-					token = common.pl_token;
 					return new[] { AB, Ac, AC, Ad, AD, Ae, AF, Ab, Ag, AG, Ah, AH, Ai, AI, AO, AX,
 						A8, A9, Al, AL, Am, AP, Aq, AQ, Ar, AR, As, AS, At, AT, Au,
 						Aa, AE, Af, Aj, AV, Ax, Aw, AJ, Ak, AK, AN, Ao, AM, Ap, An,
 						Ay, AY, Az, AZ, b0, A7 };
 				case 12:
 					slotKey = StringTable.TextAt760Len4();
-					marketplaceId = seToken;
-					token = common.se_token;
 					return new[] { bA, bb, bB, bc, bC, bd, bE, ba, bf, bF, bg, bG, bh, bH, bN, bW,
 						b6, b7, bk, bK, bl, bO, bp, bP, bq, bQ, br, bR, bs, bS, bt,
 						b8, bD, be, bi, bU, bw, bv, bI, bj, bJ, bM, bn, bL, bo, bm,
 						bx, bX, by, bY, bz, b5 };
 				case 13:
 					slotKey = StringTable.TextAt6730Len4();
-					marketplaceId = all;
-					token = common.nl_token;
 					return new[] { B9, Ba, BA, Bb, BB, Bc, BD, B8, Be, BE, Bf, BF, Bg, BG, BM, BV,
 						B4, B5, Bj, BJ, Bk, BN, Bo, BO, Bp, BP, Bq, BQ, Br, BR, Bs,
 						B6, BC, Bd, Bh, BT, Bv, Bu, BH, Bi, BI, BL, Bm, BK, Bn, Bl,
 						Bw, BW, Bx, BX, By, B3 };
 				default:
 					slotKey = StringTable.TextAt11944Len4();
-					marketplaceId = null;
-					token = null;
 					return null;
 			}
 		}
@@ -406,21 +380,9 @@ namespace GARROZO
 		/// </summary>
 		private static string WldValue(int row, int item)
 		{
-			string[][] slots = WldSlots(CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)), out object slotKey, out _, out _);
+			string[][] slots = WldSlots(CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)), out object slotKey);
 			int slot = WldItemSlot(Strings.Mid(common.AddItem_Wld_Seq[item], 3));
 			return GetMarketplaceFlag(slotKey) && slot >= 0 && slots[51][row] != StringTable.TextAt296Len6() ? slots[slot][row] : "";
-		}
-
-		/// <summary>
-		/// The item condition that the mode asks for (new unless used or collector is chosen).
-		/// </summary>
-		private static FikaAmazonAPI.Utils.Constants.ItemCondition WldCondition()
-		{
-			if (common.ModeCondition == StringTable.DecodeText30598Len4())
-			{
-				return FikaAmazonAPI.Utils.Constants.ItemCondition.Used;
-			}
-			return common.ModeCondition == StringTable.DecodeText31654Len10() ? FikaAmazonAPI.Utils.Constants.ItemCondition.Collectible : FikaAmazonAPI.Utils.Constants.ItemCondition.New;
 		}
 
 		/// <summary>
@@ -428,11 +390,12 @@ namespace GARROZO
 		/// </summary>
 		public static void UpdateCountryAsync(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			string[][] slots = WldSlots(CountryCode, out object slotKey);
+			string marketplaceId = MarketplaceIdOf(CountryCode);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(CountryCode));
 			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
 			{
-				Item item = amazonConnection.CatalogItem.GetCatalogItem202204(new ParameterGetCatalogItem { ASIN = asin, marketplaceIds = new List<string> { marketplaceId }, includedData = new List<IncludedData> { IncludedData.attributes, IncludedData.summaries, IncludedData.images, IncludedData.salesRanks, IncludedData.relationships } });
+				Item item = amazonConnection.CatalogItem.GetCatalogItem202204(new ParameterGetCatalogItem { ASIN = asin, marketplaceIds = new List<string> { marketplaceId }, includedData = CatalogData() });
 				setValues1(item, i, ref slots[0], ref slots[1], ref slots[2], ref slots[3], ref slots[4], ref slots[5], ref slots[6], ref slots[7], ref slots[8], ref slots[9], ref slots[10], ref slots[11], ref slots[12], ref slots[13], ref slots[14], ref slots[15]);
 			});
 		}
@@ -443,8 +406,9 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetCompetitivePricingForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			string[][] slots = WldSlots(CountryCode, out object slotKey);
+			string marketplaceId = MarketplaceIdOf(CountryCode);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(CountryCode));
 			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
 			{
 				IList<Price> prices = amazonConnection.ProductPricing.GetCompetitivePricing(new ParameterGetCompetitivePricing { MarketplaceId = marketplaceId, Asins = new List<string> { asin } });
@@ -459,11 +423,12 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetLowestPricedOffersForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
+			string[][] slots = WldSlots(CountryCode, out object slotKey);
+			string marketplaceId = MarketplaceIdOf(CountryCode);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(CountryCode));
 			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
 			{
-				GetOffersResult offers_result = amazonConnection.ProductPricing.GetItemOffers(new ParameterGetItemOffers { MarketplaceId = marketplaceId, ItemCondition = WldCondition(), Asin = asin });
+				GetOffersResult offers_result = amazonConnection.ProductPricing.GetItemOffers(new ParameterGetItemOffers { MarketplaceId = marketplaceId, ItemCondition = ModeItemCondition(), Asin = asin });
 				setValues4(offers_result, i, ref slots[38], ref slots[39], ref slots[40], ref slots[41], ref slots[42]);
 				FillOfferSlots(offers_result, i, ref slots[16], ref slots[17], ref slots[18], ref slots[19], ref slots[20], ref slots[21], ref slots[22], ref slots[23], ref slots[24], ref slots[25], ref slots[26], ref slots[27], ref slots[28], ref slots[29], ref slots[30], "", "");
 			});
@@ -476,8 +441,9 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetMyFeesEstimate_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			ForEachWldId(slotKey, asinList.ASIN, (i, asin) => setValues5(i, wld_currentCnt - 1 - i, asin, marketplaceId, token, null, Conversions.ToInteger(Conversion.Val(slots[16][wld_currentCnt - i])), 0, ref slots[43], ref slots[44], ref slots[45]));
+			string[][] slots = WldSlots(CountryCode, out object slotKey);
+			string marketplaceId = MarketplaceIdOf(CountryCode);
+			ForEachWldId(slotKey, asinList.ASIN, (i, asin) => setValues5(i, wld_currentCnt - 1 - i, asin, marketplaceId, TokenOf(CountryCode), null, Conversions.ToInteger(Conversion.Val(slots[16][wld_currentCnt - i])), 0, ref slots[43], ref slots[44], ref slots[45]));
 		}
 
 		/// <summary>
@@ -485,13 +451,7 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetMyPriceForASIN_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
-			ForEachWldId(slotKey, asinList.ASIN, (i, asin) =>
-			{
-				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing { MarketplaceId = marketplaceId, ItemType = FikaAmazonAPI.Utils.Constants.ItemType.Asin, Asins = new List<string> { asin } });
-				setValues7(prices[0], i, ref slots[46], ref slots[47], ref slots[48], ref slots[49], ref slots[50]);
-			});
+			FillWldMyPrice(CountryCode, FikaAmazonAPI.Utils.Constants.ItemType.Asin, asinList.ASIN);
 		}
 
 		/// <summary>
@@ -499,11 +459,26 @@ namespace GARROZO
 		/// </summary>
 		public static void main_GetMyPriceForSKU_WLD_up(object contry, GARROZO _form, int CountryCode)
 		{
-			string[][] slots = WldSlots(CountryCode, out object slotKey, out string marketplaceId, out string token);
-			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, token);
-			ForEachWldId(slotKey, sellerSkuList.SellerSKU, (i, sku) =>
+			FillWldMyPrice(CountryCode, FikaAmazonAPI.Utils.Constants.ItemType.Sku, sellerSkuList.SellerSKU);
+		}
+
+		/// <summary>
+		/// The seller's own offer of each ID (an ASIN or an own SKU) by getPricing (setValues7).
+		/// </summary>
+		private static void FillWldMyPrice(int CountryCode, FikaAmazonAPI.Utils.Constants.ItemType itemType, List<string> ids)
+		{
+			string[][] slots = WldSlots(CountryCode, out object slotKey);
+			string marketplaceId = MarketplaceIdOf(CountryCode);
+			AmazonConnection amazonConnection = InitializeAmazonConnection(marketplaceId, TokenOf(CountryCode));
+			ForEachWldId(slotKey, ids, (i, id) =>
 			{
-				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing { MarketplaceId = marketplaceId, ItemType = FikaAmazonAPI.Utils.Constants.ItemType.Sku, Skus = new List<string> { sku } });
+				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing
+				{
+					MarketplaceId = marketplaceId,
+					ItemType = itemType,
+					Asins = itemType == FikaAmazonAPI.Utils.Constants.ItemType.Asin ? new List<string> { id } : null,
+					Skus = itemType == FikaAmazonAPI.Utils.Constants.ItemType.Sku ? new List<string> { id } : null
+				});
 				setValues7(prices[0], i, ref slots[46], ref slots[47], ref slots[48], ref slots[49], ref slots[50]);
 			});
 		}
