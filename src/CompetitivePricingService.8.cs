@@ -170,7 +170,7 @@ namespace GARROZO
 
 		/// <summary>
 		/// Runs fetch(i, slot) for each slot of the batch and sets the slot's status in status
-		/// (success unless the API answers an error or fetch sets another); the time it took goes to row func of common.dataRecvTimeFunc. The setValues pieces
+		/// (success unless the fetch fails or sets another); the time it took goes to row func of common.dataRecvTimeFunc. The setValues pieces
 		/// write slot wld_currentCnt - i, which is made the Japan slot here.
 		/// </summary>
 		private static void ForEachSlot(int int_number, string[] status, int func, Action<int, int> fetch)
@@ -185,7 +185,7 @@ namespace GARROZO
 					status[row] = StringTable.TextAt506Len14();
 					fetch(i, row);
 				}
-				catch (AmazonException ex)
+				catch (Exception ex)
 				{
 					Console.WriteLine(StringTable.TextAt49100Len12() + ex.Message);
 					status[row] = StringTable.TextAt296Len6() + ex.Message;

@@ -351,7 +351,7 @@ namespace GARROZO
 		/// <summary>
 		/// Runs fetch for each ID of the batch with i = wld_currentCnt - slot, the index the
 		/// setValues pieces take (slot 1 for the first ID). When a call fails (an ID the marketplace
-		/// does not know, a marketplace without a token), the ID's slot, or each of the last slots
+		/// does not know, a marketplace without a token, an item without fee data), the ID's slot, or each of the last slots
 		/// when one call serves them all, gets the error status TextAt296Len6 in the marketplace's
 		/// results.
 		/// </summary>
@@ -363,7 +363,7 @@ namespace GARROZO
 				{
 					fetch(wld_currentCnt - 1 - cnt_i, ids[cnt_i]);
 				}
-				catch (AmazonException ex)
+				catch (Exception ex)
 				{
 					Console.WriteLine(ex.Message);
 					for (int slot = cnt_i + 1; slot < cnt_i + 1 + slots; slot++)

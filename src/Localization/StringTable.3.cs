@@ -8666,22 +8666,22 @@ namespace Localization
 
         internal static string InputTypeAlpha()
         {
-            return textEncoding.GetString(encodedBytes, 85762, 16);
+            return textEncoding.GetString(encodedBytes, 89634, 16);
         }
 
         internal static string InputTypeBeta()
         {
-            return textEncoding.GetString(encodedBytes, 85778, 16);
+            return textEncoding.GetString(encodedBytes, 89650, 16);
         }
 
         internal static string InputTypeText1()
         {
-            return textEncoding.GetString(encodedBytes, 85794, 16);
+            return textEncoding.GetString(encodedBytes, 89634, 16);
         }
 
         internal static string InputTypeText2()
         {
-            return textEncoding.GetString(encodedBytes, 85810, 16);
+            return textEncoding.GetString(encodedBytes, 89650, 16);
         }
 
         internal static string ItemSettingKey()
@@ -8691,7 +8691,7 @@ namespace Localization
 
         internal static string NoRepeatText()
         {
-            return textEncoding.GetString(encodedBytes, 85842, 16);
+            return textEncoding.GetString(encodedBytes, 90546, 16);
         }
 
         internal static string ReadText3712()
@@ -9671,7 +9671,7 @@ namespace Localization
 
         internal static string TimerOffText()
         {
-            return textEncoding.GetString(encodedBytes, 88978, 16);
+            return textEncoding.GetString(encodedBytes, 90546, 16);
         }
 
         internal static string dlv()

@@ -49,10 +49,13 @@ namespace GARROZO.Tests
             using (Process process = Process.Start(start))
             {
                 var error = process.StandardError.ReadToEndAsync();
-                string output = process.StandardOutput.ReadToEnd();
+                var output = process.StandardOutput.ReadToEndAsync();
                 if (!process.WaitForExit(120000))
+                {
                     process.Kill();
-                return (process.ExitCode, output + error.Result);
+                    process.WaitForExit();
+                }
+                return (process.ExitCode, output.Result + error.Result);
             }
         }
 

@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using Localization;
@@ -28,21 +29,20 @@ namespace GARROZO.Tests
             Assert.True(exitCode == 0 && output.Contains("job checked"), output);
         }
 
-        private static void AsinJob() => Job(StringTable.InputTypeAlpha(), StringTable.α(), "B0EXAMPLE1", "B0EXAMPLE2", "B0NOTKNOWN");
+        private static void AsinJob() => Job(StringTable.α(), "B0EXAMPLE1", "B0EXAMPLE2", "B0NOTKNOWN");
 
         // The catalog search answers JSON whose keys setValues1_jan reads under hidden names, so brand and rank stay empty.
-        private static void JanJob() => Job(StringTable.InputTypeBeta(), StringTable.β(), "4900000000017", "9784000000002", "4999999999999");
+        private static void JanJob() => Job(StringTable.β(), "4900000000017", "9784000000002", "4999999999999");
 
-        private static void SkuJob() => Job(StringTable.Segment13850Len16(), StringTable.Segment13850Len16(), "KTL-001", "BK-002-U", "NO-SUCH-SKU");
+        // The box (a drop-down list) offers no SKU type; the test adds it.
+        private static void SkuJob() => Job(StringTable.Segment13850Len16(), "KTL-001", "BK-002-U", "NO-SUCH-SKU");
 
         /// <summary>
         /// BtnJp's job on a file of the three codes, with items of each fetcher chosen in the item
         /// dialog; the program ends at the first row's insert, where the arrays and the grid row
-        /// are checked. The list type's text in the combo (listType) and in RunExport's reading of
-        /// the input (readType) are different hidden-text accessors (GUIDE.md), so the combo offers
-        /// the reading's text until the input is read (BtnJp turns into the stop button), then its own.
+        /// are checked.
         /// </summary>
-        private static void Job(string readType, string listType, params string[] codes)
+        private static void Job(string listType, params string[] codes)
         {
             UseExampleData();
             GARROZO form = Ui.FirstStart();
@@ -66,9 +66,7 @@ namespace GARROZO.Tests
             Ui.Get<TextBox>(form, "TextBox1").Text = Path.Combine(folder, "in.csv");
             Ui.Get<TextBox>(form, "OutputFolderBox").Text = folder;
             var combo = Ui.Get<ComboBox>(form, "ListTypeComboBox");
-            combo.Items.Add(readType);
-            combo.SelectedItem = readType;
-            Ui.Get<Button>(form, "BtnJp").TextChanged += (s, e) => combo.SelectedItem = combo.Items.Contains(listType) ? listType : readType;
+            combo.SelectedIndex = combo.Items.Contains(listType) ? combo.Items.IndexOf(listType) : combo.Items.Add(listType);
             // RunExport adds the chosen items' columns in a switch on the hash of each item's hidden
             // text, which placeholders never match (GUIDE.md); the test adds them after the status column.
             form.DataGridView2.ColumnAdded += (s, e) =>
@@ -127,6 +125,26 @@ namespace GARROZO.Tests
             Assert.All(new[] { Cps.ce, Cps.c1, Cps.c4, Cps.c5 }, status => Assert.StartsWith(StringTable.TextAt296Len6() + "InvalidInput - B0NOTKNOWN", status[2]));
             Assert.Equal(new[] { "サンプル出版", "3012", "1650", "True", "600" }, new[] { Cps.idLabels[1], Cps.lt[1], Cps.k[1], Cps.n[1], Cps.ma[1] });
             Assert.Null(Cps.idLabels[2]);
+        }
+
+        [Fact]
+        public void ACodeWithoutFeeDataGetsTheErrorStatusAndTheNextCodeIsStillFetched() => Child.Run<JapanExportTests>(nameof(FeeLess));
+
+        private static void FeeLess()
+        {
+            string data = Path.Combine(Session.TempFolder(), "fees.json"), items = "{\"B0NOFEES01\": {\"offers\": []}, \"B0FEES0002\": {\"offers\": [], \"fees\": {\"referralFeePercent\": 10}}}";
+            File.WriteAllText(data, "{\"A1VC38T7YXB528\": " + items + ", \"ATVPDKIKX0DER\": " + items + "}");
+            Environment.SetEnvironmentVariable("SPAPI_DATA", data);
+            Batch("B0NOFEES01", "B0FEES0002");
+            Cps.GetMyFeesEstimate_JP_up(1, false, null);
+            Assert.StartsWith(StringTable.TextAt296Len6(), Cps.c4[1]);
+            Assert.Equal(StringTable.TextAt506Len14(), Cps.c4[2]);
+            common.us_token = common.jp_token;
+            Cps.wld_currentCnt = 2;
+            typeof(Cps).GetMethod("ClearMarketplaceResults", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
+            Cps.main_GetMyFeesEstimate_WLD_up(null, null, 1);
+            // The fetch of the second code clears its fee cells (fee types are hidden text).
+            Assert.Equal(new[] { StringTable.TextAt296Len6(), "", "" }, new[] { Cps.ny[1], Cps.ny[2], Cps.pc[2] });
         }
 
         /// <summary>A batch of the ASINs, as Main_get_JP_up starts one, for the seller of the Japan token.</summary>

@@ -81,10 +81,9 @@ namespace GARROZO.Tests
             common.Mode = StringTable.DecodeText20374Len6();
             Ui.Get<TextBox>(form, "TextBox1").Text = Path.Combine(folder, "asins.csv");
             Ui.Get<TextBox>(form, "OutputFolderBox").Text = folder;
-            // The box's own items are not the layout texts ExportAsinData compares (hidden text):
-            // the first layout is offered as an item and chosen.
-            ComboBox listType = Ui.Get<ComboBox>(form, "ListTypeComboBox");
-            listType.SelectedIndex = listType.Items.Add(StringTable.InputTypeText1());
+            // The first list type (ASIN) and the first interval (no repeat).
+            Ui.Get<ComboBox>(form, "ListTypeComboBox").SelectedIndex = 0;
+            Ui.Get<ComboBox>(form, "ComboBox4").SelectedIndex = 0;
             Ui.Get<CheckBox>(form, "CheckBox6").Checked = true;
             Ui.Get<CheckBox>(form, "CheckBox5").Checked = true;
             Ui.Get<CheckBox>(form, "CheckBox4").Checked = false;
