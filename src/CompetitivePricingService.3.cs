@@ -165,17 +165,17 @@ namespace GARROZO
             }
 
             // Only the first display-group rank and the first classification rank are used. Either
-            // list may be empty, and its fields then stay blank.
+            // list may be empty or missing, and its fields then stay blank.
             if (item.SalesRanks.Count > 0)
             {
-                if (item.SalesRanks[0].DisplayGroupRanks.Count > 0)
+                if (item.SalesRanks[0].DisplayGroupRanks?.Count > 0)
                 {
                     ItemDisplayGroupSalesRank ranks = item.SalesRanks[0].DisplayGroupRanks[0];
                     rank_top_name[wld_currentCnt - i] = ranks.Title;
                     top_rank[wld_currentCnt - i] = ranks.Rank.ToString();
                 }
 
-                if (item.SalesRanks[0].ClassificationRanks.Count > 0)
+                if (item.SalesRanks[0].ClassificationRanks?.Count > 0)
                 {
                     ItemClassificationSalesRank ranks = item.SalesRanks[0].ClassificationRanks[0];
                     rank_btm_name[wld_currentCnt - i] = ranks.Title;
@@ -504,7 +504,7 @@ namespace GARROZO
                     // The bottom rank is the last entry. With a single entry, the top and bottom
                     // ranks are the same. With an empty array, rankSize is -1, the lookup fails,
                     // and the catch leaves the field blank.
-                    int rankSize = ((JArray)ranks[StringTable.TextAt84522Len10()]).Count - 1;
+                    int rankSize = ((ranks?[StringTable.TextAt84522Len10()] as JArray)?.Count ?? 0) - 1;
 
                     try
                     {

@@ -147,6 +147,20 @@ namespace GARROZO.Tests
             Assert.Equal(new[] { StringTable.TextAt296Len6(), "", "" }, new[] { Cps.ny[1], Cps.ny[2], Cps.pc[2] });
         }
 
+        [Fact]
+        public void ASalesRankEntryWithoutClassificationRanksKeepsTheItemsOtherValues() => Child.Run<JapanExportTests>(nameof(RankLess));
+
+        private static void RankLess()
+        {
+            string data = Path.Combine(Session.TempFolder(), "ranks.json");
+            File.WriteAllText(data, "{\"A1VC38T7YXB528\": {\"B0NORANKS1\": {\"offers\": [], \"catalog\": {\"attributes\": {}, \"summaries\": [], \"images\": [], \"relationships\": [], " +
+                "\"salesRanks\": [{\"marketplaceId\": \"A1VC38T7YXB528\", \"displayGroupRanks\": [{\"title\": \"T\", \"rank\": 7}]}]}}}}");
+            Environment.SetEnvironmentVariable("SPAPI_DATA", data);
+            Batch("B0NORANKS1");
+            Cps.GetMatchingProductForId_JP_up(0, null);
+            Assert.Equal(new[] { StringTable.TextAt506Len14(), "7", "" }, new[] { Cps.ce[1], Cps.lt[1], Cps.lw[1] });
+        }
+
         /// <summary>A batch of the ASINs, as Main_get_JP_up starts one, for the seller of the Japan token.</summary>
         private static void Batch(params string[] asins)
         {
