@@ -254,14 +254,15 @@ namespace GARROZO
                 }
                 // The loop only stops at the first listing whose condition matches; it reads no
                 // count and stores nothing.
-                foreach (OfferListingCountType offerListing in product.CompetitivePricing.NumberOfOfferListings)
-                {
-                    if (offerListing.Condition == Localization.StringTable.TextAt29908Len6())
-                        break;
-                }
+                if (product.CompetitivePricing != null)
+                    foreach (OfferListingCountType offerListing in product.CompetitivePricing.NumberOfOfferListings)
+                    {
+                        if (offerListing.Condition == Localization.StringTable.TextAt29908Len6())
+                            break;
+                    }
                 // The first price is read into a local that is never used afterwards.
-                List<CompetitivePriceType> prices = product.CompetitivePricing.CompetitivePrices;
-                if (prices.Count > 0)
+                List<CompetitivePriceType> prices = product.CompetitivePricing?.CompetitivePrices;
+                if (prices != null && prices.Count > 0)
                 {
                     CompetitivePriceType firstPrice = prices[0];
                 }
