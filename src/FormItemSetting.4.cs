@@ -2576,209 +2576,207 @@ namespace GARROZO
                 // changes as entries are moved into it.
                 if (showUs)
                 {
-                    // ListBox.FindString is a case-insensitive match on the start of each item,
-                    // and it returns -1 only when no item begins with the given text. So a chosen
-                    // entry whose text begins with a shorter label also hides that label. It is a
-                    // prefix match, not an exact match.
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt23942Len12()) == -1)
+                    // ListBox.FindStringExact is a case-insensitive match on the whole text of
+                    // each item, so a chosen entry whose text begins with a shorter label does
+                    // not hide that label.
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt23942Len12()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt23942Len12());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt60324Len16()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt60324Len16()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt60324Len16());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt23942Len24()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt23942Len24()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt23942Len24());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt23942Len28()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt23942Len28()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt23942Len28());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt36188Len22()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt36188Len22()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt36188Len22());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt58738Len16()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt58738Len16()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt58738Len16());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt59568Len20()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt59568Len20()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt59568Len20());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt59030Len28()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt59030Len28()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt59030Len28());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt59030Len32()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt59030Len32()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt59030Len32());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt58738Len26()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt58738Len26()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt58738Len26());
                     }
                     // Third US price set. Each label is tested on its own, so a partly chosen set
                     // leaves only its unchosen fields listed.
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt1168Len16()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt1168Len16()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt1168Len16());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt1168Len20()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt1168Len20()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt1168Len20());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt22024Len28()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt22024Len28()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt22024Len28());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt57824Len32()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt57824Len32()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt57824Len32());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt24346Len26()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt24346Len26()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt24346Len26());
                     }
                     // US cart columns, then the three seller counts, each hidden only by its own
                     // chosen label.
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt5376Len16()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt5376Len16()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt5376Len16());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt76546Len20()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt76546Len20()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt76546Len20());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt25560Len14()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt25560Len14()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt25560Len14());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt29882Len26()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt29882Len26()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt29882Len26());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt25560Len28()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt25560Len28()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt25560Len28());
                     }
-                    // US rank pairs. Because of the prefix match, a chosen label that begins with
-                    // another rank label's text hides that label as well.
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt14398Len22()) == -1)
+                    // US rank pairs.
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt14398Len22()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt14398Len22());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt55582Len34()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt55582Len34()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt55582Len34());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt50952Len22()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt50952Len22()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt50952Len22());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.GetTextAt55350Len34()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.GetTextAt55350Len34()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.GetTextAt55350Len34());
                     }
                     // US product details, sizes and the remaining columns. The labels come from
                     // the same StringTable entries as in the first mode, so both modes list
                     // identical text.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0042()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0042()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0042());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0052());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0062()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0062()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0062());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0072()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0072()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0072());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0082()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0082()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0082());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0092()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0092()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0092());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0102()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0102()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0102());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0112()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0112()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0112());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0122()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0122()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0122());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0132()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0132()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0132());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0142()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0142()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0142());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0152());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0162()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0162()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0162());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0172()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0172()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0172());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0182()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0182()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0182());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0192()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0192()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0192());
                     }
                     // US My* columns close the US block in this mode.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0202()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0202()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0202());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0212()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0212()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0212());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0222()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0222()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0222());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0232()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0232()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0232());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0242()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0242()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0242());
                     }
@@ -2787,198 +2785,198 @@ namespace GARROZO
                 // order as in the first mode.
                 if (showUk)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0252()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0252()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0252());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0262()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0262()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0262());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0272()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0272()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0272());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0282()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0282()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0282());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0292()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0292()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0292());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0302()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0302()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0302());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText031()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText031()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText031());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0322()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0322()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0322());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0332()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0332()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0332());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0342()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0342()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0342());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0352()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0352()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0352());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0362()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0362()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0362());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0372()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0372()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0372());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0382()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0382()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0382());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0392()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0392()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0392());
                     }
                     // UK cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0402()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0402()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0402());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0412()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0412()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0412());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0422()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0422()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0422());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0432()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0432()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0432());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0442()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0442()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0442());
                     }
                     // UK rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0452()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0452()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0452());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0462()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0462()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0462());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0472()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0472()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0472());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0482()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0482()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0482());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0492()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0492()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0492());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0502()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0502()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0502());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0512()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0512()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0512());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0522()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0522()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0522());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0532()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0532()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0532());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0542());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0552());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0562()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0562()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0562());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0572());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0582());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0592()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0592()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0592());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0602());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0612());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0622());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText063());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0642());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0652()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0652()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0652());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0662()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0662()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0662());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0672()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0672()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0672());
                     }
                     // UK My* columns close the UK block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0682()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0682()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0682());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0692()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0692()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0692());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0702()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0702()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0702());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0712()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0712()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0712());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0722()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0722()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0722());
                     }
@@ -2986,198 +2984,198 @@ namespace GARROZO
                 // DE block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showDe)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0732()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0732()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0732());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0742()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0742()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0742());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0752()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0752()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0752());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0762()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0762()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0762());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0772()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0772()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0772());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0782()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0782()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0782());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0792()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0792()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0792());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0802()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0802()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0802());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0812()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0812()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0812());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0822()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0822()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0822());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0832()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0832()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0832());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0842()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0842()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0842());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0852()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0852()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0852());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0862()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0862()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0862());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0872()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0872()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0872());
                     }
                     // DE cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0882()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0882()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0882());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0892()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0892()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0892());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0902()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0902()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0902());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0912()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0912()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0912());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0922()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0922()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0922());
                     }
                     // DE rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0932()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0932()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0932());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0942()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0942()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0942());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0952()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0952()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0952());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0962()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0962()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0962());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0972()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0972()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0972());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0982()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0982()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0982());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText0992()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText0992()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText0992());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1002()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1002()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1002());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1042()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1042()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1042());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1052());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1062()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1062()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1062());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1072()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1072()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1072());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1082()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1082()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1082());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1092()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1092()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1092());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1102()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1102()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1102());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5562()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5562()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1112());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1122()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1122()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1122());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1132()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1132()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1132());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1142()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1142()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1142());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1152()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1152()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1152());
                     }
                     // DE My* columns close the DE block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1162()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1162()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1162());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1172()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1172()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1172());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1182()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1182()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1182());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1192()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1192()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1192());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1202()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1202()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1202());
                     }
@@ -3185,198 +3183,198 @@ namespace GARROZO
                 // FR block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showFr)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1212()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1212()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1212());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1222()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1222()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1222());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1232()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1232()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1232());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1242()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1242()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1242());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1252()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1252()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1252());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1262()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1262()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1262());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1272()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1272()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1272());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1282()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1282()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1282());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1292()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1292()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1292());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1302()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1302()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1302());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1312()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1312()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1312());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1322()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1322()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1322());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1332()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1332()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1332());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1342()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1342()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1342());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1352()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1352()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1352());
                     }
                     // FR cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1362()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1362()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1362());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1372()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1372()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1372());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1382()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1382()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1382());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1392()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1392()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1392());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1402()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1402()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1402());
                     }
                     // FR rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1412()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1412()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1412());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1422()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1422()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1422());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1432()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1432()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1432());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1442()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1442()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1442());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1452()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1452()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1452());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1462()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1462()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1462());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1472()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1472()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1472());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1482()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1482()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1482());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1492()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1492()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1492());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1502()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1502()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1502());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1512()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1512()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1512());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1522()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1522()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1522());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1532()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1532()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1532());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1542());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1552());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1562()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1562()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1562());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1572());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1582());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1592());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1602());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1612());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1622());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1632()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1632()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1632());
                     }
                     // FR My* columns close the FR block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1642());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1652()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1652()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1652());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1662()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1662()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1662());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1672()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1672()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1672());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1682()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1682()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1682());
                     }
@@ -3385,198 +3383,198 @@ namespace GARROZO
                 // here, so it has 48 checks like every other market.
                 if (showCa)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1692()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1692()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1692());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1702()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1702()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1702());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1712()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1712()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1712());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1722()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1722()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1722());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1732()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1732()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1732());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1742()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1742()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1742());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1752()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1752()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1752());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1762()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1762()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1762());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1772()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1772()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1772());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1782()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1782()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1782());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1792()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1792()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1792());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1802()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1802()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1802());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1812()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1812()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1812());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1822()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1822()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1822());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1832()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1832()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1832());
                     }
                     // CA cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1842()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1842()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1842());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1852()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1852()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1852());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1862()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1862()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1862());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1872()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1872()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1872());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1882()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1882()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1882());
                     }
                     // CA rank pairs. Product details follow directly after them.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1892()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1892()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1892());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1902()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1902()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1902());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1912()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1912()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1912());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1922()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1922()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1922());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1942()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1942()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1942());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1952()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1952()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1952());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1962()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1962()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1962());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1972()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1972()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1972());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1982()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1982()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1982());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText1992()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText1992()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText1992());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2002()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2002()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2002());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2042()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2042()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2042());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2052());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2062()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2062()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2062());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2072()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2072()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2072());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2082());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2092()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2092()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2092());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2102()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2102()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2102());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2112()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2112()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2112());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2122()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2122()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2122());
                     }
                     // CA My* columns close the CA block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2132()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2132()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2132());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2142()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2142()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2142());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2152()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2152()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2152());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2162()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2162()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2162());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2172()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2172()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2172());
                     }
@@ -3584,198 +3582,198 @@ namespace GARROZO
                 // IT block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showIt)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2182()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2182()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2182());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2192()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2192()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2192());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2202()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2202()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2202());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2212()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2212()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2212());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2222()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2222()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2222());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2232()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2232()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2232());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2242()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2242()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2242());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2252()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2252()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2252());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2262()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2262()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2262());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2272()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2272()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2272());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2282()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2282()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2282());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2292()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2292()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2292());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2302()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2302()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2302());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2312()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2312()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2312());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2322()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2322()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2322());
                     }
                     // IT cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2332()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2332()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2332());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2342()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2342()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2342());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2352()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2352()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2352());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2362()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2362()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2362());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2372()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2372()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2372());
                     }
                     // IT rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2382()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2382()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2382());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2392()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2392()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2392());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2402()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2402()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2402());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2412()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2412()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2412());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2422()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2422()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2422());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2432()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2432()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2432());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText244()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText244()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText244());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2452()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2452()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2452());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2462()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2462()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2462());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2472()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2472()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2472());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2482()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2482()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2482());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2492()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2492()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2492());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2502()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2502()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2502());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2512()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2512()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2512());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2522()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2522()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2522());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2532()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2532()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2532());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2542());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2552());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5592()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5592()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2562());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2572());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2582());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2592()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2592()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2592());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2602());
                     }
                     // IT My* columns close the IT block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2612());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2622());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2632()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2632()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2632());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2642());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2652()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2652()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2652());
                     }
@@ -3783,198 +3781,198 @@ namespace GARROZO
                 // ES block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showEs)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2662()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2662()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2662());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2672()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2672()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2672());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2682()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2682()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2682());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2692()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2692()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2692());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2702()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2702()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2702());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2712()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2712()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2712());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2722()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2722()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2722());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2732()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2732()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2732());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2742()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2742()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2742());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2752()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2752()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2752());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2762()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2762()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2762());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2772()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2772()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2772());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2782()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2782()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2782());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2792()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2792()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2792());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2802()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2802()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2802());
                     }
                     // ES cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2812()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2812()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2812());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2822()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2822()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2822());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2832()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2832()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2832());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2842()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2842()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2842());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2852()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2852()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2852());
                     }
                     // ES rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2862()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2862()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2862());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2872()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2872()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2872());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2882()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2882()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2882());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2892()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2892()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2892());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2902()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2902()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2902());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2912()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2912()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2912());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2922()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2922()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2922());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2932()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2932()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2932());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2942()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2942()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2942());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2952()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2952()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2952());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2962()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2962()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2962());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2972()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2972()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2972());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2982()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2982()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2982());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText2992()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText2992()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText2992());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3002()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3002()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3002());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3042());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3052());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3062()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3062()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3062());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3072()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3072()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3072());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3082()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3082()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3082());
                     }
                     // ES My* columns close the ES block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3092()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3092()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3092());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3102()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3102()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3102());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3112()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3112()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3112());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3122()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3122()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3122());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3132()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3132()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3132());
                     }
@@ -3982,198 +3980,198 @@ namespace GARROZO
                 // MX block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showMx)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3142()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3142()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3142());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3152()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3152()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3152());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3162()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3162()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3162());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3172()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3172()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3172());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3182()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3182()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3182());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3192()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3192()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3192());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3202()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3202()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3202());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3212()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3212()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3212());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3222()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3222()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3222());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3232()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3232()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3232());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3242()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3242()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3242());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3252()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3252()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3252());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3262()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3262()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3262());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3272()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3272()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3272());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3282()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3282()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3282());
                     }
                     // MX cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3292()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3292()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3292());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3302()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3302()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3302());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3312()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3312()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3312());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3322()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3322()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3322());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3332()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3332()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3332());
                     }
                     // MX rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3342()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3342()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3342());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3352()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3352()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3352());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3362()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3362()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3362());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3372()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3372()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3372());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3382()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3382()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3382());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3392()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3392()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3392());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3402()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3402()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3402());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3412()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3412()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3412());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3422()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3422()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3422());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3432()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3432()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3432());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3442()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3442()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3442());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3452()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3452()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3452());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3462()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3462()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3462());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3472()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3472()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3472());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3482()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3482()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3482());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3492()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3492()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3492());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3502()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3502()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3502());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3512()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3512()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3512());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3522());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3532()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3532()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3532());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3542());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3552());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3562()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3562()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3562());
                     }
                     // MX My* columns close the MX block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3572());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3582());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3592()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3592()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3592());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3602());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3612());
                     }
@@ -4181,198 +4179,198 @@ namespace GARROZO
                 // AU block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showAu)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3622());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3632()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3632()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3632());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3642());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3652()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3652()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3652());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3662()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3662()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3662());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3672()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3672()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3672());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3682()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3682()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3682());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3692()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3692()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3692());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3702()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3702()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3702());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3712()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3712()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3712());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3722()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3722()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3722());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3732()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3732()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3732());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3742()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3742()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3742());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3752()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3752()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3752());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3762()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3762()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3762());
                     }
                     // AU cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3772()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3772()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3772());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3782()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3782()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3782());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3792()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3792()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3792());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3802()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3802()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3802());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3812()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3812()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3812());
                     }
                     // AU rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3822()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3822()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3822());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3832()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3832()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3832());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3842()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3842()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3842());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3852()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3852()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3852());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3862()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3862()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3862());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3872()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3872()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3872());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3882()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3882()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3882());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3892()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3892()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3892());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3902()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3902()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3902());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3912()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3912()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3912());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3922()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3922()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3922());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3932()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3932()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3932());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3942()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3942()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3942());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3952()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3952()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3952());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3962()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3962()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3962());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3972()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3972()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3972());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3982()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3982()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3982());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText3992()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText3992()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText3992());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4002());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4042()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4042()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4042());
                     }
                     // AU My* columns close the AU block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4052());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4062()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4062()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4062());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4072()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4072()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4072());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4082()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4082()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4082());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4092()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4092()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4092());
                     }
@@ -4380,198 +4378,198 @@ namespace GARROZO
                 // PL block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showPl)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4102()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4102()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4102());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4112()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4112()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4112());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4122()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4122()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4122());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4132()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4132()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4132());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4142()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4142()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4142());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4152()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4152()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4152());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4162()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4162()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4162());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4172()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4172()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4172());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4182()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4182()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4182());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4192()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4192()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4192());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4202()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4202()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4202());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4212()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4212()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4212());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4222()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4222()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4222());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4232()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4232()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4232());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4242()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4242()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4242());
                     }
                     // PL cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4252()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4252()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4252());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4262()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4262()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4262());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4272()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4272()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4272());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4282()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4282()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4282());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4292()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4292()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4292());
                     }
                     // PL rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4302()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4302()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4302());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4312()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4312()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4312());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4322()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4322()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4322());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4332()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4332()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4332());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4342()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4342()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4342());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4352()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4352()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4352());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4362()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4362()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4362());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4372()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4372()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4372());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4382()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4382()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4382());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4392()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4392()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4392());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4402()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4402()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4402());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4412()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4412()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4412());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4422()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4422()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4422());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4432()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4432()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4432());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4442()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4442()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4442());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4452()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4452()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4452());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4462()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4462()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4462());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4472()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4472()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4472());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5632()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5632()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4482());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4492()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4492()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4492());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4502()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4502()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4502());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4512()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4512()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4512());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4522()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4522()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4522());
                     }
                     // PL My* columns close the PL block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4532()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4532()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4532());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4542()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4542()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4542());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4552()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4552()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4552());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4562()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4562()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4562());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4572()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4572()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4572());
                     }
@@ -4579,198 +4577,198 @@ namespace GARROZO
                 // SE block in choice mode: 48 label checks against PrimaryChoiceList.
                 if (showSe)
                 {
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4582()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4582()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4582());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4592()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4592()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4592());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4602()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4602()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4602());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4612()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4612()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4612());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4622()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4622()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4622());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4632()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4632()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4632());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4642());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4652()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4652()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4652());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4662()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4662()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4662());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4672()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4672()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4672());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4682()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4682()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4682());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4692()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4692()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4692());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4702()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4702()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4702());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4712()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4712()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4712());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4722()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4722()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4722());
                     }
                     // SE cart columns and seller counts.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4732()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4732()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4732());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4742()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4742()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4742());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4752()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4752()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4752());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4762()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4762()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4762());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4772()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4772()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4772());
                     }
                     // SE rank pairs, then product details and sizes.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4782()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4782()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4782());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4792()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4792()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4792());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4802()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4802()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4802());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4812()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4812()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4812());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4822()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4822()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4822());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4832()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4832()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4832());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4842()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4842()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4842());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4852()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4852()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4852());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4862()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4862()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4862());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4872()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4872()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4872());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4882()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4882()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4882());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4892()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4892()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4892());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4902()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4902()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4902());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4912()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4912()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4912());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4922()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4922()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4922());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4932()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4932()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4932());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4942()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4942()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4942());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4952()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4952()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4952());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5642()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5642()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4962());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4972()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4972()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4972());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4982()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4982()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4982());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText4992()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText4992()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText4992());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5002()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5002()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5002());
                     }
                     // SE My* columns close the SE block.
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5012()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5012()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5012());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5022()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5022()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5022());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5032()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5032()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5032());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5042()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5042()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5042());
                     }
-                    if (PrimaryChoiceList.FindString(StringTable.ReadText5052()) == -1)
+                    if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5052()) == -1)
                     {
                         PrimarySourceList.Items.Add(StringTable.ReadText5052());
                     }
@@ -4782,199 +4780,199 @@ namespace GARROZO
                     return;
                 }
                 // NL checks sit at branch level, after the early return, and each uses the same
-                // prefix test against PrimaryChoiceList.
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5062()) == -1)
+                // whole-text test against PrimaryChoiceList.
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5062()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5062());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5072()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5072()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5072());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5082()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5082()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5082());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5092()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5092()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5092());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5102()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5102()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5102());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5112()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5112()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5112());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5122()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5122()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5122());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5132()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5132()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5132());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5142()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5142()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5142());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5152()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5152()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5152());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5162()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5162()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5162());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5172()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5172()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5172());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5182()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5182()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5182());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5192()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5192()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5192());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5202()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5202()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5202());
                 }
                 // NL cart columns and seller counts.
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5212()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5212()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5212());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5222()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5222()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5222());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5232()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5232()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5232());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5242()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5242()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5242());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5252()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5252()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5252());
                 }
                 // NL rank pairs, then product details and sizes.
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5262()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5262()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5262());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5272()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5272()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5272());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5282()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5282()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5282());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5292()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5292()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5292());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5302()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5302()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5302());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5312()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5312()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5312());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5322()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5322()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5322());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5332()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5332()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5332());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5342()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5342()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5342());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5352()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5352()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5352());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5362()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5362()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5362());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5372()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5372()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5372());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5382()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5382()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5382());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5392()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5392()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5392());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5402()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5402()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5402());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5412()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5412()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5412());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5422()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5422()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5422());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5432()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5432()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5432());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5652()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5652()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5442());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5452()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5452()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5452());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5462()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5462()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5462());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5472()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5472()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5472());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5482()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5482()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5482());
                 }
                 // NL My* columns end the method in this mode.
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5492()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5492()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5492());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5502()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5502()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5502());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5512()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5512()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5512());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5522()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5522()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5522());
                 }
-                if (PrimaryChoiceList.FindString(StringTable.ReadText5532()) == -1)
+                if (PrimaryChoiceList.FindStringExact(StringTable.ReadText5532()) == -1)
                 {
                     PrimarySourceList.Items.Add(StringTable.ReadText5532());
                 }

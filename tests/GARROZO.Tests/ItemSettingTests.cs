@@ -75,6 +75,20 @@ namespace GARROZO.Tests
 
                 Click(d, "applyButton");
                 Assert.True(Ui.Get<Label>(d, "StatusLabel").Visible);
+
+                // An item moved back rebuilds the list from the chosen ones: a chosen label hides
+                // no shorter label that its text begins with.
+                market.SelectedItem = StringTable.TextAt1168Len4();
+                foreach (string item in new[] { StringTable.GetTextAt23942Len24(), StringTable.GetTextAt59030Len32(), StringTable.GetTextAt60324Len16() })
+                {
+                    List(d, "PrimarySourceList").SelectedItem = item;
+                    Click(d, "rightAddButton");
+                }
+                List(d, "PrimaryChoiceList").SelectedIndex = 2;
+                Click(d, "ninthButton");
+                List<string> offered = Items(d, "PrimarySourceList");
+                Assert.Contains(StringTable.GetTextAt23942Len12(), offered);
+                Assert.Contains(StringTable.GetTextAt59030Len28(), offered);
             });
             Assert.Equal(StringTable.BlobText144() + StringTable.TextAt266Len2() + StringTable.BlobText143(), Ini(StringTable.ItemSettingKey()));
             common.GetAddItem(StringTable.BlobText140());
