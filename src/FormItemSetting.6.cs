@@ -333,7 +333,7 @@ namespace GARROZO
 
                     case var case20 when case20 == Localization.StringTable.GetTextAt1568Len4():
                         {
-                            LeftTargetListBox.Items.Add(Localization.StringTable.Segment6098Len18());
+                            LeftTargetListBox.Items.Add(Localization.StringTable.BlobText234());
                             break;
                         }
 
