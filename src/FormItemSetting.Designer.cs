@@ -283,6 +283,11 @@ namespace GARROZO
                             }
                             checked { num5++; }
                         }
+                        if (num5 > 25)
+                        {
+                            MessageBox.Show("No free slot is available for a new item.", StringTable.TextAt624Len10(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                            return;
+                        }
                     }
                 }
             }

@@ -191,6 +191,18 @@ namespace GARROZO.Tests
                 Assert.Equal(2, dialogs.Count);
                 Assert.DoesNotContain("Second", presets.Items.Cast<string>());
                 Assert.Equal("", Ini(StringTable.GetTextAt4634Len26() + StringTable.DecodeText336Len2() + StringTable.GetTextAt11474Len12()));
+
+                // With all 26 named slots taken, a new name is refused instead of reported saved
+                // (the first of these goes under the whole-key texts again).
+                for (int slot = 1; slot <= 27; slot++)
+                {
+                    name.Text = "Preset" + slot;
+                    Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK);
+                }
+                dialogs.Clear();
+                name.Text = "Full";
+                Ui.Answer(() => Click(d, "searchButton"), DialogResult.OK, dialogs);
+                Assert.Equal(StringTable.TextAt624Len10(), dialogs.Single().Text);
             });
             Ui.End(form);
         }
