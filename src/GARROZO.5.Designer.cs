@@ -257,7 +257,7 @@ namespace GARROZO
                 var values = new List<string>();
                 for (int column = 1, loopTo1 = rp_DataGridView2.Columns.Count - 1; column <= loopTo1; column++)
                 {
-                    values.Add(rp_DataGridView2[column, row].Value.ToString());
+                    values.Add(Convert.ToString(rp_DataGridView2[column, row].Value));
                 }
 
                 string[] buf = values.ToArray();
