@@ -66,7 +66,7 @@ namespace GARROZO
                 // The array grows before each read, so its length always equals the data rows
                 // stored so far plus one. The header row does not advance rowCount, so the first
                 // data row overwrites that same slot. After the loop, the length equals the number
-                // of data rows.
+                // of data rows, or 1 when the file holds only the heading row.
                 Array.Resize(ref csv_rivisePriceData, rowCount + 1);
 
                 string[] strLine = parser.ReadFields();
@@ -268,9 +268,9 @@ namespace GARROZO
 
             // CSVの中身を取得
             int loopFrom2 = 0;
-            // UBound is the last valid index, so the loop covers every stored data row exactly
-            // once.
-            int loopTo1 = Information.UBound(csv_rivisePriceData, 1);
+            // rowCount is the number of stored data rows, so the loop covers every stored data
+            // row exactly once.
+            int loopTo1 = rowCount - 1;
             for (int rowIndex = loopFrom2; rowIndex <= loopTo1; rowIndex++)
             {
                 // 必須項目が未入力の場合にはエラー
@@ -446,7 +446,7 @@ namespace GARROZO
                     if (csv_rivisePriceData[rowIndex].Data_06.ToString() == StringTable.TextAt30126Len14())
                     {
                         // 改定後URLのデータ型の形式を誤っている
-                        if (string.IsNullOrEmpty(csv_rivisePriceData[rowIndex].Data_07.ToString()))
+                        if (string.IsNullOrEmpty(csv_rivisePriceData[rowIndex].Data_07.ToString()) || !Information.IsNumeric(csv_rivisePriceData[rowIndex].Data_07.ToString()))
                         {
                             isValid = false;
                         }
@@ -633,7 +633,7 @@ namespace GARROZO
 
             // テンプレートの登録
             int loopFrom3 = 0;
-            int loopTo3 = Information.UBound(csv_rivisePriceData, 1);
+            int loopTo3 = rowCount - 1;
             for (int rowIndex = loopFrom3; rowIndex <= loopTo3; rowIndex++)
             {
                 // The statement is reset on every row, so one row's SQL never carries into the
