@@ -586,12 +586,12 @@ namespace GARROZO {
                 if (strRowCnt == strRowCntTotal)
                 {
                     // On the final batch the lower bound is strRowCntTotal - (strRowCntTotal - 1 -
-                    // 50 * floor(strRowCntTotal / 50)), which simplifies to 50 *
-                    // floor(strRowCntTotal / 50) + 1. For 123 rows that is 101, so the last batch
-                    // covers rows 101 to 123.
+                    // 50 * floor((strRowCntTotal - 1) / 50)), which simplifies to 50 *
+                    // floor((strRowCntTotal - 1) / 50) + 1. For 123 rows that is 101, so the last
+                    // batch covers rows 101 to 123; for 100 rows it covers rows 51 to 100.
                     strSql += StringTable.TextAt6172Len48() +
                               (strRowCntTotal - (strRowCntTotal - 1 -
-                                                 50 * Math.Floor(strRowCntTotal / 50.0))) +
+                                                 50 * Math.Floor((strRowCntTotal - 1) / 50.0))) +
                               StringTable.TextAt5656Len8();
                     strSql += StringTable.TextAt5560Len48() +
                               Conversions.ToString(strRowCntTotal) +
