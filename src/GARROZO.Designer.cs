@@ -505,7 +505,7 @@ namespace GARROZO
 				}
 				else if (text == StringTable.Segment35876Len14())
 				{
-					ListTypeComboBox.SelectedIndex = 1;
+					ListTypeComboBox.SelectedIndex = 4;
 				}
 				else if (text == StringTable.Segment20720Len14())
 				{
