@@ -98,7 +98,7 @@ namespace GARROZO
 			}
 
 			ownPrice = Conversions.ToString(own.BuyingPrice.LandedPrice.Amount);
-			CompetitivePriceType buyBox = product.CompetitivePricing.CompetitivePrices.FirstOrDefault(price => price.Condition == own.ItemCondition);
+			CompetitivePriceType buyBox = product.CompetitivePricing?.CompetitivePrices.FirstOrDefault(price => price.Condition == own.ItemCondition);
 			if (buyBox != null)
 			{
 				buyBoxPrice = Conversions.ToString(buyBox.Price.LandedPrice.Amount);

@@ -579,6 +579,10 @@ namespace GARROZO
             belongs_to_requester[CompetitivePricingService.wld_currentCnt - int_number] = StringTable.TextAt42806Len10();
 
             FikaAmazonAPI.AmazonSpApiSDK.Models.ProductPricing.CompetitivePricingType pro = result.Product.CompetitivePricing;
+            if (pro == null)
+            {
+                return;
+            }
 
             // Only the first count entry that matches is used, because each match breaks the loop.
             // The last branch matches its condition in any mode. An earlier entry with that
