@@ -814,8 +814,7 @@ namespace GARROZO {
                      i <= rp_DataGridView2.Columns.Count - 1;
                      i++)
                 {
-                    // An empty cell with a null Value throws at this point.
-                    line.Add(rp_DataGridView2[i, n].Value.ToString());
+                    line.Add(Convert.ToString(rp_DataGridView2[i, n].Value));
                 }
 
                 var lines = line.ToArray();
