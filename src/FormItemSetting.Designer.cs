@@ -1,300 +1,578 @@
-using Localization;
-using Microsoft.VisualBasic;
-using Microsoft.VisualBasic.CompilerServices;
-using System;
-using System.Collections;
-using System.Windows.Forms;
-
 namespace GARROZO
 {
-    public partial class FormItemSetting : Form
+    public partial class FormItemSetting : System.Windows.Forms.Form
     {
-        private void SaveSettingsClick(object sender, EventArgs e)
+        protected override void Dispose(bool disposing)
         {
-            var Bcities = new ArrayList(new string[]
+            if (disposing && (components != null))
             {
-                StringTable.DecodeText336Len2(),
-                StringTable.DecodeText218Len2(),
-                StringTable.DecodeText510Len2(),
-                StringTable.DecodeText394Len2(),
-                StringTable.DecodeText514Len2(),
-                StringTable.DecodeText318Len2(),
-                StringTable.DecodeText450Len2(),
-                StringTable.DecodeText132Len2(),
-                StringTable.DecodeText180Len2(),
-                StringTable.DecodeText1776Len2(),
-                StringTable.DecodeText2Len2(),
-                StringTable.DecodeText250Len2(),
-                StringTable.DecodeText120Len2(),
-                StringTable.DecodeText372Len2(),
-                StringTable.DecodeText1900Len2(),
-                StringTable.DecodeText94Len2(),
-                StringTable.DecodeText1650Len2(),
-                StringTable.DecodeText274Len2(),
-                StringTable.DecodeText38Len2(),
-                StringTable.DecodeText192Len2(),
-                StringTable.DecodeText0Len2(),
-                StringTable.DecodeText3234Len2(),
-                StringTable.DecodeText498Len2(),
-                StringTable.DecodeText150Len2(),
-                StringTable.DecodeText3954Len2(),
-                StringTable.DecodeText9194Len2()
-            });
-            string cstrOutputSetting1 = "";
-            string cstrZipCmd = "";
-            string cstrDSZCmd = "";
-            string cstrSetName = "";
-            bool qfound = false;                      // False:テーブルキーが未検出、True:テーブルキーを検出
-
-            if (string.IsNullOrEmpty(this.ItemNameBox.Text))
-            {
-                MessageBox.Show(StringTable.DecodeText47112Len34(), StringTable.TextAt624Len10(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
+                components.Dispose();
             }
-            if (!common.CHK_Character_Prohibition(this.ItemNameBox.Text))
-            {
-                MessageBox.Show(StringTable.DecodeText8240Len150(), StringTable.TextAt624Len10(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                return;
-            }
-            if (this.LeftTargetListBox.Items.Count > 75 | this.PrimaryChoiceList.Items.Count > 75)
-            {
-                Interaction.MsgBox(StringTable.GetTextAt31306Len70(), MsgBoxStyle.Critical, null);
-                return;
-            }
-
-            string[,] outputSettingTable =
-            {
-                { StringTable.BlobText209(), StringTable.BlobText142() },
-                { StringTable.TextAt324Len6(), StringTable.BlobText143() },
-                { StringTable.BlobText210(), StringTable.BlobText144() },
-                { StringTable.Segment2122Len6(), StringTable.BlobText145() },
-                { StringTable.Segment20696Len8(), StringTable.BlobText146() },
-                { StringTable.Segment1530Len10(), StringTable.BlobText147() },
-                { StringTable.Segment10894Len10(), StringTable.BlobText148() },
-                { StringTable.Segment14220Len20(), StringTable.BlobText149() },
-                { StringTable.Segment11016Len16(), StringTable.BlobText150() },
-                { StringTable.BlobText005(), StringTable.BlobText151() },
-                { StringTable.TextAt1216Len10(), StringTable.BlobText152() },
-                { StringTable.Segment1216Len14(), StringTable.BlobText153() },
-                { StringTable.Segment13638Len14(), StringTable.BlobText154() },
-                { StringTable.Segment778Len16(), StringTable.BlobText155() },
-                { StringTable.Segment10122Len20(), StringTable.BlobText156() },
-                { StringTable.Segment9872Len20(), StringTable.BlobText157() },
-                { StringTable.Segment9682Len18(), StringTable.BlobText158() },
-                { StringTable.Segment11722Len6(), StringTable.BlobText159() },
-                { StringTable.Segment9434Len4(), StringTable.BlobText160() },
-                { StringTable.BlobText211(), StringTable.BlobText161() },
-                { StringTable.BlobText212(), StringTable.BlobText162() },
-                { StringTable.Segment12190Len20(), StringTable.BlobText163() },
-                { StringTable.Segment4250Len20(), StringTable.BlobText164() },
-                { StringTable.Segment4884Len22(), StringTable.BlobText165() },
-                { StringTable.Segment4102Len22(), StringTable.BlobText166() },
-                { StringTable.Segment6098Len18(), StringTable.ReadStringAt76528Len8() },
-                { StringTable.Segment4998Len18(), StringTable.BlobText167() },
-                { StringTable.Segment4998Len22(), StringTable.BlobText168() },
-                { StringTable.Segment324Len16(), StringTable.BlobText169() },
-                { StringTable.BlobText001(), StringTable.BlobText170() },
-                { StringTable.BlobText002(), StringTable.BlobText171() },
-                { StringTable.BlobText003(), StringTable.BlobText172() },
-                { StringTable.BlobText004(), StringTable.BlobText173() },
-                { StringTable.BlobText213(), StringTable.BlobText174() },
-                { StringTable.BlobText214(), StringTable.BlobText175() },
-                { StringTable.BlobText215(), StringTable.BlobText176() },
-                { StringTable.BlobText216(), StringTable.BlobText177() },
-                { StringTable.BlobText217(), StringTable.BlobText178() },
-                { StringTable.BlobText218(), StringTable.BlobText179() },
-                { StringTable.BlobText219(), StringTable.BlobText180() },
-                { StringTable.BlobText220(), StringTable.BlobText181() },
-                { StringTable.BlobText006(), StringTable.BlobText182() },
-                { StringTable.BlobText007(), StringTable.BlobText183() },
-                { StringTable.BlobText008(), StringTable.BlobText184() },
-                { StringTable.BlobText009(), StringTable.BlobText185() },
-                { StringTable.BlobText010(), StringTable.BlobText186() },
-                { StringTable.BlobText011(), StringTable.BlobText187() },
-                { StringTable.BlobText012(), StringTable.BlobText188() },
-                { StringTable.BlobText013(), StringTable.BlobText189() },
-                { StringTable.BlobText014(), StringTable.BlobText190() },
-                { StringTable.BlobText015(), StringTable.BlobText191() },
-                { StringTable.BlobText016(), StringTable.BlobText192() },
-                { StringTable.BlobText221(), StringTable.BlobText193() },
-                { StringTable.BlobText222(), StringTable.BlobText194() },
-                { StringTable.BlobText223(), StringTable.BlobText195() },
-                { StringTable.BlobText224(), StringTable.BlobText196() },
-                { StringTable.BlobText225(), StringTable.BlobText197() },
-                { StringTable.BlobText226(), StringTable.BlobText198() },
-                { StringTable.BlobText227(), StringTable.BlobText199() },
-                { StringTable.BlobText228(), StringTable.BlobText200() },
-                { StringTable.BlobText229(), StringTable.BlobText201() },
-                { StringTable.BlobText230(), StringTable.BlobText202() },
-                { StringTable.BlobText231(), StringTable.BlobText203() },
-                { StringTable.BlobText232(), StringTable.BlobText204() },
-                { StringTable.BlobText233(), StringTable.BlobText205() },
-                { StringTable.BlobText234(), StringTable.BlobText206() },
-                { StringTable.BlobText235(), StringTable.BlobText207() },
-                { StringTable.BlobText236(), StringTable.BlobText208() }
-            };
-
-            string[,] zipCmdTable =
-            {
-                { StringTable.Segment942Len10(), StringTable.DecodeText104Len2() },
-                { StringTable.Segment322Len8(), StringTable.DecodeText560Len2() },
-                { StringTable.Segment610Len12(), StringTable.DecodeText6Len2() },
-                { StringTable.Segment75012Len16(), StringTable.DecodeText152Len2() },
-                { StringTable.Segment23224Len8(), StringTable.DecodeText108Len2() },
-                { StringTable.Segment20694Len10(), StringTable.DecodeText570Len2() },
-                { StringTable.Segment1528Len12(), StringTable.DecodeText436Len2() },
-                { StringTable.Segment10892Len12(), StringTable.DecodeText4374Len4() },
-                { StringTable.Segment14218Len22(), StringTable.DecodeText4198Len4() },
-                { StringTable.Segment11014Len18(), StringTable.DecodeText4128Len4() },
-                { StringTable.Segment1214Len12(), StringTable.DecodeText3254Len4() },
-                { StringTable.Segment1214Len16(), StringTable.DecodeText3898Len4() },
-                { StringTable.Segment74518Len16(), StringTable.DecodeText3250Len4() },
-                { StringTable.Segment776Len18(), StringTable.DecodeText3740Len4() },
-                { StringTable.Segment10120Len22(), StringTable.DecodeText560Len4() },
-                { StringTable.Segment9870Len22(), StringTable.DecodeText3572Len4() },
-                { StringTable.Segment9680Len20(), StringTable.Segment3264Len4() },
-                { StringTable.Segment11720Len8(), StringTable.Segment3174Len4() },
-                { StringTable.Segment9432Len6(), StringTable.Segment3006Len4() },
-                { StringTable.Segment16476Len22(), StringTable.Segment2752Len4() },
-                { StringTable.Segment4248Len22(), StringTable.Segment2620Len4() },
-                { StringTable.Segment12306Len24(), StringTable.Segment2508Len4() },
-                { StringTable.Segment4100Len24(), StringTable.Segment2326Len4() },
-                { StringTable.Segment70172Len20(), StringTable.Segment3102Len4() },
-                { StringTable.Segment4996Len20(), StringTable.Segment2194Len4() },
-                { StringTable.Segment4996Len24(), StringTable.Segment2140Len4() },
-                { StringTable.Segment322Len18(), StringTable.Segment2116Len4() },
-                { StringTable.Segment4910Len36(), StringTable.Segment5250Len4() },
-                { StringTable.Segment8198Len26(), StringTable.Segment1868Len4() },
-                { StringTable.Segment11228Len36(), StringTable.Segment1680Len4() },
-                { StringTable.Segment4868Len38(), StringTable.Segment1520Len4() },
-                { StringTable.Segment71194Len18(), StringTable.Segment1504Len4() },
-                { StringTable.Segment20030Len28(), StringTable.Segment7926Len4() },
-                { StringTable.Segment3914Len12(), StringTable.Segment1206Len4() },
-                { StringTable.Segment4178Len16(), StringTable.Segment572Len4() },
-                { StringTable.Segment3914Len24(), StringTable.Segment934Len4() },
-                { StringTable.Segment14822Len28(), StringTable.Segment894Len4() },
-                { StringTable.Segment14524Len22(), StringTable.Segment768Len4() },
-                { StringTable.Segment4Len12(), StringTable.Segment106Len4() },
-                { StringTable.Segment1172Len16(), StringTable.Segment568Len4() },
-                { StringTable.Segment4Len24(), StringTable.Segment434Len4() },
-                { StringTable.Segment4Len28(), StringTable.Segment308Len4() },
-                { StringTable.Segment13504Len22(), StringTable.Segment152Len4() },
-                { StringTable.Segment376Len20(), StringTable.Segment1272Len4() },
-                { StringTable.Segment14402Len18(), StringTable.DecodeText936Len2() },
-                { StringTable.Segment798Len30(), StringTable.DecodeText106Len2() },
-                { StringTable.Segment680Len20(), StringTable.Segment260Len4() },
-                { StringTable.Segment5024Len18(), StringTable.Segment1198Len4() },
-                { StringTable.Segment400Len30(), StringTable.Segment6070Len4() },
-                { StringTable.Segment5634Len14(), StringTable.Segment838Len4() },
-                { StringTable.Segment7136Len18(), StringTable.Segment672Len4() },
-                { StringTable.Segment18424Len22(), StringTable.Segment2264Len4() },
-                { StringTable.Segment6628Len22(), StringTable.Segment4602Len4() },
-                { StringTable.Segment6398Len32(), StringTable.Segment5556Len4() },
-                { StringTable.Segment11732Len36(), StringTable.Segment11936Len4() },
-                { StringTable.Segment74734Len16(), StringTable.Segment11772Len4() },
-                { StringTable.Segment6492Len20(), StringTable.Segment5270Len4() },
-                { StringTable.Segment66500Len36(), StringTable.Segment5242Len4() },
-                { StringTable.Segment66302Len36(), StringTable.Segment5084Len4() }
-            };
-
-            if (LeftTargetListBox.Items.Count > 0)
-            {
-                var loopTo = LeftTargetListBox.Items.Count - 1;
-                for (int num = 0; num <= loopTo; num++)
-                {
-                    string text = LeftTargetListBox.Items[num].ToString() ?? "";
-                    for (int row = 0; row < outputSettingTable.GetLength(0); row++)
-                    {
-                        if (text == outputSettingTable[row, 0])
-                        {
-                            cstrOutputSetting1 = cstrOutputSetting1 + cstrDSZCmd + outputSettingTable[row, 1];
-                            break;
-                        }
-                    }
-                    cstrDSZCmd = StringTable.TextAt266Len2();
-                }
-            }
-            cstrDSZCmd = "";
-            if (this.PrimaryChoiceList.Items.Count > 0)
-            {
-                int num3 = PrimaryChoiceList.Items.Count - 1;
-                for (int num4 = 0; num4 <= num3; num4++)
-                {
-                    string text = Microsoft.VisualBasic.Strings.Mid(PrimaryChoiceList.Items[num4].ToString(), 3) ?? "";
-                    for (int row = 0; row < zipCmdTable.GetLength(0); row++)
-                    {
-                        if (text == zipCmdTable[row, 0])
-                        {
-                            cstrZipCmd = cstrZipCmd + cstrDSZCmd + Microsoft.VisualBasic.Strings.Mid(PrimaryChoiceList.Items[num4].ToString(), 1, 2) + zipCmdTable[row, 1];
-                            break;
-                        }
-                    }
-                    cstrDSZCmd = StringTable.TextAt266Len2();
-                }
-            }
-            cstrSetName = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt58338Len32(), null).ToString();
-            if (string.IsNullOrEmpty(cstrSetName))
-            {
-                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt58338Len32(), StringTable.DecodeText336Len2());
-                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt11446Len40(), this.ItemNameBox.Text);
-                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt6006Len52(), cstrOutputSetting1);
-                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt79334Len54(), cstrZipCmd);
-            }
-            else
-            {
-                checked
-                {
-                    for (int i = 0; i <= 25; i++)
-                    {
-                        qfound = false;
-                        int num2 = 1;
-                        int num3 = cstrSetName.Length;
-                        while (num2 <= num3)
-                        {
-
-                            if ((this.ItemNameBox.Text ?? "") == (common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[i]), StringTable.GetTextAt11474Len12())), null) ?? ""))
-                            {
-                                qfound = true;
-                                break;
-                            }
-                            checked { num2++; }
-                        }
-                        if (qfound)
-                        {
-                            common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt58338Len32(), cstrSetName);
-                            common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[i]), StringTable.GetTextAt6034Len24())), cstrOutputSetting1);
-                            common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[i]), StringTable.GetTextAt53278Len26())), cstrZipCmd);
-                            break;
-                        }
-                    }
-                    if (!qfound)
-                    {
-                        int num5 = 0;
-
-                        while (num5 <= 25)
-                        {
-                            if (string.IsNullOrEmpty(common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[num5]), StringTable.GetTextAt11474Len12())), null)))
-                            {
-                                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.GetTextAt58338Len32(), Conversions.ToString(Operators.ConcatenateObject(cstrSetName, Bcities[num5])));
-                                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[num5]), StringTable.GetTextAt11474Len12())), this.ItemNameBox.Text);
-                                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[num5]), StringTable.GetTextAt6034Len24())), cstrOutputSetting1);
-                                common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(StringTable.GetTextAt4634Len26(), Bcities[num5]), StringTable.GetTextAt53278Len26())), cstrZipCmd);
-                                break;
-                            }
-                            checked { num5++; }
-                        }
-                        if (num5 > 25)
-                        {
-                            MessageBox.Show("No free slot is available for a new item.", StringTable.TextAt624Len10(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                            return;
-                        }
-                    }
-                }
-            }
-
-
-            LoadSettingsList();
-            Interaction.MsgBox(StringTable.DecodeText4752Len26(), MsgBoxStyle.Information, null);
+            base.Dispose(disposing);
         }
+
+        #region Windows フォーム デザイナーで生成されたコード
+
+        /// <summary>
+        /// デザイナー サポートに必要なメソッドです。このメソッドの内容を
+        /// コード エディターで変更しないでください。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FormItemSetting));
+            this.StatusLabel = new System.Windows.Forms.Label();
+            this.applyButton = new System.Windows.Forms.Button();
+            this.closeButton = new System.Windows.Forms.Button();
+            this.searchButton = new System.Windows.Forms.Button();
+            this.ItemNameBox = new System.Windows.Forms.TextBox();
+            this.fourthButton = new System.Windows.Forms.Button();
+            this.categoryComboBox = new System.Windows.Forms.ComboBox();
+            this.ItemLabel = new System.Windows.Forms.Label();
+            this.NameLabel = new System.Windows.Forms.Label();
+            this.VersionLabel = new System.Windows.Forms.Label();
+            this.NoticeLabel = new System.Windows.Forms.Label();
+            this.RightGroupBox = new System.Windows.Forms.GroupBox();
+            this.fifthButton = new System.Windows.Forms.Button();
+            this.rightUpButton = new System.Windows.Forms.Button();
+            this.ComboLabel = new System.Windows.Forms.Label();
+            this.itemTypeComboBox = new System.Windows.Forms.ComboBox();
+            this.rightConfirmButton = new System.Windows.Forms.Button();
+            this.eighthButton = new System.Windows.Forms.Button();
+            this.ninthButton = new System.Windows.Forms.Button();
+            this.rightAddButton = new System.Windows.Forms.Button();
+            this.PrimaryChoiceList = new System.Windows.Forms.ListBox();
+            this.RightTargetLabel = new System.Windows.Forms.Label();
+            this.PrimarySourceList = new System.Windows.Forms.ListBox();
+            this.RightSourceLabel = new System.Windows.Forms.Label();
+            this.LeftGroupBox = new System.Windows.Forms.GroupBox();
+            this.LeftInfoLabel = new System.Windows.Forms.Label();
+            this.eleventhButton = new System.Windows.Forms.Button();
+            this.leftUpButton = new System.Windows.Forms.Button();
+            this.leftConfirmButton = new System.Windows.Forms.Button();
+            this.fourteenthButton = new System.Windows.Forms.Button();
+            this.fifteenthButton = new System.Windows.Forms.Button();
+            this.leftAddButton = new System.Windows.Forms.Button();
+            this.LeftTargetListBox = new System.Windows.Forms.ListBox();
+            this.LeftTargetLabel = new System.Windows.Forms.Label();
+            this.LeftSourceListBox = new System.Windows.Forms.ListBox();
+            this.LeftSourceLabel = new System.Windows.Forms.Label();
+            this.eleventhCaptionLabel = new System.Windows.Forms.Label();
+            this.secondLinkLabel = new System.Windows.Forms.Label();
+            this.NoteLabel = new System.Windows.Forms.Label();
+            this.RightGroupBox.SuspendLayout();
+            this.LeftGroupBox.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // StatusLabel
+            // 
+            this.StatusLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.StatusLabel.ForeColor = System.Drawing.Color.MediumBlue;
+            this.StatusLabel.Location = new System.Drawing.Point(763, 528);
+            this.StatusLabel.Name = Localization.StringTable.GetTextAt2070Len42();
+            this.StatusLabel.Size = new System.Drawing.Size(94, 26);
+            this.StatusLabel.TabIndex = 326;
+            this.StatusLabel.Text = Localization.StringTable.GetTextAt48222Len8();
+            this.StatusLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.StatusLabel.Visible = false;
+            // 
+            // applyButton
+            // 
+            this.applyButton.BackColor = System.Drawing.Color.PeachPuff;
+            this.applyButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.applyButton.Location = new System.Drawing.Point(863, 528);
+            this.applyButton.Name = Localization.StringTable.GetTextAt23368Len40();
+            this.applyButton.Size = new System.Drawing.Size(75, 25);
+            this.applyButton.TabIndex = 325;
+            this.applyButton.Text = Localization.StringTable.TextAt898Len10();
+            this.applyButton.UseVisualStyleBackColor = false;
+            this.applyButton.Click += new System.EventHandler(this.SaveItemSettings);
+            // 
+            // closeButton
+            // 
+            this.closeButton.Location = new System.Drawing.Point(947, 528);
+            this.closeButton.Name = Localization.StringTable.GetTextAt728Len36();
+            this.closeButton.Size = new System.Drawing.Size(63, 25);
+            this.closeButton.TabIndex = 324;
+            this.closeButton.Text = Localization.StringTable.TextAt312Len6();
+            this.closeButton.UseVisualStyleBackColor = true;
+            this.closeButton.Click += new System.EventHandler(this.OnCloseClick);
+            // 
+            // searchButton
+            // 
+            this.searchButton.BackColor = System.Drawing.Color.PaleGoldenrod;
+            this.searchButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.searchButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.searchButton.Location = new System.Drawing.Point(692, 24);
+            this.searchButton.Name = Localization.StringTable.GetTextAt184Len40();
+            this.searchButton.Size = new System.Drawing.Size(45, 23);
+            this.searchButton.TabIndex = 322;
+            this.searchButton.Text = Localization.StringTable.GetTextAt29552Len4();
+            this.searchButton.UseVisualStyleBackColor = false;
+            this.searchButton.Click += new System.EventHandler(this.SaveSettingsClick);
+            // 
+            // ItemNameBox
+            // 
+            this.ItemNameBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.ItemNameBox.Location = new System.Drawing.Point(544, 24);
+            this.ItemNameBox.Name = Localization.StringTable.GetTextAt85458Len32();
+            this.ItemNameBox.Size = new System.Drawing.Size(149, 23);
+            this.ItemNameBox.TabIndex = 320;
+            // 
+            // fourthButton
+            // 
+            this.fourthButton.BackColor = System.Drawing.Color.PaleGoldenrod;
+            this.fourthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.fourthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.fourthButton.Location = new System.Drawing.Point(736, 24);
+            this.fourthButton.Name = Localization.StringTable.GetTextAt20604Len38();
+            this.fourthButton.Size = new System.Drawing.Size(45, 23);
+            this.fourthButton.TabIndex = 323;
+            this.fourthButton.Text = Localization.StringTable.TextAt3312Len4();
+            this.fourthButton.UseVisualStyleBackColor = false;
+            this.fourthButton.Click += new System.EventHandler(this.DeleteItemClick);
+            // 
+            // categoryComboBox
+            // 
+            this.categoryComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.categoryComboBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.categoryComboBox.FormattingEnabled = true;
+            this.categoryComboBox.Location = new System.Drawing.Point(204, 23);
+            this.categoryComboBox.Name = Localization.StringTable.GetTextAt84356Len34();
+            this.categoryComboBox.Size = new System.Drawing.Size(158, 23);
+            this.categoryComboBox.TabIndex = 318;
+            this.categoryComboBox.SelectedIndexChanged += new System.EventHandler(this.PopulateItemLists);
+            // 
+            // ItemLabel
+            // 
+            this.ItemLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.ItemLabel.ForeColor = System.Drawing.Color.Black;
+            this.ItemLabel.Location = new System.Drawing.Point(384, 27);
+            this.ItemLabel.Name = Localization.StringTable.GetTextAt21342Len16();
+            this.ItemLabel.Size = new System.Drawing.Size(161, 16);
+            this.ItemLabel.TabIndex = 321;
+            this.ItemLabel.Text = Localization.StringTable.GetTextAt83558Len28();
+            // 
+            // NameLabel
+            // 
+            this.NameLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.NameLabel.ForeColor = System.Drawing.Color.Black;
+            this.NameLabel.Location = new System.Drawing.Point(24, 27);
+            this.NameLabel.Name = Localization.StringTable.GetTextAt55810Len16();
+            this.NameLabel.Size = new System.Drawing.Size(189, 18);
+            this.NameLabel.TabIndex = 319;
+            this.NameLabel.Text = Localization.StringTable.GetTextAt83174Len32();
+            // 
+            // VersionLabel
+            // 
+            this.VersionLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.VersionLabel.ForeColor = System.Drawing.Color.Black;
+            this.VersionLabel.Location = new System.Drawing.Point(23, 540);
+            this.VersionLabel.Name = Localization.StringTable.GetTextAt82854Len16();
+            this.VersionLabel.Size = new System.Drawing.Size(116, 15);
+            this.VersionLabel.TabIndex = 317;
+            this.VersionLabel.Text = Localization.StringTable.GetTextAt82588Len18();
+            // 
+            // NoticeLabel
+            // 
+            this.NoticeLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.NoticeLabel.ForeColor = System.Drawing.Color.Black;
+            this.NoticeLabel.Location = new System.Drawing.Point(23, 522);
+            this.NoticeLabel.Name = Localization.StringTable.GetTextAt13228Len14();
+            this.NoticeLabel.Size = new System.Drawing.Size(336, 14);
+            this.NoticeLabel.TabIndex = 316;
+            this.NoticeLabel.Text = Localization.StringTable.GetTextAt82134Len58();
+            // 
+            // RightGroupBox
+            // 
+            this.RightGroupBox.Controls.Add(this.fifthButton);
+            this.RightGroupBox.Controls.Add(this.rightUpButton);
+            this.RightGroupBox.Controls.Add(this.ComboLabel);
+            this.RightGroupBox.Controls.Add(this.itemTypeComboBox);
+            this.RightGroupBox.Controls.Add(this.rightConfirmButton);
+            this.RightGroupBox.Controls.Add(this.eighthButton);
+            this.RightGroupBox.Controls.Add(this.ninthButton);
+            this.RightGroupBox.Controls.Add(this.rightAddButton);
+            this.RightGroupBox.Controls.Add(this.PrimaryChoiceList);
+            this.RightGroupBox.Controls.Add(this.RightTargetLabel);
+            this.RightGroupBox.Controls.Add(this.PrimarySourceList);
+            this.RightGroupBox.Controls.Add(this.RightSourceLabel);
+            this.RightGroupBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.RightGroupBox.Location = new System.Drawing.Point(523, 56);
+            this.RightGroupBox.Name = Localization.StringTable.GetTextAt81610Len20();
+            this.RightGroupBox.Size = new System.Drawing.Size(490, 462);
+            this.RightGroupBox.TabIndex = 315;
+            this.RightGroupBox.TabStop = false;
+            this.RightGroupBox.Text = Localization.StringTable.DecodeAt22520Len24();
+            // 
+            // fifthButton
+            // 
+            this.fifthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.fifthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 6F);
+            this.fifthButton.Location = new System.Drawing.Point(229, 299);
+            this.fifthButton.Name = Localization.StringTable.GetTextAt81278Len38();
+            this.fifthButton.Size = new System.Drawing.Size(30, 27);
+            this.fifthButton.TabIndex = 27;
+            this.fifthButton.Text = Localization.StringTable.GetTextAt80836Len4();
+            this.fifthButton.UseVisualStyleBackColor = true;
+            this.fifthButton.Click += new System.EventHandler(this.MoveAllPrimaryBack);
+            // 
+            // rightUpButton
+            // 
+            this.rightUpButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.rightUpButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 6F);
+            this.rightUpButton.Location = new System.Drawing.Point(229, 177);
+            this.rightUpButton.Name = Localization.StringTable.GetTextAt80772Len38();
+            this.rightUpButton.Size = new System.Drawing.Size(30, 27);
+            this.rightUpButton.TabIndex = 26;
+            this.rightUpButton.Text = Localization.StringTable.GetTextAt988Len4();
+            this.rightUpButton.UseVisualStyleBackColor = true;
+            this.rightUpButton.Click += new System.EventHandler(this.MoveAllPrimaryToChoice);
+            // 
+            // ComboLabel
+            // 
+            this.ComboLabel.AutoSize = true;
+            this.ComboLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.ComboLabel.ForeColor = System.Drawing.Color.Black;
+            this.ComboLabel.Location = new System.Drawing.Point(85, 433);
+            this.ComboLabel.Name = Localization.StringTable.GetTextAt80324Len16();
+            this.ComboLabel.Size = new System.Drawing.Size(67, 15);
+            this.ComboLabel.TabIndex = 23;
+            this.ComboLabel.Text = Localization.StringTable.GetTextAt79892Len10();
+            // 
+            // itemTypeComboBox
+            // 
+            this.itemTypeComboBox.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.itemTypeComboBox.FormattingEnabled = true;
+            this.itemTypeComboBox.Items.AddRange(new object[] {
+            Localization.StringTable.GetTextAt61838Len6(),
+            Localization.StringTable.TextAt1168Len4(),
+            Localization.StringTable.TextAt0Len4(),
+            Localization.StringTable.TextAt2982Len4(),
+            Localization.StringTable.TextAt318Len4(),
+            Localization.StringTable.TextAt556Len4(),
+            Localization.StringTable.TextAt396Len4(),
+            Localization.StringTable.TextAt514Len4(),
+            Localization.StringTable.TextAt148Len4(),
+            Localization.StringTable.TextAt1524Len4(),
+            Localization.StringTable.TextAt4906Len4(),
+            Localization.StringTable.TextAt676Len4(),
+            Localization.StringTable.TextAt372Len4()});
+            this.itemTypeComboBox.Location = new System.Drawing.Point(153, 429);
+            this.itemTypeComboBox.Name = Localization.StringTable.GetTextAt79762Len24();
+            this.itemTypeComboBox.Size = new System.Drawing.Size(69, 23);
+            this.itemTypeComboBox.TabIndex = 25;
+            this.itemTypeComboBox.SelectedIndexChanged += new System.EventHandler(this.DelayedClearPrimarySource);
+            // 
+            // rightConfirmButton
+            // 
+            this.rightConfirmButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.rightConfirmButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.rightConfirmButton.Location = new System.Drawing.Point(416, 429);
+            this.rightConfirmButton.Name = Localization.StringTable.GetTextAt79398Len42();
+            this.rightConfirmButton.Size = new System.Drawing.Size(60, 23);
+            this.rightConfirmButton.TabIndex = 24;
+            this.rightConfirmButton.Text = Localization.StringTable.GetTextAt79002Len6();
+            this.rightConfirmButton.UseVisualStyleBackColor = true;
+            this.rightConfirmButton.Click += new System.EventHandler(this.MovePrimarySelectedDown);
+            // 
+            // eighthButton
+            // 
+            this.eighthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.eighthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.eighthButton.Location = new System.Drawing.Point(343, 429);
+            this.eighthButton.Name = Localization.StringTable.GetTextAt78886Len38();
+            this.eighthButton.Size = new System.Drawing.Size(60, 23);
+            this.eighthButton.TabIndex = 23;
+            this.eighthButton.Text = Localization.StringTable.GetTextAt78594Len6();
+            this.eighthButton.UseVisualStyleBackColor = true;
+            this.eighthButton.Click += new System.EventHandler(this.MovePrimarySelectedUp);
+            // 
+            // ninthButton
+            // 
+            this.ninthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.ninthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 7F);
+            this.ninthButton.Location = new System.Drawing.Point(229, 254);
+            this.ninthButton.Name = Localization.StringTable.GetTextAt78498Len30();
+            this.ninthButton.Size = new System.Drawing.Size(30, 27);
+            this.ninthButton.TabIndex = 22;
+            this.ninthButton.Text = Localization.StringTable.GetTextAt1722Len2();
+            this.ninthButton.UseVisualStyleBackColor = true;
+            this.ninthButton.Click += new System.EventHandler(this.MovePrimarySelectedBack);
+            // 
+            // rightAddButton
+            // 
+            this.rightAddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.rightAddButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.rightAddButton.Location = new System.Drawing.Point(229, 222);
+            this.rightAddButton.Name = Localization.StringTable.GetTextAt78146Len30();
+            this.rightAddButton.Size = new System.Drawing.Size(30, 27);
+            this.rightAddButton.TabIndex = 20;
+            this.rightAddButton.Text = Localization.StringTable.GetTextAt988Len2();
+            this.rightAddButton.UseVisualStyleBackColor = true;
+            this.rightAddButton.Click += new System.EventHandler(this.MovePrimarySelectedToChoice);
+            // 
+            // PrimaryChoiceList
+            // 
+            this.PrimaryChoiceList.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.PrimaryChoiceList.FormattingEnabled = true;
+            this.PrimaryChoiceList.HorizontalScrollbar = true;
+            this.PrimaryChoiceList.ItemHeight = 14;
+            this.PrimaryChoiceList.Location = new System.Drawing.Point(266, 38);
+            this.PrimaryChoiceList.Name = Localization.StringTable.GetTextAt77776Len34();
+            this.PrimaryChoiceList.Size = new System.Drawing.Size(210, 368);
+            this.PrimaryChoiceList.TabIndex = 18;
+            // 
+            // RightTargetLabel
+            // 
+            this.RightTargetLabel.BackColor = System.Drawing.Color.Snow;
+            this.RightTargetLabel.ForeColor = System.Drawing.Color.Black;
+            this.RightTargetLabel.Location = new System.Drawing.Point(262, 21);
+            this.RightTargetLabel.Name = Localization.StringTable.GetTextAt77340Len14();
+            this.RightTargetLabel.Size = new System.Drawing.Size(121, 18);
+            this.RightTargetLabel.TabIndex = 17;
+            this.RightTargetLabel.Text = Localization.StringTable.GetTextAt4472Len8();
+            // 
+            // PrimarySourceList
+            // 
+            this.PrimarySourceList.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.PrimarySourceList.FormattingEnabled = true;
+            this.PrimarySourceList.HorizontalScrollbar = true;
+            this.PrimarySourceList.ItemHeight = 14;
+            this.PrimarySourceList.Items.AddRange(new object[] {
+            Localization.StringTable.GetTextAt77098Len22(),
+            Localization.StringTable.GetTextAt77016Len10()});
+            this.PrimarySourceList.Location = new System.Drawing.Point(11, 38);
+            this.PrimarySourceList.Name = Localization.StringTable.GetTextAt76820Len36();
+            this.PrimarySourceList.Size = new System.Drawing.Size(210, 368);
+            this.PrimarySourceList.TabIndex = 16;
+            // 
+            // RightSourceLabel
+            // 
+            this.RightSourceLabel.ForeColor = System.Drawing.Color.Black;
+            this.RightSourceLabel.Location = new System.Drawing.Point(8, 21);
+            this.RightSourceLabel.Name = Localization.StringTable.GetTextAt76444Len14();
+            this.RightSourceLabel.Size = new System.Drawing.Size(78, 14);
+            this.RightSourceLabel.TabIndex = 11;
+            this.RightSourceLabel.Text = Localization.StringTable.GetTextAt76316Len10();
+            // 
+            // LeftGroupBox
+            // 
+            this.LeftGroupBox.Controls.Add(this.LeftInfoLabel);
+            this.LeftGroupBox.Controls.Add(this.eleventhButton);
+            this.LeftGroupBox.Controls.Add(this.leftUpButton);
+            this.LeftGroupBox.Controls.Add(this.leftConfirmButton);
+            this.LeftGroupBox.Controls.Add(this.fourteenthButton);
+            this.LeftGroupBox.Controls.Add(this.fifteenthButton);
+            this.LeftGroupBox.Controls.Add(this.leftAddButton);
+            this.LeftGroupBox.Controls.Add(this.LeftTargetListBox);
+            this.LeftGroupBox.Controls.Add(this.LeftTargetLabel);
+            this.LeftGroupBox.Controls.Add(this.LeftSourceListBox);
+            this.LeftGroupBox.Controls.Add(this.LeftSourceLabel);
+            this.LeftGroupBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.LeftGroupBox.Location = new System.Drawing.Point(24, 56);
+            this.LeftGroupBox.Name = Localization.StringTable.GetTextAt76198Len20();
+            this.LeftGroupBox.Size = new System.Drawing.Size(490, 462);
+            this.LeftGroupBox.TabIndex = 314;
+            this.LeftGroupBox.TabStop = false;
+            this.LeftGroupBox.Text = Localization.StringTable.DecodeAt51082Len24();
+            // 
+            // LeftInfoLabel
+            // 
+            this.LeftInfoLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.LeftInfoLabel.ForeColor = System.Drawing.Color.Black;
+            this.LeftInfoLabel.Location = new System.Drawing.Point(6, 422);
+            this.LeftInfoLabel.Name = Localization.StringTable.GetTextAt75764Len16();
+            this.LeftInfoLabel.Size = new System.Drawing.Size(212, 22);
+            this.LeftInfoLabel.TabIndex = 30;
+            this.LeftInfoLabel.Text = Localization.StringTable.GetTextAt75506Len44();
+            // 
+            // eleventhButton
+            // 
+            this.eleventhButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.eleventhButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 6F);
+            this.eleventhButton.Location = new System.Drawing.Point(228, 299);
+            this.eleventhButton.Name = Localization.StringTable.GetTextAt74976Len36();
+            this.eleventhButton.Size = new System.Drawing.Size(30, 27);
+            this.eleventhButton.TabIndex = 29;
+            this.eleventhButton.Text = Localization.StringTable.GetTextAt80836Len4();
+            this.eleventhButton.UseVisualStyleBackColor = true;
+            this.eleventhButton.Click += new System.EventHandler(this.MoveAllSecondaryBack);
+            // 
+            // leftUpButton
+            // 
+            this.leftUpButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.leftUpButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 6F);
+            this.leftUpButton.Location = new System.Drawing.Point(228, 176);
+            this.leftUpButton.Name = Localization.StringTable.GetTextAt74664Len36();
+            this.leftUpButton.Size = new System.Drawing.Size(30, 27);
+            this.leftUpButton.TabIndex = 28;
+            this.leftUpButton.Text = Localization.StringTable.GetTextAt988Len4();
+            this.leftUpButton.UseVisualStyleBackColor = true;
+            this.leftUpButton.Click += new System.EventHandler(this.MoveAllSecondaryToChoice);
+            // 
+            // leftConfirmButton
+            // 
+            this.leftConfirmButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.leftConfirmButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.leftConfirmButton.Location = new System.Drawing.Point(415, 428);
+            this.leftConfirmButton.Name = Localization.StringTable.GetTextAt74370Len40();
+            this.leftConfirmButton.Size = new System.Drawing.Size(60, 23);
+            this.leftConfirmButton.TabIndex = 26;
+            this.leftConfirmButton.Text = Localization.StringTable.GetTextAt79002Len6();
+            this.leftConfirmButton.UseVisualStyleBackColor = true;
+            this.leftConfirmButton.Click += new System.EventHandler(this.MoveSecondarySelectedDown);
+            // 
+            // fourteenthButton
+            // 
+            this.fourteenthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.fourteenthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.fourteenthButton.Location = new System.Drawing.Point(342, 428);
+            this.fourteenthButton.Name = Localization.StringTable.GetTextAt73758Len36();
+            this.fourteenthButton.Size = new System.Drawing.Size(60, 23);
+            this.fourteenthButton.TabIndex = 25;
+            this.fourteenthButton.Text = Localization.StringTable.GetTextAt78594Len6();
+            this.fourteenthButton.UseVisualStyleBackColor = true;
+            this.fourteenthButton.Click += new System.EventHandler(this.MoveSecondarySelectedUp);
+            // 
+            // fifteenthButton
+            // 
+            this.fifteenthButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.fifteenthButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 7F);
+            this.fifteenthButton.Location = new System.Drawing.Point(228, 254);
+            this.fifteenthButton.Name = Localization.StringTable.GetTextAt73412Len28();
+            this.fifteenthButton.Size = new System.Drawing.Size(30, 27);
+            this.fifteenthButton.TabIndex = 21;
+            this.fifteenthButton.Text = Localization.StringTable.GetTextAt1722Len2();
+            this.fifteenthButton.UseVisualStyleBackColor = true;
+            this.fifteenthButton.Click += new System.EventHandler(this.MoveSecondarySelectedBack);
+            // 
+            // leftAddButton
+            // 
+            this.leftAddButton.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.leftAddButton.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F);
+            this.leftAddButton.Location = new System.Drawing.Point(228, 221);
+            this.leftAddButton.Name = Localization.StringTable.GetTextAt73114Len28();
+            this.leftAddButton.Size = new System.Drawing.Size(30, 27);
+            this.leftAddButton.TabIndex = 20;
+            this.leftAddButton.Text = Localization.StringTable.GetTextAt988Len2();
+            this.leftAddButton.UseVisualStyleBackColor = true;
+            this.leftAddButton.Click += new System.EventHandler(this.MoveSecondarySelectedToChoice);
+            // 
+            // LeftTargetListBox
+            // 
+            this.LeftTargetListBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.LeftTargetListBox.FormattingEnabled = true;
+            this.LeftTargetListBox.HorizontalScrollbar = true;
+            this.LeftTargetListBox.ItemHeight = 14;
+            this.LeftTargetListBox.Location = new System.Drawing.Point(266, 38);
+            this.LeftTargetListBox.Name = Localization.StringTable.GetTextAt72812Len32();
+            this.LeftTargetListBox.Size = new System.Drawing.Size(210, 368);
+            this.LeftTargetListBox.TabIndex = 18;
+            // 
+            // LeftTargetLabel
+            // 
+            this.LeftTargetLabel.ForeColor = System.Drawing.Color.Black;
+            this.LeftTargetLabel.Location = new System.Drawing.Point(263, 21);
+            this.LeftTargetLabel.Name = Localization.StringTable.GetTextAt76458Len14();
+            this.LeftTargetLabel.Size = new System.Drawing.Size(102, 14);
+            this.LeftTargetLabel.TabIndex = 17;
+            this.LeftTargetLabel.Text = Localization.StringTable.GetTextAt4472Len8();
+            // 
+            // LeftSourceListBox
+            // 
+            this.LeftSourceListBox.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.LeftSourceListBox.FormattingEnabled = true;
+            this.LeftSourceListBox.HorizontalScrollbar = true;
+            this.LeftSourceListBox.ItemHeight = 14;
+            this.LeftSourceListBox.Items.AddRange(new object[] {
+            Localization.StringTable.GetTextAt72410Len16(),
+            Localization.StringTable.GetTextAt77016Len10()});
+            this.LeftSourceListBox.Location = new System.Drawing.Point(10, 37);
+            this.LeftSourceListBox.Name = Localization.StringTable.GetTextAt72276Len34();
+            this.LeftSourceListBox.Size = new System.Drawing.Size(210, 368);
+            this.LeftSourceListBox.TabIndex = 16;
+            // 
+            // LeftSourceLabel
+            // 
+            this.LeftSourceLabel.ForeColor = System.Drawing.Color.Black;
+            this.LeftSourceLabel.Location = new System.Drawing.Point(7, 21);
+            this.LeftSourceLabel.Name = Localization.StringTable.GetTextAt71888Len14();
+            this.LeftSourceLabel.Size = new System.Drawing.Size(78, 14);
+            this.LeftSourceLabel.TabIndex = 11;
+            this.LeftSourceLabel.Text = Localization.StringTable.GetTextAt76316Len10();
+            // 
+            // eleventhCaptionLabel
+            // 
+            this.eleventhCaptionLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.eleventhCaptionLabel.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.eleventhCaptionLabel.Location = new System.Drawing.Point(312, 540);
+            this.eleventhCaptionLabel.Name = Localization.StringTable.GetTextAt71756Len16();
+            this.eleventhCaptionLabel.Size = new System.Drawing.Size(34, 14);
+            this.eleventhCaptionLabel.TabIndex = 327;
+            this.eleventhCaptionLabel.Text = Localization.StringTable.GetTextAt11698Len6();
+            this.eleventhCaptionLabel.Click += new System.EventHandler(this.OnSecondLinkClick);
+            // 
+            // secondLinkLabel
+            // 
+            this.secondLinkLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.secondLinkLabel.ForeColor = System.Drawing.SystemColors.Highlight;
+            this.secondLinkLabel.Location = new System.Drawing.Point(131, 540);
+            this.secondLinkLabel.Name = Localization.StringTable.GetTextAt71608Len16();
+            this.secondLinkLabel.Size = new System.Drawing.Size(34, 14);
+            this.secondLinkLabel.TabIndex = 329;
+            this.secondLinkLabel.Text = Localization.StringTable.GetTextAt11698Len6();
+            this.secondLinkLabel.Click += new System.EventHandler(this.OnFirstLinkClick);
+            // 
+            // NoteLabel
+            // 
+            this.NoteLabel.Font = new System.Drawing.Font(Localization.StringTable.DecodeAt2172Len18(), 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.NoteLabel.ForeColor = System.Drawing.Color.Black;
+            this.NoteLabel.Location = new System.Drawing.Point(165, 540);
+            this.NoteLabel.Name = Localization.StringTable.GetTextAt66608Len16();
+            this.NoteLabel.Size = new System.Drawing.Size(152, 14);
+            this.NoteLabel.TabIndex = 328;
+            this.NoteLabel.Text = Localization.StringTable.GetTextAt71062Len30();
+            // 
+            // FormItemSetting
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FloralWhite;
+            this.ClientSize = new System.Drawing.Size(1042, 590);
+            this.Controls.Add(this.eleventhCaptionLabel);
+            this.Controls.Add(this.secondLinkLabel);
+            this.Controls.Add(this.NoteLabel);
+            this.Controls.Add(this.StatusLabel);
+            this.Controls.Add(this.applyButton);
+            this.Controls.Add(this.closeButton);
+            this.Controls.Add(this.searchButton);
+            this.Controls.Add(this.ItemNameBox);
+            this.Controls.Add(this.fourthButton);
+            this.Controls.Add(this.categoryComboBox);
+            this.Controls.Add(this.ItemLabel);
+            this.Controls.Add(this.NameLabel);
+            this.Controls.Add(this.VersionLabel);
+            this.Controls.Add(this.NoticeLabel);
+            this.Controls.Add(this.RightGroupBox);
+            this.Controls.Add(this.LeftGroupBox);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FormItemSetting";
+            this.SizeGripStyle = System.Windows.Forms.SizeGripStyle.Hide;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.Text = Localization.StringTable.GetTextAt70156Len16();
+            this.Load += new System.EventHandler(this.PopulateItemLists2);
+            this.RightGroupBox.ResumeLayout(false);
+            this.RightGroupBox.PerformLayout();
+            this.LeftGroupBox.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+        public static System.Collections.Generic.List<string> ItemName_JP = new System.Collections.Generic.List<string>();
     }
 }

@@ -1,651 +1,4194 @@
-using Localization;
-using Microsoft.VisualBasic;
-using System;
+using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
-using System.IO;
-using System.Reflection;
-using System.Text;
 using System.Windows.Forms;
+using Localization;
 
 namespace GARROZO
 {
 	public partial class GARROZO : Form
 	{
-
-
-
-
-
-
-		internal ComboBox ListTypeComboBox;
-
-
-
-
-
-
-
-
-
-
-
-		private void OnBrowseAsinsClick(object aa, EventArgs ab)
+		/// <summary>
+		/// Designer layout; layout is suspended until all controls are configured, then resumed.
+		/// </summary>
+		[DebuggerStepThrough]
+		private void InitializeComponent()
 		{
-			var openFileDialog = new OpenFileDialog
+			ComponentContainer = new System.ComponentModel.Container();
+			DataGridViewCellStyle dataGridViewCellStyle = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle2 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle3 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle4 = new DataGridViewCellStyle();
+			ComponentResourceManager componentResourceManager = new ComponentResourceManager(typeof(GARROZO));
+			DataGridViewCellStyle dataGridViewCellStyle5 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle8 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle9 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle10 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle11 = new DataGridViewCellStyle();
+			DataGridViewCellStyle dataGridViewCellStyle12 = new DataGridViewCellStyle();
+			BtnAll = new Button();
+			Button2 = new Button();
+			TextBox1 = new TextBox();
+			Button3 = new Button();
+			OutputFolderBox = new TextBox();
+			Label1 = new Label();
+			DataGridView2 = new DataGridView();
+			Label2 = new Label();
+			Label3 = new Label();
+			Label4 = new Label();
+			Label5 = new Label();
+			Label610 = new Label();
+			RadioButton1 = new RadioButton();
+			RadioButton2 = new RadioButton();
+			RadioButton3 = new RadioButton();
+			RadioButton4 = new RadioButton();
+			RadioButton5 = new RadioButton();
+			RadioButton6 = new RadioButton();
+			RadioButton13 = new RadioButton();
+			RadioButton7 = new RadioButton();
+			RadioButton8 = new RadioButton();
+			RadioButton9 = new RadioButton();
+			RadioButton10 = new RadioButton();
+			RadioButton11 = new RadioButton();
+			RadioButton12 = new RadioButton();
+			CheckBox7 = new CheckBox();
+			CheckBox8 = new CheckBox();
+			CheckBox2 = new CheckBox();
+			CanadaCheckBox = new CheckBox();
+			CheckBox4 = new CheckBox();
+			CheckBox5 = new CheckBox();
+			CheckBox6 = new CheckBox();
+			CheckBox1 = new CheckBox();
+			Label7 = new Label();
+			Label8 = new Label();
+			ListTypeComboBox = new ComboBox();
+			Label9 = new Label();
+			ActivationPanel = new Panel();
+			Button5 = new Button();
+			Button4 = new Button();
+			RichTextBox1 = new RichTextBox();
+			Panel2 = new Panel();
+			AustraliaCheckBox = new CheckBox();
+			CheckBox9 = new CheckBox();
+			Label10 = new Label();
+			CheckBox10 = new CheckBox();
+			CheckBox11 = new CheckBox();
+			CheckBox12 = new CheckBox();
+			Panel3 = new Panel();
+			Label71 = new Label();
+			Label562 = new Label();
+			Panel41 = new Panel();
+			RadioButton97 = new RadioButton();
+			RadioButton98 = new RadioButton();
+			RadioButton99 = new RadioButton();
+			Panel17 = new Panel();
+			RadioButton14 = new RadioButton();
+			RadioButton15 = new RadioButton();
+			RadioButton16 = new RadioButton();
+			Panel18 = new Panel();
+			RadioButton17 = new RadioButton();
+			RadioButton18 = new RadioButton();
+			RadioButton19 = new RadioButton();
+			RadioButton20 = new RadioButton();
+			Label23 = new Label();
+			Label24 = new Label();
+			Button62 = new Button();
+			Panel57 = new Panel();
+			Panel62 = new Panel();
+			Panel7 = new Panel();
+			Panel82 = new Panel();
+			Label26 = new Label();
+			Label25 = new Label();
+			Panel4 = new Panel();
+			Label18 = new Label();
+			ComboBox4 = new ComboBox();
+			Panel9 = new Panel();
+			Label57 = new Label();
+			Panel42 = new Panel();
+			RadioButton100 = new RadioButton();
+			RadioButton101 = new RadioButton();
+			RadioButton102 = new RadioButton();
+			Panel27 = new Panel();
+			RadioButton49 = new RadioButton();
+			RadioButton50 = new RadioButton();
+			RadioButton51 = new RadioButton();
+			Panel28 = new Panel();
+			RadioButton52 = new RadioButton();
+			RadioButton53 = new RadioButton();
+			RadioButton54 = new RadioButton();
+			RadioButton55 = new RadioButton();
+			Label38 = new Label();
+			Label39 = new Label();
+			Panel29 = new Panel();
+			RadioButton56 = new RadioButton();
+			RadioButton57 = new RadioButton();
+			RadioButton58 = new RadioButton();
+			Panel30 = new Panel();
+			RadioButton59 = new RadioButton();
+			RadioButton60 = new RadioButton();
+			RadioButton61 = new RadioButton();
+			RadioButton62 = new RadioButton();
+			Panel312 = new Panel();
+			RadioButton63 = new RadioButton();
+			RadioButton64 = new RadioButton();
+			RadioButton65 = new RadioButton();
+			Panel32 = new Panel();
+			RadioButton66 = new RadioButton();
+			RadioButton67 = new RadioButton();
+			RadioButton68 = new RadioButton();
+			Label40 = new Label();
+			Label41 = new Label();
+			Label42 = new Label();
+			Label43 = new Label();
+			Label44 = new Label();
+			Label45 = new Label();
+			Button72 = new Button();
+			Label11 = new Label();
+			Panel10 = new Panel();
+			Panel11 = new Panel();
+			Panel12 = new Panel();
+			Panel44 = new Panel();
+			RadioButton106 = new RadioButton();
+			RadioButton107 = new RadioButton();
+			RadioButton108 = new RadioButton();
+			Label59 = new Label();
+			Panel24 = new Panel();
+			RadioButton38 = new RadioButton();
+			RadioButton39 = new RadioButton();
+			RadioButton40 = new RadioButton();
+			Panel25 = new Panel();
+			RadioButton41 = new RadioButton();
+			RadioButton42 = new RadioButton();
+			RadioButton43 = new RadioButton();
+			RadioButton44 = new RadioButton();
+			Label35 = new Label();
+			Label36 = new Label();
+			Label37 = new Label();
+			Panel26 = new Panel();
+			RadioButton45 = new RadioButton();
+			RadioButton46 = new RadioButton();
+			RadioButton47 = new RadioButton();
+			RadioButton48 = new RadioButton();
+			Label28 = new Label();
+			Panel19 = new Panel();
+			RadioButton21 = new RadioButton();
+			RadioButton22 = new RadioButton();
+			RadioButton23 = new RadioButton();
+			RadioButton24 = new RadioButton();
+			Panel20 = new Panel();
+			RadioButton25 = new RadioButton();
+			RadioButton26 = new RadioButton();
+			RadioButton27 = new RadioButton();
+			Panel21 = new Panel();
+			RadioButton28 = new RadioButton();
+			RadioButton29 = new RadioButton();
+			RadioButton30 = new RadioButton();
+			RadioButton31 = new RadioButton();
+			Panel222 = new Panel();
+			RadioButton32 = new RadioButton();
+			RadioButton33 = new RadioButton();
+			RadioButton34 = new RadioButton();
+			Panel23 = new Panel();
+			RadioButton35 = new RadioButton();
+			RadioButton36 = new RadioButton();
+			RadioButton37 = new RadioButton();
+			Label29 = new Label();
+			Label30 = new Label();
+			Label31 = new Label();
+			Label32 = new Label();
+			Label33 = new Label();
+			Label34 = new Label();
+			Button8 = new Button();
+			Label12 = new Label();
+			Panel13 = new Panel();
+			Panel43 = new Panel();
+			RadioButton103 = new RadioButton();
+			RadioButton104 = new RadioButton();
+			RadioButton105 = new RadioButton();
+			Label58 = new Label();
+			Panel33 = new Panel();
+			RadioButton69 = new RadioButton();
+			RadioButton70 = new RadioButton();
+			RadioButton71 = new RadioButton();
+			Panel34 = new Panel();
+			RadioButton72 = new RadioButton();
+			RadioButton73 = new RadioButton();
+			RadioButton74 = new RadioButton();
+			RadioButton75 = new RadioButton();
+			Label46 = new Label();
+			Label47 = new Label();
+			Label48 = new Label();
+			Panel35 = new Panel();
+			RadioButton76 = new RadioButton();
+			RadioButton77 = new RadioButton();
+			RadioButton78 = new RadioButton();
+			RadioButton79 = new RadioButton();
+			Label49 = new Label();
+			Label50 = new Label();
+			Panel36 = new Panel();
+			RadioButton80 = new RadioButton();
+			RadioButton81 = new RadioButton();
+			RadioButton82 = new RadioButton();
+			RadioButton83 = new RadioButton();
+			Panel37 = new Panel();
+			RadioButton84 = new RadioButton();
+			RadioButton85 = new RadioButton();
+			RadioButton86 = new RadioButton();
+			Panel38 = new Panel();
+			RadioButton87 = new RadioButton();
+			RadioButton88 = new RadioButton();
+			RadioButton89 = new RadioButton();
+			RadioButton90 = new RadioButton();
+			Panel392 = new Panel();
+			RadioButton91 = new RadioButton();
+			RadioButton92 = new RadioButton();
+			RadioButton93 = new RadioButton();
+			Panel40 = new Panel();
+			RadioButton94 = new RadioButton();
+			RadioButton95 = new RadioButton();
+			RadioButton96 = new RadioButton();
+			Label51 = new Label();
+			Label52 = new Label();
+			Label53 = new Label();
+			Label542 = new Label();
+			Label55 = new Label();
+			Button9 = new Button();
+			Label13 = new Label();
+			Label16 = new Label();
+			CmbTimeUnit = new ComboBox();
+			CmbTimeValue = new ComboBox();
+			Label14 = new Label();
+			Button10 = new Button();
+			Button11 = new Button();
+			Label15 = new Label();
+			Timer12 = new Timer(ComponentContainer);
+			Label17 = new Label();
+			Label19 = new Label();
+			Label20 = new Label();
+			Timer22 = new Timer(ComponentContainer);
+			MenuStrip1 = new MenuStrip();
+			MenuItem1 = new ToolStripMenuItem();
+			MenuItem17 = new ToolStripMenuItem();
+			MenuItem18 = new ToolStripMenuItem();
+			ToolStripSeparator1 = new ToolStripSeparator();
+			MenuItem2 = new ToolStripMenuItem();
+			MenuItem3 = new ToolStripMenuItem();
+			MenuItem4 = new ToolStripMenuItem();
+			MenuItem5 = new ToolStripMenuItem();
+			MenuItem6 = new ToolStripMenuItem();
+			MenuItem7 = new ToolStripMenuItem();
+			MenuItem8 = new ToolStripMenuItem();
+			MenuItem9 = new ToolStripMenuItem();
+			MenuItem16 = new ToolStripMenuItem();
+			MenuItem10 = new ToolStripMenuItem();
+			MenuItem11 = new ToolStripMenuItem();
+			MenuItem14 = new ToolStripMenuItem();
+			MenuItem13 = new ToolStripMenuItem();
+			MenuItem12 = new ToolStripMenuItem();
+			MenuItem15 = new ToolStripMenuItem();
+			Panel14 = new Panel();
+			Label21 = new Label();
+			Panel15 = new Panel();
+			Panel16 = new Panel();
+			Label22 = new Label();
+			Label27 = new Label();
+			Timer32 = new Timer(ComponentContainer);
+			Label60 = new Label();
+			Panel45 = new Panel();
+			Label89 = new Label();
+			Button122 = new Button();
+			Panel48 = new Panel();
+			Button19 = new Button();
+			Button18 = new Button();
+			Button17 = new Button();
+			Panel49 = new Panel();
+			Choice2Radio = new RadioButton();
+			Choice1Radio = new RadioButton();
+			Label74 = new Label();
+			DataGridView3 = new DataGridView();
+			Label752 = new Label();
+			Panel50 = new Panel();
+			Label76 = new Label();
+			Label77 = new Label();
+			RowCodeTextBox = new TextBox();
+			AmountTextBox = new TextBox();
+			Option3Radio = new RadioButton();
+			Option2Radio = new RadioButton();
+			Option1Radio = new RadioButton();
+			Label78 = new Label();
+			KeyTextBox = new TextBox();
+			Label79 = new Label();
+			Label80 = new Label();
+			NameTextBox = new TextBox();
+			Label81 = new Label();
+			Panel51 = new Panel();
+			Panel52 = new Panel();
+			Flag2Radio = new RadioButton();
+			Flag1Radio = new RadioButton();
+			Panel532 = new Panel();
+			Mode1Radio = new RadioButton();
+			Mode2Radio = new RadioButton();
+			Panel54 = new Panel();
+			Level4Radio = new RadioButton();
+			Level1Radio = new RadioButton();
+			Level2Radio = new RadioButton();
+			Level3Radio = new RadioButton();
+			Label82 = new Label();
+			Label83 = new Label();
+			Label84 = new Label();
+			Label85 = new Label();
+			Label86 = new Label();
+			Panel55 = new Panel();
+			RadioButton135 = new RadioButton();
+			RadioButton136 = new RadioButton();
+			RadioButton137 = new RadioButton();
+			Label87 = new Label();
+			Label88 = new Label();
+			Label612 = new Label();
+			ComboBox5 = new ComboBox();
+			Label62 = new Label();
+			Panel46 = new Panel();
+			RadioButton109 = new RadioButton();
+			RadioButton110 = new RadioButton();
+			RadioButton111 = new RadioButton();
+			RadioButton112 = new RadioButton();
+			RadioButton113 = new RadioButton();
+			RadioButton114 = new RadioButton();
+			RadioButton115 = new RadioButton();
+			RadioButton116 = new RadioButton();
+			RadioButton117 = new RadioButton();
+			RadioButton118 = new RadioButton();
+			RadioButton119 = new RadioButton();
+			RadioButton120 = new RadioButton();
+			Label632 = new Label();
+			RadioButton121 = new RadioButton();
+			Label64 = new Label();
+			Label65 = new Label();
+			Label66 = new Label();
+			Label67 = new Label();
+			Label68 = new Label();
+			DataGridView1 = new DataGridView();
+			Label69 = new Label();
+			Button13 = new Button();
+			Button14 = new Button();
+			TextBox3 = new TextBox();
+			Panel47 = new Panel();
+			Button15 = new Button();
+			Label70 = new Label();
+			Label72 = new Label();
+			BtnJp = new Button();
+			Label73 = new Label();
+			IndicatorLed1 = new PictureBox();
+			IndicatorLed2 = new PictureBox();
+			IndicatorLed3 = new PictureBox();
+			IndicatorLed4 = new PictureBox();
+			IndicatorLed5 = new PictureBox();
+			Timer4 = new Timer(ComponentContainer);
+			DebugLabel = new Label();
+			GraphBox = new PictureBox();
+			Label90 = new Label();
+			Label91 = new Label();
+			AverageLabel = new Label();
+			ElapsedLabel = new Label();
+			((ISupportInitialize)DataGridView2).BeginInit();
+			ActivationPanel.SuspendLayout();
+			Panel2.SuspendLayout();
+			Panel3.SuspendLayout();
+			Panel41.SuspendLayout();
+			Panel17.SuspendLayout();
+			Panel18.SuspendLayout();
+			Panel57.SuspendLayout();
+			Panel62.SuspendLayout();
+			Panel7.SuspendLayout();
+			Panel82.SuspendLayout();
+			Panel4.SuspendLayout();
+			Panel9.SuspendLayout();
+			Panel42.SuspendLayout();
+			Panel27.SuspendLayout();
+			Panel28.SuspendLayout();
+			Panel29.SuspendLayout();
+			Panel30.SuspendLayout();
+			Panel312.SuspendLayout();
+			Panel32.SuspendLayout();
+			Panel10.SuspendLayout();
+			Panel11.SuspendLayout();
+			Panel12.SuspendLayout();
+			Panel44.SuspendLayout();
+			Panel24.SuspendLayout();
+			Panel25.SuspendLayout();
+			Panel26.SuspendLayout();
+			Panel19.SuspendLayout();
+			Panel20.SuspendLayout();
+			Panel21.SuspendLayout();
+			Panel222.SuspendLayout();
+			Panel23.SuspendLayout();
+			Panel13.SuspendLayout();
+			Panel43.SuspendLayout();
+			Panel33.SuspendLayout();
+			Panel34.SuspendLayout();
+			Panel35.SuspendLayout();
+			Panel36.SuspendLayout();
+			Panel37.SuspendLayout();
+			Panel38.SuspendLayout();
+			Panel392.SuspendLayout();
+			Panel40.SuspendLayout();
+			MenuStrip1.SuspendLayout();
+			Panel14.SuspendLayout();
+			Panel16.SuspendLayout();
+			Panel45.SuspendLayout();
+			Panel48.SuspendLayout();
+			Panel49.SuspendLayout();
+			((ISupportInitialize)DataGridView3).BeginInit();
+			Panel50.SuspendLayout();
+			Panel51.SuspendLayout();
+			Panel52.SuspendLayout();
+			Panel532.SuspendLayout();
+			Panel54.SuspendLayout();
+			Panel55.SuspendLayout();
+			Panel46.SuspendLayout();
+			((ISupportInitialize)DataGridView1).BeginInit();
+			((ISupportInitialize)IndicatorLed1).BeginInit();
+			((ISupportInitialize)IndicatorLed2).BeginInit();
+			((ISupportInitialize)IndicatorLed3).BeginInit();
+			((ISupportInitialize)IndicatorLed4).BeginInit();
+			((ISupportInitialize)IndicatorLed5).BeginInit();
+			((ISupportInitialize)GraphBox).BeginInit();
+			SuspendLayout();
+			BtnAll.BackColor = SystemColors.ControlDarkDark;
+			BtnAll.FlatAppearance.BorderSize = 0;
+			BtnAll.FlatStyle = FlatStyle.Flat;
+			BtnAll.Font = new Font(StringTable.DecodeAt2172Len18(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			BtnAll.ForeColor = Color.DeepSkyBlue;
+			BtnAll.Location = new Point(866, 183);
+			BtnAll.Name = StringTable.DecodeAt65300Len32();
+			BtnAll.Size = new Size(158, 101);
+			BtnAll.TabIndex = 33;
+			BtnAll.Text = StringTable.DecodeAt31612Len32();
+			BtnAll.UseVisualStyleBackColor = false;
+			BtnAll.Click += RefreshChart;
+			Button2.BackColor = Color.Orange;
+			Button2.FlatAppearance.BorderSize = 0;
+			Button2.FlatStyle = FlatStyle.Flat;
+			Button2.Location = new Point(495, 29);
+			Button2.Name = StringTable.DecodeAt64970Len26();
+			Button2.Size = new Size(24, 22);
+			Button2.TabIndex = 32;
+			Button2.UseVisualStyleBackColor = false;
+			Button2.Click += OnBrowseAsinsClick;
+			TextBox1.AllowDrop = true;
+			TextBox1.BackColor = SystemColors.InactiveCaption;
+			TextBox1.BorderStyle = BorderStyle.None;
+			TextBox1.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			TextBox1.Location = new Point(0, 4);
+			TextBox1.Name = StringTable.DecodeAt64554Len24();
+			TextBox1.Size = new Size(310, 16);
+			TextBox1.TabIndex = 0;
+			TextBox1.DragDrop += OnAsinsFileDrop;
+			TextBox1.DragEnter += OnDragEnterFile;
+			Button3.BackColor = Color.Orange;
+			Button3.FlatAppearance.BorderSize = 0;
+			Button3.FlatStyle = FlatStyle.Flat;
+			Button3.Location = new Point(999, 29);
+			Button3.Name = StringTable.DecodeAt64298Len24();
+			Button3.Size = new Size(24, 22);
+			Button3.TabIndex = 28;
+			Button3.TextAlign = ContentAlignment.TopCenter;
+			Button3.UseVisualStyleBackColor = false;
+			Button3.Click += OnBrowseFolderClick;
+			OutputFolderBox.BackColor = SystemColors.InactiveCaption;
+			OutputFolderBox.BorderStyle = BorderStyle.None;
+			OutputFolderBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			OutputFolderBox.Location = new Point(3, 2);
+			OutputFolderBox.Name = StringTable.DecodeAt36114Len28();
+			OutputFolderBox.Size = new Size(399, 16);
+			OutputFolderBox.TabIndex = 27;
+			Label1.AutoSize = true;
+			Label1.BackColor = Color.Transparent;
+			Label1.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label1.Location = new Point(528, 32);
+			Label1.Name = StringTable.DecodeAt29514Len12();
+			Label1.Size = new Size(66, 15);
+			Label1.TabIndex = 26;
+			Label1.Text = StringTable.DecodeAt63958Len12();
+			dataGridViewCellStyle.Font = new Font(StringTable.DecodeAt63866Len14(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle.ForeColor = Color.MidnightBlue;
+			DataGridView2.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle;
+			DataGridView2.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			DataGridView2.BorderStyle = BorderStyle.None;
+			dataGridViewCellStyle2.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle2.BackColor = SystemColors.InactiveCaption;
+			dataGridViewCellStyle2.Font = new Font(StringTable.DecodeAt63866Len14(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle2.ForeColor = Color.Black;
+			dataGridViewCellStyle2.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle2.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle2.WrapMode = DataGridViewTriState.True;
+			DataGridView2.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle2;
+			DataGridView2.ColumnHeadersHeight = 34;
+			dataGridViewCellStyle3.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle3.BackColor = SystemColors.Window;
+			dataGridViewCellStyle3.Font = new Font(StringTable.DecodeAt63866Len14(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle3.ForeColor = Color.MidnightBlue;
+			dataGridViewCellStyle3.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle3.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle3.WrapMode = DataGridViewTriState.False;
+			DataGridView2.DefaultCellStyle = dataGridViewCellStyle3;
+			DataGridView2.GridColor = SystemColors.ActiveCaption;
+			DataGridView2.Location = new Point(14, 325);
+			DataGridView2.Margin = new Padding(1);
+			DataGridView2.Name = StringTable.DecodeAt27748Len24();
+			dataGridViewCellStyle4.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle4.BackColor = SystemColors.ActiveCaption;
+			dataGridViewCellStyle4.Font = new Font(StringTable.DecodeAt63866Len14(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle4.ForeColor = SystemColors.WindowText;
+			dataGridViewCellStyle4.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle4.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle4.WrapMode = DataGridViewTriState.True;
+			DataGridView2.RowHeadersDefaultCellStyle = dataGridViewCellStyle4;
+			DataGridView2.RowHeadersWidth = 50;
+			DataGridView2.RowTemplate.Height = 21;
+			DataGridView2.Size = new Size(1401, 323);
+			DataGridView2.TabIndex = 41;
+			Label2.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Label2.BackColor = SystemColors.InactiveCaption;
+			Label2.Font = new Font(StringTable.DecodeAt63646Len8(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label2.ForeColor = Color.Black;
+			Label2.Location = new Point(67, 294);
+			Label2.Name = StringTable.DecodeAt12172Len16();
+			Label2.Size = new Size(1352, 19);
+			Label2.TabIndex = 42;
+			Label2.TextAlign = ContentAlignment.MiddleLeft;
+			Label2.MouseDown += RecordDragOrigin01;
+			Label2.MouseMove += MoveFormByDrag01;
+			Label3.Anchor = AnchorStyles.None;
+			Label3.AutoSize = true;
+			Label3.BackColor = SystemColors.Control;
+			Label3.FlatStyle = FlatStyle.Flat;
+			Label3.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label3.Location = new Point(121, 104);
+			Label3.Name = StringTable.DecodeAt38854Len12();
+			Label3.Size = new Size(55, 15);
+			Label3.TabIndex = 47;
+			Label3.Text = StringTable.DecodeAt50008Len8();
+			Label4.Anchor = AnchorStyles.None;
+			Label4.AutoSize = true;
+			Label4.BackColor = SystemColors.Control;
+			Label4.FlatStyle = FlatStyle.Flat;
+			Label4.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label4.Location = new Point(121, 81);
+			Label4.Name = StringTable.DecodeAt11264Len12();
+			Label4.Size = new Size(65, 15);
+			Label4.TabIndex = 48;
+			Label4.Text = StringTable.DecodeAt63444Len14();
+			Label5.Anchor = AnchorStyles.None;
+			Label5.AutoSize = true;
+			Label5.BackColor = SystemColors.Control;
+			Label5.FlatStyle = FlatStyle.Flat;
+			Label5.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label5.Location = new Point(121, 34);
+			Label5.Name = StringTable.DecodeAt24884Len12();
+			Label5.Size = new Size(79, 15);
+			Label5.TabIndex = 49;
+			Label5.Text = StringTable.DecodeAt63234Len12();
+			Label610.Anchor = AnchorStyles.None;
+			Label610.AutoSize = true;
+			Label610.BackColor = SystemColors.Control;
+			Label610.FlatStyle = FlatStyle.Flat;
+			Label610.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label610.Location = new Point(121, 58);
+			Label610.Name = StringTable.DecodeAt12494Len14();
+			Label610.Size = new Size(43, 15);
+			Label610.TabIndex = 50;
+			Label610.Text = StringTable.DecodeAt62770Len6();
+			RadioButton1.AutoSize = true;
+			RadioButton1.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton1.Location = new Point(147, 2);
+			RadioButton1.Name = StringTable.DecodeAt35338Len52();
+			RadioButton1.Size = new Size(56, 19);
+			RadioButton1.TabIndex = 2;
+			RadioButton1.TabStop = true;
+			RadioButton1.Text = StringTable.DecodeAt61844Len6();
+			RadioButton1.UseVisualStyleBackColor = true;
+			RadioButton2.AutoSize = true;
+			RadioButton2.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton2.Location = new Point(74, 2);
+			RadioButton2.Name = StringTable.DecodeAt54014Len52();
+			RadioButton2.Size = new Size(67, 19);
+			RadioButton2.TabIndex = 1;
+			RadioButton2.TabStop = true;
+			RadioButton2.Text = StringTable.DecodeAt82248Len8();
+			RadioButton2.UseVisualStyleBackColor = true;
+			RadioButton3.AutoSize = true;
+			RadioButton3.Checked = true;
+			RadioButton3.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton3.Location = new Point(6, 2);
+			RadioButton3.Name = StringTable.DecodeAt71910Len52();
+			RadioButton3.Size = new Size(68, 19);
+			RadioButton3.TabIndex = 0;
+			RadioButton3.TabStop = true;
+			RadioButton3.Text = StringTable.DecodeAt48298Len8();
+			RadioButton3.UseVisualStyleBackColor = true;
+			RadioButton4.AutoSize = true;
+			RadioButton4.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton4.Location = new Point(147, 2);
+			RadioButton4.Name = StringTable.DecodeAt17046Len48();
+			RadioButton4.Size = new Size(73, 19);
+			RadioButton4.TabIndex = 2;
+			RadioButton4.TabStop = true;
+			RadioButton4.Text = StringTable.Έ();
+			RadioButton4.UseVisualStyleBackColor = true;
+			RadioButton5.AutoSize = true;
+			RadioButton5.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton5.Location = new Point(74, 2);
+			RadioButton5.Name = StringTable.Ή();
+			RadioButton5.Size = new Size(73, 19);
+			RadioButton5.TabIndex = 1;
+			RadioButton5.TabStop = true;
+			RadioButton5.Text = StringTable.Ί();
+			RadioButton5.UseVisualStyleBackColor = true;
+			RadioButton6.AutoSize = true;
+			RadioButton6.Checked = true;
+			RadioButton6.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton6.Location = new Point(6, 2);
+			RadioButton6.Name = StringTable.Ό();
+			RadioButton6.Size = new Size(68, 19);
+			RadioButton6.TabIndex = 0;
+			RadioButton6.TabStop = true;
+			RadioButton6.Text = StringTable.DecodeAt48298Len8();
+			RadioButton6.UseVisualStyleBackColor = true;
+			RadioButton13.AutoSize = true;
+			RadioButton13.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton13.Location = new Point(187, 2);
+			RadioButton13.Name = StringTable.Ύ();
+			RadioButton13.Size = new Size(44, 19);
+			RadioButton13.TabIndex = 3;
+			RadioButton13.TabStop = true;
+			RadioButton13.Text = StringTable.Ώ();
+			RadioButton13.UseVisualStyleBackColor = true;
+			RadioButton7.AutoSize = true;
+			RadioButton7.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton7.Location = new Point(135, 2);
+			RadioButton7.Name = StringTable.ΐ();
+			RadioButton7.Size = new Size(51, 19);
+			RadioButton7.TabIndex = 2;
+			RadioButton7.TabStop = true;
+			RadioButton7.Text = StringTable.Α();
+			RadioButton7.UseVisualStyleBackColor = true;
+			RadioButton8.AutoSize = true;
+			RadioButton8.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton8.Location = new Point(74, 2);
+			RadioButton8.Name = StringTable.Β();
+			RadioButton8.Size = new Size(58, 19);
+			RadioButton8.TabIndex = 1;
+			RadioButton8.TabStop = true;
+			RadioButton8.Text = StringTable.Γ();
+			RadioButton8.UseVisualStyleBackColor = true;
+			RadioButton9.AutoSize = true;
+			RadioButton9.Checked = true;
+			RadioButton9.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton9.Location = new Point(6, 2);
+			RadioButton9.Name = StringTable.Δ();
+			RadioButton9.Size = new Size(68, 19);
+			RadioButton9.TabIndex = 0;
+			RadioButton9.TabStop = true;
+			RadioButton9.Text = StringTable.DecodeAt48298Len8();
+			RadioButton9.UseVisualStyleBackColor = true;
+			RadioButton10.AutoSize = true;
+			RadioButton10.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton10.Location = new Point(135, 2);
+			RadioButton10.Name = StringTable.Ε();
+			RadioButton10.Size = new Size(63, 19);
+			RadioButton10.TabIndex = 2;
+			RadioButton10.TabStop = true;
+			RadioButton10.Text = StringTable.Ζ();
+			RadioButton10.UseVisualStyleBackColor = true;
+			RadioButton11.AutoSize = true;
+			RadioButton11.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton11.Location = new Point(74, 2);
+			RadioButton11.Name = StringTable.Η();
+			RadioButton11.Size = new Size(63, 19);
+			RadioButton11.TabIndex = 1;
+			RadioButton11.TabStop = true;
+			RadioButton11.Text = StringTable.Θ();
+			RadioButton11.UseVisualStyleBackColor = true;
+			RadioButton12.AutoSize = true;
+			RadioButton12.Checked = true;
+			RadioButton12.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton12.Location = new Point(6, 2);
+			RadioButton12.Name = StringTable.Ι();
+			RadioButton12.Size = new Size(68, 19);
+			RadioButton12.TabIndex = 0;
+			RadioButton12.TabStop = true;
+			RadioButton12.Text = StringTable.DecodeAt48298Len8();
+			RadioButton12.UseVisualStyleBackColor = true;
+			CheckBox7.AutoSize = true;
+			CheckBox7.FlatStyle = FlatStyle.Flat;
+			CheckBox7.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox7.Location = new Point(16, 115);
+			CheckBox7.Name = StringTable.Κ();
+			CheckBox7.Size = new Size(60, 19);
+			CheckBox7.TabIndex = 31;
+			CheckBox7.Text = StringTable.Λ();
+			CheckBox7.UseVisualStyleBackColor = true;
+			CheckBox8.AutoSize = true;
+			CheckBox8.FlatStyle = FlatStyle.Flat;
+			CheckBox8.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox8.Location = new Point(16, 99);
+			CheckBox8.Name = StringTable.Μ();
+			CheckBox8.Size = new Size(56, 19);
+			CheckBox8.TabIndex = 30;
+			CheckBox8.Text = StringTable.Ξ();
+			CheckBox8.UseVisualStyleBackColor = true;
+			CheckBox2.AutoSize = true;
+			CheckBox2.FlatStyle = FlatStyle.Flat;
+			CheckBox2.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox2.Location = new Point(16, 67);
+			CheckBox2.Name = StringTable.Ο();
+			CheckBox2.Size = new Size(57, 19);
+			CheckBox2.TabIndex = 29;
+			CheckBox2.Text = StringTable.Π();
+			CheckBox2.UseVisualStyleBackColor = true;
+			CanadaCheckBox.AutoSize = true;
+			CanadaCheckBox.FlatStyle = FlatStyle.Flat;
+			CanadaCheckBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CanadaCheckBox.Location = new Point(16, 83);
+			CanadaCheckBox.Name = StringTable.Ρ();
+			CanadaCheckBox.Size = new Size(51, 19);
+			CanadaCheckBox.TabIndex = 28;
+			CanadaCheckBox.Text = StringTable.Σ();
+			CanadaCheckBox.UseVisualStyleBackColor = true;
+			CheckBox4.AutoSize = true;
+			CheckBox4.FlatStyle = FlatStyle.Flat;
+			CheckBox4.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox4.Location = new Point(16, 51);
+			CheckBox4.Name = StringTable.Τ();
+			CheckBox4.Size = new Size(49, 19);
+			CheckBox4.TabIndex = 27;
+			CheckBox4.Text = StringTable.Υ();
+			CheckBox4.UseVisualStyleBackColor = true;
+			CheckBox5.AutoSize = true;
+			CheckBox5.FlatStyle = FlatStyle.Flat;
+			CheckBox5.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox5.Location = new Point(16, 35);
+			CheckBox5.Name = StringTable.Φ();
+			CheckBox5.Size = new Size(58, 19);
+			CheckBox5.TabIndex = 26;
+			CheckBox5.Text = StringTable.Χ();
+			CheckBox5.UseVisualStyleBackColor = true;
+			CheckBox6.AutoSize = true;
+			CheckBox6.FlatStyle = FlatStyle.Flat;
+			CheckBox6.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox6.Location = new Point(16, 19);
+			CheckBox6.Name = StringTable.Ψ();
+			CheckBox6.Size = new Size(56, 19);
+			CheckBox6.TabIndex = 25;
+			CheckBox6.Text = StringTable.Ω();
+			CheckBox6.UseVisualStyleBackColor = true;
+			CheckBox1.Anchor = AnchorStyles.None;
+			CheckBox1.AutoSize = true;
+			CheckBox1.FlatStyle = FlatStyle.Flat;
+			CheckBox1.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			CheckBox1.Location = new Point(12, 11);
+			CheckBox1.Name = StringTable.Ϊ();
+			CheckBox1.Size = new Size(100, 19);
+			CheckBox1.TabIndex = 53;
+			CheckBox1.Text = StringTable.Ϋ();
+			CheckBox1.UseVisualStyleBackColor = true;
+			Label7.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Label7.BackColor = Color.Transparent;
+			Label7.Font = new Font(StringTable.ά(), 36f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			Label7.ForeColor = Color.Transparent;
+			Label7.Image = (Image)componentResourceManager.GetObject(StringTable.έ());
+			Label7.Location = new Point(1292, 657);
+			Label7.Name = StringTable.ή();
+			Label7.Size = new Size(125, 40);
+			Label7.TabIndex = 54;
+			Label7.MouseDown += RecordDragOrigin11;
+			Label7.MouseMove += MoveFormByDrag11;
+			Label8.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label8.AutoSize = true;
+			Label8.BackColor = Color.Transparent;
+			Label8.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label8.Location = new Point(11, 676);
+			Label8.Name = StringTable.ί();
+			Label8.Size = new Size(91, 15);
+			Label8.TabIndex = 55;
+			Label8.Text = StringTable.ΰ();
+			ListTypeComboBox.BackColor = SystemColors.Control;
+			ListTypeComboBox.FlatStyle = FlatStyle.System;
+			ListTypeComboBox.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			ListTypeComboBox.ForeColor = Color.Black;
+			ListTypeComboBox.FormattingEnabled = true;
+			ListTypeComboBox.Items.AddRange(new object[2]
 			{
-				Filter = StringTable.DecodeText31206Len100(),
-				FilterIndex = 2,
-				Title = StringTable.DecodeText29962Len34(),
-				RestoreDirectory = true,
-				CheckFileExists = true,
-				CheckPathExists = true
-			};
-			if (openFileDialog.ShowDialog() != DialogResult.OK)
+				StringTable.α(),
+				StringTable.β()
+			});
+			ListTypeComboBox.Location = new Point(81, 29);
+			ListTypeComboBox.MaxDropDownItems = 2;
+			ListTypeComboBox.Name = StringTable.γ();
+			ListTypeComboBox.Size = new Size(107, 22);
+			ListTypeComboBox.TabIndex = 59;
+			Label9.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Label9.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label9.ForeColor = Color.Red;
+			Label9.Location = new Point(1208, 6);
+			Label9.Name = StringTable.δ();
+			Label9.Size = new Size(217, 16);
+			Label9.TabIndex = 62;
+			Label9.Text = StringTable.ε();
+			Label9.TextAlign = ContentAlignment.MiddleRight;
+			ActivationPanel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			ActivationPanel.Controls.Add(Button5);
+			ActivationPanel.Controls.Add(Button4);
+			ActivationPanel.Controls.Add(RichTextBox1);
+			ActivationPanel.Location = new Point(1273, 56);
+			ActivationPanel.Name = StringTable.ζ();
+			ActivationPanel.Size = new Size(1424, 696);
+			ActivationPanel.TabIndex = 63;
+			ActivationPanel.Visible = false;
+			Button5.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Button5.FlatStyle = FlatStyle.Flat;
+			Button5.Location = new Point(1327, 663);
+			Button5.Name = StringTable.η();
+			Button5.Size = new Size(86, 26);
+			Button5.TabIndex = 35;
+			Button5.Text = StringTable.θ();
+			Button5.UseVisualStyleBackColor = true;
+			Button5.Click += OnCloseClick;
+			Button4.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Button4.FlatStyle = FlatStyle.Flat;
+			Button4.Location = new Point(1202, 663);
+			Button4.Name = StringTable.ι();
+			Button4.Size = new Size(118, 26);
+			Button4.TabIndex = 34;
+			Button4.Text = StringTable.κ();
+			Button4.UseVisualStyleBackColor = true;
+			Button4.Click += OnDismissNoticeClick;
+			RichTextBox1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			RichTextBox1.Location = new Point(12, 2);
+			RichTextBox1.Name = StringTable.λ();
+			RichTextBox1.Size = new Size(1409, 647);
+			RichTextBox1.TabIndex = 33;
+			RichTextBox1.Text = componentResourceManager.GetString(StringTable.μ());
+			Panel2.BackColor = SystemColors.InactiveCaption;
+			Panel2.Controls.Add(AustraliaCheckBox);
+			Panel2.Controls.Add(CheckBox9);
+			Panel2.Controls.Add(CheckBox2);
+			Panel2.Controls.Add(CheckBox7);
+			Panel2.Controls.Add(CanadaCheckBox);
+			Panel2.Controls.Add(Label10);
+			Panel2.Controls.Add(CheckBox4);
+			Panel2.Controls.Add(CheckBox8);
+			Panel2.Controls.Add(CheckBox6);
+			Panel2.Controls.Add(CheckBox5);
+			Panel2.Controls.Add(CheckBox10);
+			Panel2.Controls.Add(CheckBox11);
+			Panel2.Controls.Add(CheckBox12);
+			Panel2.Location = new Point(746, 70);
+			Panel2.Name = StringTable.ν();
+			Panel2.Size = new Size(105, 215);
+			Panel2.TabIndex = 64;
+			Panel2.MouseDown += RecordDragOrigin05;
+			Panel2.MouseMove += MoveFormByDrag05;
+			AustraliaCheckBox.AutoSize = true;
+			AustraliaCheckBox.FlatStyle = FlatStyle.Flat;
+			AustraliaCheckBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			AustraliaCheckBox.Location = new Point(16, 147);
+			AustraliaCheckBox.Name = StringTable.ξ();
+			AustraliaCheckBox.Size = new Size(83, 19);
+			AustraliaCheckBox.TabIndex = 34;
+			AustraliaCheckBox.Text = StringTable.ο();
+			AustraliaCheckBox.UseVisualStyleBackColor = true;
+			CheckBox9.AutoSize = true;
+			CheckBox9.FlatStyle = FlatStyle.Flat;
+			CheckBox9.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox9.Location = new Point(16, 131);
+			CheckBox9.Name = StringTable.π();
+			CheckBox9.Size = new Size(59, 19);
+			CheckBox9.TabIndex = 32;
+			CheckBox9.Text = StringTable.ρ();
+			CheckBox9.UseVisualStyleBackColor = true;
+			Label10.Font = new Font(StringTable.DecodeAt2172Len18(), 8f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label10.Location = new Point(2, 0);
+			Label10.Name = StringTable.ς();
+			Label10.Size = new Size(114, 16);
+			Label10.TabIndex = 0;
+			Label10.Text = StringTable.σ();
+			CheckBox10.AutoSize = true;
+			CheckBox10.FlatStyle = FlatStyle.Flat;
+			CheckBox10.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox10.Location = new Point(16, 163);
+			CheckBox10.Name = StringTable.τ();
+			CheckBox10.Size = new Size(68, 19);
+			CheckBox10.TabIndex = 32;
+			CheckBox10.Text = StringTable.υ();
+			CheckBox10.UseVisualStyleBackColor = true;
+			CheckBox11.AutoSize = true;
+			CheckBox11.FlatStyle = FlatStyle.Flat;
+			CheckBox11.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox11.Location = new Point(16, 179);
+			CheckBox11.Name = StringTable.φ();
+			CheckBox11.Size = new Size(77, 19);
+			CheckBox11.TabIndex = 32;
+			CheckBox11.Text = StringTable.χ();
+			CheckBox11.UseVisualStyleBackColor = true;
+			CheckBox12.AutoSize = true;
+			CheckBox12.FlatStyle = FlatStyle.Flat;
+			CheckBox12.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CheckBox12.Location = new Point(16, 195);
+			CheckBox12.Name = StringTable.ψ();
+			CheckBox12.Size = new Size(58, 19);
+			CheckBox12.TabIndex = 32;
+			CheckBox12.Text = StringTable.ω();
+			CheckBox12.UseVisualStyleBackColor = true;
+			Panel3.BackColor = SystemColors.InactiveCaption;
+			Panel3.Controls.Add(Label71);
+			Panel3.Controls.Add(Label562);
+			Panel3.Controls.Add(Panel41);
+			Panel3.Controls.Add(Panel17);
+			Panel3.Controls.Add(Panel18);
+			Panel3.Controls.Add(Label23);
+			Panel3.Controls.Add(Label24);
+			Panel3.Controls.Add(Button62);
+			Panel3.Controls.Add(Panel57);
+			Panel3.Controls.Add(Panel62);
+			Panel3.Controls.Add(Panel7);
+			Panel3.Controls.Add(Panel82);
+			Panel3.Controls.Add(Label4);
+			Panel3.Controls.Add(Label3);
+			Panel3.Controls.Add(Label610);
+			Panel3.Controls.Add(Label5);
+			Panel3.Controls.Add(Label26);
+			Panel3.Controls.Add(Label25);
+			Panel3.Location = new Point(15, 68);
+			Panel3.Name = StringTable.ϊ();
+			Panel3.Size = new Size(469, 216);
+			Panel3.TabIndex = 65;
+			Panel3.Visible = false;
+			Panel3.MouseDown += RecordDragOrigin06;
+			Panel3.MouseMove += MoveFormByDrag06;
+			Label71.AutoSize = true;
+			Label71.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label71.Location = new Point(5, 6);
+			Label71.Name = StringTable.ϋ();
+			Label71.Size = new Size(183, 15);
+			Label71.TabIndex = 75;
+			Label71.Text = StringTable.ό();
+			Label562.Anchor = AnchorStyles.None;
+			Label562.AutoSize = true;
+			Label562.BackColor = SystemColors.Control;
+			Label562.FlatStyle = FlatStyle.Flat;
+			Label562.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label562.Location = new Point(121, 141);
+			Label562.Name = StringTable.ύ();
+			Label562.Size = new Size(79, 15);
+			Label562.TabIndex = 74;
+			Label562.Text = StringTable.DecodeAt63234Len12();
+			Panel41.BackColor = SystemColors.Control;
+			Panel41.Controls.Add(RadioButton97);
+			Panel41.Controls.Add(RadioButton98);
+			Panel41.Controls.Add(RadioButton99);
+			Panel41.Location = new Point(203, 137);
+			Panel41.Name = StringTable.ώ();
+			Panel41.Size = new Size(250, 23);
+			Panel41.TabIndex = 72;
+			RadioButton97.AutoSize = true;
+			RadioButton97.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton97.Location = new Point(147, 2);
+			RadioButton97.Name = StringTable.Ё();
+			RadioButton97.Size = new Size(56, 19);
+			RadioButton97.TabIndex = 2;
+			RadioButton97.TabStop = true;
+			RadioButton97.Text = StringTable.DecodeAt61844Len6();
+			RadioButton97.UseVisualStyleBackColor = true;
+			RadioButton98.AutoSize = true;
+			RadioButton98.Checked = true;
+			RadioButton98.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton98.Location = new Point(6, 2);
+			RadioButton98.Name = StringTable.Ђ();
+			RadioButton98.Size = new Size(68, 19);
+			RadioButton98.TabIndex = 0;
+			RadioButton98.TabStop = true;
+			RadioButton98.Text = StringTable.DecodeAt48298Len8();
+			RadioButton98.UseVisualStyleBackColor = true;
+			RadioButton99.AutoSize = true;
+			RadioButton99.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton99.Location = new Point(74, 2);
+			RadioButton99.Name = StringTable.Ѓ();
+			RadioButton99.Size = new Size(67, 19);
+			RadioButton99.TabIndex = 1;
+			RadioButton99.TabStop = true;
+			RadioButton99.Text = StringTable.DecodeAt82248Len8();
+			RadioButton99.UseVisualStyleBackColor = true;
+			Panel17.BackColor = SystemColors.Control;
+			Panel17.Controls.Add(RadioButton14);
+			Panel17.Controls.Add(RadioButton15);
+			Panel17.Controls.Add(RadioButton16);
+			Panel17.Location = new Point(203, 183);
+			Panel17.Name = StringTable.Є();
+			Panel17.Size = new Size(250, 23);
+			Panel17.TabIndex = 71;
+			RadioButton14.AutoSize = true;
+			RadioButton14.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton14.Location = new Point(135, 2);
+			RadioButton14.Name = StringTable.Ѕ();
+			RadioButton14.Size = new Size(63, 19);
+			RadioButton14.TabIndex = 2;
+			RadioButton14.TabStop = true;
+			RadioButton14.Text = StringTable.Ζ();
+			RadioButton14.UseVisualStyleBackColor = true;
+			RadioButton15.AutoSize = true;
+			RadioButton15.Checked = true;
+			RadioButton15.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton15.Location = new Point(6, 2);
+			RadioButton15.Name = StringTable.І();
+			RadioButton15.Size = new Size(68, 19);
+			RadioButton15.TabIndex = 0;
+			RadioButton15.TabStop = true;
+			RadioButton15.Text = StringTable.DecodeAt48298Len8();
+			RadioButton15.UseVisualStyleBackColor = true;
+			RadioButton16.AutoSize = true;
+			RadioButton16.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton16.Location = new Point(74, 2);
+			RadioButton16.Name = StringTable.Ї();
+			RadioButton16.Size = new Size(63, 19);
+			RadioButton16.TabIndex = 1;
+			RadioButton16.TabStop = true;
+			RadioButton16.Text = StringTable.Θ();
+			RadioButton16.UseVisualStyleBackColor = true;
+			Panel18.BackColor = SystemColors.Control;
+			Panel18.Controls.Add(RadioButton17);
+			Panel18.Controls.Add(RadioButton18);
+			Panel18.Controls.Add(RadioButton19);
+			Panel18.Controls.Add(RadioButton20);
+			Panel18.Location = new Point(203, 160);
+			Panel18.Name = StringTable.Ј();
+			Panel18.Size = new Size(250, 23);
+			Panel18.TabIndex = 70;
+			RadioButton17.AutoSize = true;
+			RadioButton17.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton17.Location = new Point(187, 2);
+			RadioButton17.Name = StringTable.Љ();
+			RadioButton17.Size = new Size(44, 19);
+			RadioButton17.TabIndex = 3;
+			RadioButton17.TabStop = true;
+			RadioButton17.Text = StringTable.Ώ();
+			RadioButton17.UseVisualStyleBackColor = true;
+			RadioButton18.AutoSize = true;
+			RadioButton18.Checked = true;
+			RadioButton18.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton18.Location = new Point(6, 2);
+			RadioButton18.Name = StringTable.Њ();
+			RadioButton18.Size = new Size(68, 19);
+			RadioButton18.TabIndex = 0;
+			RadioButton18.TabStop = true;
+			RadioButton18.Text = StringTable.DecodeAt48298Len8();
+			RadioButton18.UseVisualStyleBackColor = true;
+			RadioButton19.AutoSize = true;
+			RadioButton19.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton19.Location = new Point(135, 2);
+			RadioButton19.Name = StringTable.Ћ();
+			RadioButton19.Size = new Size(51, 19);
+			RadioButton19.TabIndex = 2;
+			RadioButton19.TabStop = true;
+			RadioButton19.Text = StringTable.Α();
+			RadioButton19.UseVisualStyleBackColor = true;
+			RadioButton20.AutoSize = true;
+			RadioButton20.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton20.Location = new Point(74, 2);
+			RadioButton20.Name = StringTable.Ќ();
+			RadioButton20.Size = new Size(58, 19);
+			RadioButton20.TabIndex = 1;
+			RadioButton20.TabStop = true;
+			RadioButton20.Text = StringTable.Γ();
+			RadioButton20.UseVisualStyleBackColor = true;
+			Label23.Anchor = AnchorStyles.None;
+			Label23.AutoSize = true;
+			Label23.BackColor = SystemColors.Control;
+			Label23.FlatStyle = FlatStyle.Flat;
+			Label23.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label23.Location = new Point(121, 164);
+			Label23.Name = StringTable.Ў();
+			Label23.Size = new Size(65, 15);
+			Label23.TabIndex = 69;
+			Label23.Text = StringTable.DecodeAt63444Len14();
+			Label24.Anchor = AnchorStyles.None;
+			Label24.AutoSize = true;
+			Label24.BackColor = SystemColors.Control;
+			Label24.FlatStyle = FlatStyle.Flat;
+			Label24.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label24.Location = new Point(121, 187);
+			Label24.Name = StringTable.Џ();
+			Label24.Size = new Size(55, 15);
+			Label24.TabIndex = 68;
+			Label24.Text = StringTable.DecodeAt50008Len8();
+			Button62.BackColor = Color.LimeGreen;
+			Button62.FlatAppearance.BorderSize = 0;
+			Button62.FlatStyle = FlatStyle.Flat;
+			Button62.Location = new Point(445, 0);
+			Button62.Name = StringTable.А();
+			Button62.Size = new Size(24, 21);
+			Button62.TabIndex = 67;
+			Button62.UseVisualStyleBackColor = false;
+			Button62.Click += ShowPanel22Tab;
+			Panel57.BackColor = SystemColors.Control;
+			Panel57.Controls.Add(RadioButton10);
+			Panel57.Controls.Add(RadioButton12);
+			Panel57.Controls.Add(RadioButton11);
+			Panel57.Location = new Point(203, 100);
+			Panel57.Name = StringTable.Б();
+			Panel57.Size = new Size(250, 23);
+			Panel57.TabIndex = 56;
+			Panel62.BackColor = SystemColors.Control;
+			Panel62.Controls.Add(RadioButton13);
+			Panel62.Controls.Add(RadioButton9);
+			Panel62.Controls.Add(RadioButton7);
+			Panel62.Controls.Add(RadioButton8);
+			Panel62.Location = new Point(203, 77);
+			Panel62.Name = StringTable.В();
+			Panel62.Size = new Size(250, 23);
+			Panel62.TabIndex = 55;
+			Panel7.BackColor = SystemColors.Control;
+			Panel7.Controls.Add(RadioButton4);
+			Panel7.Controls.Add(RadioButton6);
+			Panel7.Controls.Add(RadioButton5);
+			Panel7.Location = new Point(203, 54);
+			Panel7.Name = StringTable.Г();
+			Panel7.Size = new Size(250, 23);
+			Panel7.TabIndex = 54;
+			Panel82.BackColor = SystemColors.Control;
+			Panel82.Controls.Add(RadioButton1);
+			Panel82.Controls.Add(RadioButton3);
+			Panel82.Controls.Add(RadioButton2);
+			Panel82.Location = new Point(203, 31);
+			Panel82.Name = StringTable.Д();
+			Panel82.Size = new Size(250, 23);
+			Panel82.TabIndex = 53;
+			Label26.Anchor = AnchorStyles.None;
+			Label26.BackColor = SystemColors.Control;
+			Label26.FlatStyle = FlatStyle.Flat;
+			Label26.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label26.Location = new Point(16, 28);
+			Label26.Name = StringTable.Е();
+			Label26.Size = new Size(439, 99);
+			Label26.TabIndex = 72;
+			Label26.Text = StringTable.Ж();
+			Label26.TextAlign = ContentAlignment.MiddleLeft;
+			Label26.MouseDown += RecordDragOrigin12;
+			Label26.MouseMove += MoveFormByDrag12;
+			Label25.Anchor = AnchorStyles.None;
+			Label25.BackColor = SystemColors.Control;
+			Label25.FlatStyle = FlatStyle.Flat;
+			Label25.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label25.ImageAlign = ContentAlignment.MiddleLeft;
+			Label25.Location = new Point(16, 133);
+			Label25.Name = StringTable.З();
+			Label25.Size = new Size(439, 76);
+			Label25.TabIndex = 73;
+			Label25.Text = StringTable.И();
+			Label25.TextAlign = ContentAlignment.MiddleLeft;
+			Label25.MouseDown += RecordDragOrigin13;
+			Label25.MouseMove += MoveFormByDrag13;
+			Panel4.BackColor = SystemColors.InactiveCaption;
+			Panel4.Controls.Add(Label18);
+			Panel4.Controls.Add(CheckBox1);
+			Panel4.Controls.Add(ComboBox4);
+			Panel4.Location = new Point(501, 240);
+			Panel4.Name = StringTable.Й();
+			Panel4.Size = new Size(229, 40);
+			Panel4.TabIndex = 66;
+			Panel4.MouseDown += RecordDragOrigin09;
+			Panel4.MouseMove += MoveFormByDrag09;
+			Label18.Anchor = AnchorStyles.None;
+			Label18.AutoSize = true;
+			Label18.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label18.Location = new Point(118, 13);
+			Label18.Name = StringTable.К();
+			Label18.Size = new Size(55, 15);
+			Label18.TabIndex = 74;
+			Label18.Text = StringTable.Л();
+			ComboBox4.Anchor = AnchorStyles.None;
+			ComboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
+			ComboBox4.Font = new Font(StringTable.М(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			ComboBox4.FormattingEnabled = true;
+			ComboBox4.Items.AddRange(new object[61]
 			{
-				return;
-			}
-			txtAsins.Text = openFileDialog.FileName;
-		}
-
-		private void OnBrowseFolderClick(object aa, EventArgs ab)
-		{
-			var folderBrowserDialog = new FolderBrowserDialog
+				StringTable.Н(),
+				StringTable.О(),
+				StringTable.П(),
+				StringTable.Р(),
+				StringTable.С(),
+				StringTable.Т(),
+				StringTable.У(),
+				StringTable.Ф(),
+				StringTable.Ч(),
+				StringTable.Ц(),
+				StringTable.DecodeAt42642Len6(),
+				StringTable.Ш(),
+				StringTable.Щ(),
+				StringTable.Ъ(),
+				StringTable.Ы(),
+				StringTable.Ь(),
+				StringTable.Э(),
+				StringTable.Ю(),
+				StringTable.Я(),
+				StringTable.а(),
+				StringTable.б(),
+				StringTable.в(),
+				StringTable.г(),
+				StringTable.д(),
+				StringTable.е(),
+				StringTable.ж(),
+				StringTable.з(),
+				StringTable.и(),
+				StringTable.й(),
+				StringTable.к(),
+				StringTable.л(),
+				StringTable.м(),
+				StringTable.н(),
+				StringTable.о(),
+				StringTable.п(),
+				StringTable.р(),
+				StringTable.с(),
+				StringTable.т(),
+				StringTable.у(),
+				StringTable.ф(),
+				StringTable.ч(),
+				StringTable.ц(),
+				StringTable.DecodeAt40754Len6(),
+				StringTable.ш(),
+				StringTable.щ(),
+				StringTable.ъ(),
+				StringTable.ы(),
+				StringTable.ь(),
+				StringTable.э(),
+				StringTable.ю(),
+				StringTable.я(),
+				StringTable.ё(),
+				StringTable.ђ(),
+				StringTable.ѓ(),
+				StringTable.є(),
+				StringTable.ѕ(),
+				StringTable.і(),
+				StringTable.ї(),
+				StringTable.ј(),
+				StringTable.љ(),
+				StringTable.њ()
+			});
+			ComboBox4.Location = new Point(173, 11);
+			ComboBox4.Name = StringTable.ћ();
+			ComboBox4.Size = new Size(45, 20);
+			ComboBox4.TabIndex = 73;
+			Panel9.BackColor = Color.LightBlue;
+			Panel9.Controls.Add(Label57);
+			Panel9.Controls.Add(Panel42);
+			Panel9.Controls.Add(Panel27);
+			Panel9.Controls.Add(Panel28);
+			Panel9.Controls.Add(Label38);
+			Panel9.Controls.Add(Label39);
+			Panel9.Controls.Add(Panel29);
+			Panel9.Controls.Add(Panel30);
+			Panel9.Controls.Add(Panel312);
+			Panel9.Controls.Add(Panel32);
+			Panel9.Controls.Add(Label40);
+			Panel9.Controls.Add(Label41);
+			Panel9.Controls.Add(Label42);
+			Panel9.Controls.Add(Label43);
+			Panel9.Controls.Add(Label44);
+			Panel9.Controls.Add(Label45);
+			Panel9.Controls.Add(Button72);
+			Panel9.Controls.Add(Label11);
+			Panel9.Location = new Point(15, 68);
+			Panel9.Name = StringTable.ќ();
+			Panel9.Size = new Size(469, 216);
+			Panel9.TabIndex = 68;
+			Panel9.Visible = false;
+			Panel9.MouseDown += RecordDragOrigin02;
+			Panel9.MouseMove += MoveFormByDrag02;
+			Label57.Anchor = AnchorStyles.None;
+			Label57.AutoSize = true;
+			Label57.BackColor = SystemColors.Control;
+			Label57.FlatStyle = FlatStyle.Flat;
+			Label57.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label57.Location = new Point(121, 141);
+			Label57.Name = StringTable.ў();
+			Label57.Size = new Size(79, 15);
+			Label57.TabIndex = 89;
+			Label57.Text = StringTable.DecodeAt63234Len12();
+			Panel42.BackColor = SystemColors.Control;
+			Panel42.Controls.Add(RadioButton100);
+			Panel42.Controls.Add(RadioButton101);
+			Panel42.Controls.Add(RadioButton102);
+			Panel42.Location = new Point(202, 136);
+			Panel42.Name = StringTable.џ();
+			Panel42.Size = new Size(250, 23);
+			Panel42.TabIndex = 88;
+			RadioButton100.AutoSize = true;
+			RadioButton100.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton100.Location = new Point(147, 2);
+			RadioButton100.Name = StringTable.Ґ();
+			RadioButton100.Size = new Size(56, 19);
+			RadioButton100.TabIndex = 2;
+			RadioButton100.TabStop = true;
+			RadioButton100.Text = StringTable.DecodeAt61844Len6();
+			RadioButton100.UseVisualStyleBackColor = true;
+			RadioButton101.AutoSize = true;
+			RadioButton101.Checked = true;
+			RadioButton101.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton101.Location = new Point(6, 2);
+			RadioButton101.Name = StringTable.ґ();
+			RadioButton101.Size = new Size(68, 19);
+			RadioButton101.TabIndex = 0;
+			RadioButton101.TabStop = true;
+			RadioButton101.Text = StringTable.DecodeAt48298Len8();
+			RadioButton101.UseVisualStyleBackColor = true;
+			RadioButton102.AutoSize = true;
+			RadioButton102.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton102.Location = new Point(74, 2);
+			RadioButton102.Name = StringTable.Ғ();
+			RadioButton102.Size = new Size(67, 19);
+			RadioButton102.TabIndex = 1;
+			RadioButton102.TabStop = true;
+			RadioButton102.Text = StringTable.DecodeAt82248Len8();
+			RadioButton102.UseVisualStyleBackColor = true;
+			Panel27.BackColor = SystemColors.Control;
+			Panel27.Controls.Add(RadioButton49);
+			Panel27.Controls.Add(RadioButton50);
+			Panel27.Controls.Add(RadioButton51);
+			Panel27.Location = new Point(202, 182);
+			Panel27.Name = StringTable.ғ();
+			Panel27.Size = new Size(250, 23);
+			Panel27.TabIndex = 87;
+			RadioButton49.AutoSize = true;
+			RadioButton49.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton49.Location = new Point(135, 2);
+			RadioButton49.Name = StringTable.Җ();
+			RadioButton49.Size = new Size(63, 19);
+			RadioButton49.TabIndex = 2;
+			RadioButton49.TabStop = true;
+			RadioButton49.Text = StringTable.Ζ();
+			RadioButton49.UseVisualStyleBackColor = true;
+			RadioButton50.AutoSize = true;
+			RadioButton50.Checked = true;
+			RadioButton50.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton50.Location = new Point(6, 2);
+			RadioButton50.Name = StringTable.җ();
+			RadioButton50.Size = new Size(68, 19);
+			RadioButton50.TabIndex = 0;
+			RadioButton50.TabStop = true;
+			RadioButton50.Text = StringTable.DecodeAt48298Len8();
+			RadioButton50.UseVisualStyleBackColor = true;
+			RadioButton51.AutoSize = true;
+			RadioButton51.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton51.Location = new Point(74, 2);
+			RadioButton51.Name = StringTable.Қ();
+			RadioButton51.Size = new Size(63, 19);
+			RadioButton51.TabIndex = 1;
+			RadioButton51.TabStop = true;
+			RadioButton51.Text = StringTable.Θ();
+			RadioButton51.UseVisualStyleBackColor = true;
+			Panel28.BackColor = SystemColors.Control;
+			Panel28.Controls.Add(RadioButton52);
+			Panel28.Controls.Add(RadioButton53);
+			Panel28.Controls.Add(RadioButton54);
+			Panel28.Controls.Add(RadioButton55);
+			Panel28.Location = new Point(202, 159);
+			Panel28.Name = StringTable.қ();
+			Panel28.Size = new Size(250, 23);
+			Panel28.TabIndex = 86;
+			RadioButton52.AutoSize = true;
+			RadioButton52.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton52.Location = new Point(187, 2);
+			RadioButton52.Name = StringTable.Ҝ();
+			RadioButton52.Size = new Size(44, 19);
+			RadioButton52.TabIndex = 3;
+			RadioButton52.TabStop = true;
+			RadioButton52.Text = StringTable.Ώ();
+			RadioButton52.UseVisualStyleBackColor = true;
+			RadioButton53.AutoSize = true;
+			RadioButton53.Checked = true;
+			RadioButton53.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton53.Location = new Point(6, 2);
+			RadioButton53.Name = StringTable.ҝ();
+			RadioButton53.Size = new Size(68, 19);
+			RadioButton53.TabIndex = 0;
+			RadioButton53.TabStop = true;
+			RadioButton53.Text = StringTable.DecodeAt48298Len8();
+			RadioButton53.UseVisualStyleBackColor = true;
+			RadioButton54.AutoSize = true;
+			RadioButton54.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton54.Location = new Point(135, 2);
+			RadioButton54.Name = StringTable.Ң();
+			RadioButton54.Size = new Size(51, 19);
+			RadioButton54.TabIndex = 2;
+			RadioButton54.TabStop = true;
+			RadioButton54.Text = StringTable.Α();
+			RadioButton54.UseVisualStyleBackColor = true;
+			RadioButton55.AutoSize = true;
+			RadioButton55.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton55.Location = new Point(74, 2);
+			RadioButton55.Name = StringTable.ң();
+			RadioButton55.Size = new Size(58, 19);
+			RadioButton55.TabIndex = 1;
+			RadioButton55.TabStop = true;
+			RadioButton55.Text = StringTable.Γ();
+			RadioButton55.UseVisualStyleBackColor = true;
+			Label38.Anchor = AnchorStyles.None;
+			Label38.AutoSize = true;
+			Label38.BackColor = SystemColors.Control;
+			Label38.FlatStyle = FlatStyle.Flat;
+			Label38.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label38.Location = new Point(121, 164);
+			Label38.Name = StringTable.Ү();
+			Label38.Size = new Size(65, 15);
+			Label38.TabIndex = 85;
+			Label38.Text = StringTable.DecodeAt63444Len14();
+			Label39.Anchor = AnchorStyles.None;
+			Label39.AutoSize = true;
+			Label39.BackColor = SystemColors.Control;
+			Label39.FlatStyle = FlatStyle.Flat;
+			Label39.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label39.Location = new Point(121, 187);
+			Label39.Name = StringTable.ү();
+			Label39.Size = new Size(55, 15);
+			Label39.TabIndex = 84;
+			Label39.Text = StringTable.DecodeAt50008Len8();
+			Panel29.BackColor = SystemColors.Control;
+			Panel29.Controls.Add(RadioButton56);
+			Panel29.Controls.Add(RadioButton57);
+			Panel29.Controls.Add(RadioButton58);
+			Panel29.Location = new Point(202, 100);
+			Panel29.Name = StringTable.Ұ();
+			Panel29.Size = new Size(250, 23);
+			Panel29.TabIndex = 83;
+			RadioButton56.AutoSize = true;
+			RadioButton56.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton56.Location = new Point(135, 2);
+			RadioButton56.Name = StringTable.ұ();
+			RadioButton56.Size = new Size(63, 19);
+			RadioButton56.TabIndex = 2;
+			RadioButton56.TabStop = true;
+			RadioButton56.Text = StringTable.Ζ();
+			RadioButton56.UseVisualStyleBackColor = true;
+			RadioButton57.AutoSize = true;
+			RadioButton57.Checked = true;
+			RadioButton57.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton57.Location = new Point(6, 2);
+			RadioButton57.Name = StringTable.Ҳ();
+			RadioButton57.Size = new Size(68, 19);
+			RadioButton57.TabIndex = 0;
+			RadioButton57.TabStop = true;
+			RadioButton57.Text = StringTable.DecodeAt48298Len8();
+			RadioButton57.UseVisualStyleBackColor = true;
+			RadioButton58.AutoSize = true;
+			RadioButton58.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton58.Location = new Point(74, 2);
+			RadioButton58.Name = StringTable.ҳ();
+			RadioButton58.Size = new Size(63, 19);
+			RadioButton58.TabIndex = 1;
+			RadioButton58.TabStop = true;
+			RadioButton58.Text = StringTable.Θ();
+			RadioButton58.UseVisualStyleBackColor = true;
+			Panel30.BackColor = SystemColors.Control;
+			Panel30.Controls.Add(RadioButton59);
+			Panel30.Controls.Add(RadioButton60);
+			Panel30.Controls.Add(RadioButton61);
+			Panel30.Controls.Add(RadioButton62);
+			Panel30.Location = new Point(202, 77);
+			Panel30.Name = StringTable.Ҹ();
+			Panel30.Size = new Size(250, 23);
+			Panel30.TabIndex = 82;
+			RadioButton59.AutoSize = true;
+			RadioButton59.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton59.Location = new Point(187, 2);
+			RadioButton59.Name = StringTable.ҹ();
+			RadioButton59.Size = new Size(44, 19);
+			RadioButton59.TabIndex = 3;
+			RadioButton59.TabStop = true;
+			RadioButton59.Text = StringTable.Ώ();
+			RadioButton59.UseVisualStyleBackColor = true;
+			RadioButton60.AutoSize = true;
+			RadioButton60.Checked = true;
+			RadioButton60.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton60.Location = new Point(6, 2);
+			RadioButton60.Name = StringTable.Һ();
+			RadioButton60.Size = new Size(68, 19);
+			RadioButton60.TabIndex = 0;
+			RadioButton60.TabStop = true;
+			RadioButton60.Text = StringTable.DecodeAt48298Len8();
+			RadioButton60.UseVisualStyleBackColor = true;
+			RadioButton61.AutoSize = true;
+			RadioButton61.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton61.Location = new Point(135, 2);
+			RadioButton61.Name = StringTable.һ();
+			RadioButton61.Size = new Size(51, 19);
+			RadioButton61.TabIndex = 2;
+			RadioButton61.TabStop = true;
+			RadioButton61.Text = StringTable.Α();
+			RadioButton61.UseVisualStyleBackColor = true;
+			RadioButton62.AutoSize = true;
+			RadioButton62.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton62.Location = new Point(74, 2);
+			RadioButton62.Name = StringTable.Ә();
+			RadioButton62.Size = new Size(58, 19);
+			RadioButton62.TabIndex = 1;
+			RadioButton62.TabStop = true;
+			RadioButton62.Text = StringTable.Γ();
+			RadioButton62.UseVisualStyleBackColor = true;
+			Panel312.BackColor = SystemColors.Control;
+			Panel312.Controls.Add(RadioButton63);
+			Panel312.Controls.Add(RadioButton64);
+			Panel312.Controls.Add(RadioButton65);
+			Panel312.Location = new Point(202, 54);
+			Panel312.Name = StringTable.ә();
+			Panel312.Size = new Size(250, 23);
+			Panel312.TabIndex = 81;
+			RadioButton63.AutoSize = true;
+			RadioButton63.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton63.Location = new Point(147, 2);
+			RadioButton63.Name = StringTable.Ө();
+			RadioButton63.Size = new Size(73, 19);
+			RadioButton63.TabIndex = 2;
+			RadioButton63.TabStop = true;
+			RadioButton63.Text = StringTable.Έ();
+			RadioButton63.UseVisualStyleBackColor = true;
+			RadioButton64.AutoSize = true;
+			RadioButton64.Checked = true;
+			RadioButton64.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton64.Location = new Point(6, 2);
+			RadioButton64.Name = StringTable.ө();
+			RadioButton64.Size = new Size(68, 19);
+			RadioButton64.TabIndex = 0;
+			RadioButton64.TabStop = true;
+			RadioButton64.Text = StringTable.DecodeAt48298Len8();
+			RadioButton64.UseVisualStyleBackColor = true;
+			RadioButton65.AutoSize = true;
+			RadioButton65.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton65.Location = new Point(74, 2);
+			RadioButton65.Name = StringTable.DecodeAt26602Len50();
+			RadioButton65.Size = new Size(73, 19);
+			RadioButton65.TabIndex = 1;
+			RadioButton65.TabStop = true;
+			RadioButton65.Text = StringTable.Ί();
+			RadioButton65.UseVisualStyleBackColor = true;
+			Panel32.BackColor = SystemColors.Control;
+			Panel32.Controls.Add(RadioButton66);
+			Panel32.Controls.Add(RadioButton67);
+			Panel32.Controls.Add(RadioButton68);
+			Panel32.Location = new Point(202, 31);
+			Panel32.Name = StringTable.DecodeAt25748Len14();
+			Panel32.Size = new Size(250, 23);
+			Panel32.TabIndex = 80;
+			RadioButton66.AutoSize = true;
+			RadioButton66.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton66.Location = new Point(147, 2);
+			RadioButton66.Name = StringTable.DecodeAt25506Len54();
+			RadioButton66.Size = new Size(56, 19);
+			RadioButton66.TabIndex = 2;
+			RadioButton66.TabStop = true;
+			RadioButton66.Text = StringTable.DecodeAt61844Len6();
+			RadioButton66.UseVisualStyleBackColor = true;
+			RadioButton67.AutoSize = true;
+			RadioButton67.Checked = true;
+			RadioButton67.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton67.Location = new Point(6, 2);
+			RadioButton67.Name = StringTable.DecodeAt42816Len54();
+			RadioButton67.Size = new Size(68, 19);
+			RadioButton67.TabIndex = 0;
+			RadioButton67.TabStop = true;
+			RadioButton67.Text = StringTable.DecodeAt48298Len8();
+			RadioButton67.UseVisualStyleBackColor = true;
+			RadioButton68.AutoSize = true;
+			RadioButton68.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton68.Location = new Point(74, 2);
+			RadioButton68.Name = StringTable.DecodeAt68152Len54();
+			RadioButton68.Size = new Size(67, 19);
+			RadioButton68.TabIndex = 1;
+			RadioButton68.TabStop = true;
+			RadioButton68.Text = StringTable.DecodeAt82248Len8();
+			RadioButton68.UseVisualStyleBackColor = true;
+			Label40.Anchor = AnchorStyles.None;
+			Label40.AutoSize = true;
+			Label40.BackColor = SystemColors.Control;
+			Label40.FlatStyle = FlatStyle.Flat;
+			Label40.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label40.Location = new Point(121, 81);
+			Label40.Name = StringTable.DecodeAt23970Len14();
+			Label40.Size = new Size(65, 15);
+			Label40.TabIndex = 77;
+			Label40.Text = StringTable.DecodeAt63444Len14();
+			Label41.Anchor = AnchorStyles.None;
+			Label41.AutoSize = true;
+			Label41.BackColor = SystemColors.Control;
+			Label41.FlatStyle = FlatStyle.Flat;
+			Label41.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label41.Location = new Point(121, 104);
+			Label41.Name = StringTable.DecodeAt23916Len16();
+			Label41.Size = new Size(55, 15);
+			Label41.TabIndex = 76;
+			Label41.Text = StringTable.DecodeAt50008Len8();
+			Label42.Anchor = AnchorStyles.None;
+			Label42.AutoSize = true;
+			Label42.BackColor = SystemColors.Control;
+			Label42.FlatStyle = FlatStyle.Flat;
+			Label42.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label42.Location = new Point(121, 58);
+			Label42.Name = StringTable.DecodeAt23696Len16();
+			Label42.Size = new Size(43, 15);
+			Label42.TabIndex = 79;
+			Label42.Text = StringTable.DecodeAt62770Len6();
+			Label43.Anchor = AnchorStyles.None;
+			Label43.AutoSize = true;
+			Label43.BackColor = SystemColors.Control;
+			Label43.FlatStyle = FlatStyle.Flat;
+			Label43.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label43.Location = new Point(120, 34);
+			Label43.Name = StringTable.DecodeAt23588Len16();
+			Label43.Size = new Size(79, 15);
+			Label43.TabIndex = 78;
+			Label43.Text = StringTable.DecodeAt63234Len12();
+			Label44.Anchor = AnchorStyles.None;
+			Label44.BackColor = SystemColors.Control;
+			Label44.FlatStyle = FlatStyle.Flat;
+			Label44.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label44.Location = new Point(16, 28);
+			Label44.Name = StringTable.DecodeAt23252Len16();
+			Label44.Size = new Size(439, 99);
+			Label44.TabIndex = 74;
+			Label44.Text = StringTable.Ж();
+			Label44.TextAlign = ContentAlignment.MiddleLeft;
+			Label44.MouseDown += RecordDragOrigin14;
+			Label44.MouseMove += MoveFormByDrag14;
+			Label45.Anchor = AnchorStyles.None;
+			Label45.BackColor = SystemColors.Control;
+			Label45.FlatStyle = FlatStyle.Flat;
+			Label45.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label45.ImageAlign = ContentAlignment.MiddleLeft;
+			Label45.Location = new Point(16, 133);
+			Label45.Name = StringTable.DecodeAt23192Len16();
+			Label45.Size = new Size(439, 76);
+			Label45.TabIndex = 75;
+			Label45.Text = StringTable.И();
+			Label45.TextAlign = ContentAlignment.MiddleLeft;
+			Label45.MouseDown += RecordDragOrigin15;
+			Label45.MouseMove += MoveFormByDrag15;
+			Button72.BackColor = Color.LimeGreen;
+			Button72.FlatAppearance.BorderSize = 0;
+			Button72.FlatStyle = FlatStyle.Flat;
+			Button72.Location = new Point(445, 0);
+			Button72.Name = StringTable.DecodeAt39852Len34();
+			Button72.Size = new Size(24, 21);
+			Button72.TabIndex = 67;
+			Button72.UseVisualStyleBackColor = false;
+			Button72.Click += ShowPanel6Tab;
+			Label11.AutoSize = true;
+			Label11.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label11.Location = new Point(5, 6);
+			Label11.Name = StringTable.DecodeAt37568Len14();
+			Label11.Size = new Size(191, 15);
+			Label11.TabIndex = 1;
+			Label11.Text = StringTable.DecodeAt22520Len40();
+			Panel10.BackColor = SystemColors.InactiveCaption;
+			Panel10.Controls.Add(TextBox1);
+			Panel10.Location = new Point(187, 29);
+			Panel10.Name = StringTable.DecodeAt22082Len14();
+			Panel10.Size = new Size(310, 22);
+			Panel10.TabIndex = 69;
+			Panel11.BackColor = SystemColors.InactiveCaption;
+			Panel11.Controls.Add(OutputFolderBox);
+			Panel11.Location = new Point(597, 30);
+			Panel11.Name = StringTable.DecodeAt21880Len14();
+			Panel11.Size = new Size(405, 21);
+			Panel11.TabIndex = 70;
+			Panel12.BackColor = Color.OldLace;
+			Panel12.Controls.Add(Panel44);
+			Panel12.Controls.Add(Label59);
+			Panel12.Controls.Add(Panel24);
+			Panel12.Controls.Add(Panel25);
+			Panel12.Controls.Add(Label35);
+			Panel12.Controls.Add(Label36);
+			Panel12.Controls.Add(Label37);
+			Panel12.Controls.Add(Panel26);
+			Panel12.Controls.Add(Label28);
+			Panel12.Controls.Add(Panel19);
+			Panel12.Controls.Add(Panel20);
+			Panel12.Controls.Add(Panel21);
+			Panel12.Controls.Add(Panel222);
+			Panel12.Controls.Add(Panel23);
+			Panel12.Controls.Add(Label29);
+			Panel12.Controls.Add(Label30);
+			Panel12.Controls.Add(Label31);
+			Panel12.Controls.Add(Label32);
+			Panel12.Controls.Add(Label33);
+			Panel12.Controls.Add(Label34);
+			Panel12.Controls.Add(Button8);
+			Panel12.Controls.Add(Label12);
+			Panel12.Location = new Point(15, 68);
+			Panel12.Name = StringTable.DecodeAt21652Len16();
+			Panel12.Size = new Size(469, 216);
+			Panel12.TabIndex = 68;
+			Panel12.Visible = false;
+			Panel12.MouseDown += RecordDragOrigin03;
+			Panel12.MouseMove += MoveFormByDrag03;
+			Panel44.BackColor = SystemColors.ControlLight;
+			Panel44.Controls.Add(RadioButton106);
+			Panel44.Controls.Add(RadioButton107);
+			Panel44.Controls.Add(RadioButton108);
+			Panel44.Location = new Point(185, 130);
+			Panel44.Name = StringTable.DecodeAt21358Len14();
+			Panel44.Size = new Size(250, 20);
+			Panel44.TabIndex = 107;
+			RadioButton106.AutoSize = true;
+			RadioButton106.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton106.Location = new Point(147, 1);
+			RadioButton106.Name = StringTable.DecodeAt21166Len52();
+			RadioButton106.Size = new Size(54, 18);
+			RadioButton106.TabIndex = 2;
+			RadioButton106.TabStop = true;
+			RadioButton106.Text = StringTable.DecodeAt61844Len6();
+			RadioButton106.UseVisualStyleBackColor = true;
+			RadioButton107.AutoSize = true;
+			RadioButton107.Checked = true;
+			RadioButton107.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton107.Location = new Point(6, 1);
+			RadioButton107.Name = StringTable.DecodeAt20380Len52();
+			RadioButton107.Size = new Size(64, 18);
+			RadioButton107.TabIndex = 0;
+			RadioButton107.TabStop = true;
+			RadioButton107.Text = StringTable.DecodeAt48298Len8();
+			RadioButton107.UseVisualStyleBackColor = true;
+			RadioButton108.AutoSize = true;
+			RadioButton108.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton108.Location = new Point(74, 1);
+			RadioButton108.Name = StringTable.DecodeAt19766Len52();
+			RadioButton108.Size = new Size(63, 18);
+			RadioButton108.TabIndex = 1;
+			RadioButton108.TabStop = true;
+			RadioButton108.Text = StringTable.DecodeAt82248Len8();
+			RadioButton108.UseVisualStyleBackColor = true;
+			Label59.Anchor = AnchorStyles.None;
+			Label59.AutoSize = true;
+			Label59.BackColor = SystemColors.ControlLight;
+			Label59.FlatStyle = FlatStyle.Flat;
+			Label59.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label59.Location = new Point(102, 134);
+			Label59.Name = StringTable.DecodeAt18532Len16();
+			Label59.Size = new Size(73, 14);
+			Label59.TabIndex = 106;
+			Label59.Text = StringTable.DecodeAt63234Len12();
+			Panel24.BackColor = SystemColors.ControlLight;
+			Panel24.Controls.Add(RadioButton38);
+			Panel24.Controls.Add(RadioButton39);
+			Panel24.Controls.Add(RadioButton40);
+			Panel24.Location = new Point(185, 168);
+			Panel24.Name = StringTable.DecodeAt18406Len14();
+			Panel24.Size = new Size(250, 20);
+			Panel24.TabIndex = 91;
+			RadioButton38.AutoSize = true;
+			RadioButton38.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton38.Location = new Point(135, 1);
+			RadioButton38.Name = StringTable.DecodeAt18242Len50();
+			RadioButton38.Size = new Size(61, 18);
+			RadioButton38.TabIndex = 2;
+			RadioButton38.TabStop = true;
+			RadioButton38.Text = StringTable.Ζ();
+			RadioButton38.UseVisualStyleBackColor = true;
+			RadioButton39.AutoSize = true;
+			RadioButton39.Checked = true;
+			RadioButton39.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton39.Location = new Point(6, 1);
+			RadioButton39.Name = StringTable.DecodeAt17648Len50();
+			RadioButton39.Size = new Size(64, 18);
+			RadioButton39.TabIndex = 0;
+			RadioButton39.TabStop = true;
+			RadioButton39.Text = StringTable.DecodeAt48298Len8();
+			RadioButton39.UseVisualStyleBackColor = true;
+			RadioButton40.AutoSize = true;
+			RadioButton40.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton40.Location = new Point(74, 1);
+			RadioButton40.Name = StringTable.DecodeAt17094Len50();
+			RadioButton40.Size = new Size(61, 18);
+			RadioButton40.TabIndex = 1;
+			RadioButton40.TabStop = true;
+			RadioButton40.Text = StringTable.Θ();
+			RadioButton40.UseVisualStyleBackColor = true;
+			Panel25.BackColor = SystemColors.ControlLight;
+			Panel25.Controls.Add(RadioButton41);
+			Panel25.Controls.Add(RadioButton42);
+			Panel25.Controls.Add(RadioButton43);
+			Panel25.Controls.Add(RadioButton44);
+			Panel25.Location = new Point(185, 149);
+			Panel25.Name = StringTable.DecodeAt16650Len14();
+			Panel25.Size = new Size(250, 20);
+			Panel25.TabIndex = 90;
+			RadioButton41.AutoSize = true;
+			RadioButton41.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton41.Location = new Point(187, 1);
+			RadioButton41.Name = StringTable.DecodeAt16360Len44();
+			RadioButton41.Size = new Size(43, 18);
+			RadioButton41.TabIndex = 3;
+			RadioButton41.TabStop = true;
+			RadioButton41.Text = StringTable.Ώ();
+			RadioButton41.UseVisualStyleBackColor = true;
+			RadioButton42.AutoSize = true;
+			RadioButton42.Checked = true;
+			RadioButton42.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton42.Location = new Point(6, 1);
+			RadioButton42.Name = StringTable.DecodeAt15686Len44();
+			RadioButton42.Size = new Size(64, 18);
+			RadioButton42.TabIndex = 0;
+			RadioButton42.TabStop = true;
+			RadioButton42.Text = StringTable.DecodeAt48298Len8();
+			RadioButton42.UseVisualStyleBackColor = true;
+			RadioButton43.AutoSize = true;
+			RadioButton43.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton43.Location = new Point(135, 1);
+			RadioButton43.Name = StringTable.DecodeAt15412Len44();
+			RadioButton43.Size = new Size(50, 18);
+			RadioButton43.TabIndex = 2;
+			RadioButton43.TabStop = true;
+			RadioButton43.Text = StringTable.Α();
+			RadioButton43.UseVisualStyleBackColor = true;
+			RadioButton44.AutoSize = true;
+			RadioButton44.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton44.Location = new Point(74, 1);
+			RadioButton44.Name = StringTable.DecodeAt14716Len44();
+			RadioButton44.Size = new Size(57, 18);
+			RadioButton44.TabIndex = 1;
+			RadioButton44.TabStop = true;
+			RadioButton44.Text = StringTable.Γ();
+			RadioButton44.UseVisualStyleBackColor = true;
+			Label35.Anchor = AnchorStyles.None;
+			Label35.AutoSize = true;
+			Label35.BackColor = SystemColors.ControlLight;
+			Label35.FlatStyle = FlatStyle.Flat;
+			Label35.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label35.Location = new Point(102, 153);
+			Label35.Name = StringTable.DecodeAt14382Len16();
+			Label35.Size = new Size(60, 14);
+			Label35.TabIndex = 89;
+			Label35.Text = StringTable.DecodeAt63444Len14();
+			Label36.Anchor = AnchorStyles.None;
+			Label36.AutoSize = true;
+			Label36.BackColor = SystemColors.ControlLight;
+			Label36.FlatStyle = FlatStyle.Flat;
+			Label36.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label36.Location = new Point(102, 172);
+			Label36.Name = StringTable.DecodeAt14286Len16();
+			Label36.Size = new Size(51, 14);
+			Label36.TabIndex = 88;
+			Label36.Text = StringTable.DecodeAt50008Len8();
+			Label37.Anchor = AnchorStyles.None;
+			Label37.AutoSize = true;
+			Label37.BackColor = SystemColors.ControlLight;
+			Label37.FlatStyle = FlatStyle.Flat;
+			Label37.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label37.Location = new Point(102, 191);
+			Label37.Name = StringTable.DecodeAt36830Len16();
+			Label37.Size = new Size(61, 14);
+			Label37.TabIndex = 87;
+			Label37.Text = StringTable.DecodeAt358Len14();
+			Panel26.BackColor = SystemColors.ControlLight;
+			Panel26.Controls.Add(RadioButton45);
+			Panel26.Controls.Add(RadioButton46);
+			Panel26.Controls.Add(RadioButton47);
+			Panel26.Controls.Add(RadioButton48);
+			Panel26.Location = new Point(185, 187);
+			Panel26.Name = StringTable.DecodeAt13820Len14();
+			Panel26.Size = new Size(274, 20);
+			Panel26.TabIndex = 86;
+			RadioButton45.AutoSize = true;
+			RadioButton45.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton45.Location = new Point(212, 1);
+			RadioButton45.Name = StringTable.DecodeAt14966Len46();
+			RadioButton45.Size = new Size(65, 18);
+			RadioButton45.TabIndex = 3;
+			RadioButton45.TabStop = true;
+			RadioButton45.Text = StringTable.DecodeAt77720Len8();
+			RadioButton45.UseVisualStyleBackColor = true;
+			RadioButton46.AutoSize = true;
+			RadioButton46.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton46.Location = new Point(130, 1);
+			RadioButton46.Name = StringTable.DecodeAt13242Len46();
+			RadioButton46.Size = new Size(84, 18);
+			RadioButton46.TabIndex = 2;
+			RadioButton46.TabStop = true;
+			RadioButton46.Text = StringTable.DecodeAt12754Len12();
+			RadioButton46.UseVisualStyleBackColor = true;
+			RadioButton47.AutoSize = true;
+			RadioButton47.Checked = true;
+			RadioButton47.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton47.Location = new Point(6, 1);
+			RadioButton47.Name = StringTable.DecodeAt12620Len46();
+			RadioButton47.Size = new Size(64, 18);
+			RadioButton47.TabIndex = 0;
+			RadioButton47.TabStop = true;
+			RadioButton47.Text = StringTable.DecodeAt48298Len8();
+			RadioButton47.UseVisualStyleBackColor = true;
+			RadioButton48.AutoSize = true;
+			RadioButton48.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton48.Location = new Point(74, 1);
+			RadioButton48.Name = StringTable.DecodeAt12210Len46();
+			RadioButton48.Size = new Size(56, 18);
+			RadioButton48.TabIndex = 1;
+			RadioButton48.TabStop = true;
+			RadioButton48.Text = StringTable.DecodeAt11658Len6();
+			RadioButton48.UseVisualStyleBackColor = true;
+			Label28.Anchor = AnchorStyles.None;
+			Label28.AutoSize = true;
+			Label28.BackColor = SystemColors.ControlLight;
+			Label28.FlatStyle = FlatStyle.Flat;
+			Label28.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label28.Location = new Point(102, 105);
+			Label28.Name = StringTable.DecodeAt11486Len16();
+			Label28.Size = new Size(61, 14);
+			Label28.TabIndex = 85;
+			Label28.Text = StringTable.DecodeAt358Len14();
+			Panel19.BackColor = SystemColors.ControlLight;
+			Panel19.Controls.Add(RadioButton21);
+			Panel19.Controls.Add(RadioButton22);
+			Panel19.Controls.Add(RadioButton23);
+			Panel19.Controls.Add(RadioButton24);
+			Panel19.Location = new Point(185, 102);
+			Panel19.Name = StringTable.DecodeAt11278Len14();
+			Panel19.Size = new Size(274, 20);
+			Panel19.TabIndex = 84;
+			RadioButton21.AutoSize = true;
+			RadioButton21.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton21.Location = new Point(212, 1);
+			RadioButton21.Name = StringTable.DecodeAt11158Len46();
+			RadioButton21.Size = new Size(65, 18);
+			RadioButton21.TabIndex = 3;
+			RadioButton21.TabStop = true;
+			RadioButton21.Text = StringTable.DecodeAt77720Len8();
+			RadioButton21.UseVisualStyleBackColor = true;
+			RadioButton22.AutoSize = true;
+			RadioButton22.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton22.Location = new Point(130, 1);
+			RadioButton22.Name = StringTable.DecodeAt10544Len46();
+			RadioButton22.Size = new Size(84, 18);
+			RadioButton22.TabIndex = 2;
+			RadioButton22.TabStop = true;
+			RadioButton22.Text = StringTable.DecodeAt12754Len12();
+			RadioButton22.UseVisualStyleBackColor = true;
+			RadioButton23.AutoSize = true;
+			RadioButton23.Checked = true;
+			RadioButton23.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton23.Location = new Point(6, 1);
+			RadioButton23.Name = StringTable.DecodeAt10062Len46();
+			RadioButton23.Size = new Size(64, 18);
+			RadioButton23.TabIndex = 0;
+			RadioButton23.TabStop = true;
+			RadioButton23.Text = StringTable.DecodeAt48298Len8();
+			RadioButton23.UseVisualStyleBackColor = true;
+			RadioButton24.AutoSize = true;
+			RadioButton24.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton24.Location = new Point(74, 1);
+			RadioButton24.Name = StringTable.DecodeAt9744Len46();
+			RadioButton24.Size = new Size(56, 18);
+			RadioButton24.TabIndex = 1;
+			RadioButton24.TabStop = true;
+			RadioButton24.Text = StringTable.DecodeAt11658Len6();
+			RadioButton24.UseVisualStyleBackColor = true;
+			Panel20.BackColor = SystemColors.ControlLight;
+			Panel20.Controls.Add(RadioButton25);
+			Panel20.Controls.Add(RadioButton26);
+			Panel20.Controls.Add(RadioButton27);
+			Panel20.Location = new Point(185, 83);
+			Panel20.Name = StringTable.DecodeAt9312Len14();
+			Panel20.Size = new Size(250, 20);
+			Panel20.TabIndex = 83;
+			RadioButton25.AutoSize = true;
+			RadioButton25.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton25.Location = new Point(135, 1);
+			RadioButton25.Name = StringTable.DecodeAt9222Len50();
+			RadioButton25.Size = new Size(61, 18);
+			RadioButton25.TabIndex = 2;
+			RadioButton25.TabStop = true;
+			RadioButton25.Text = StringTable.Ζ();
+			RadioButton25.UseVisualStyleBackColor = true;
+			RadioButton26.AutoSize = true;
+			RadioButton26.Checked = true;
+			RadioButton26.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton26.Location = new Point(6, 1);
+			RadioButton26.Name = StringTable.DecodeAt8692Len50();
+			RadioButton26.Size = new Size(64, 18);
+			RadioButton26.TabIndex = 0;
+			RadioButton26.TabStop = true;
+			RadioButton26.Text = StringTable.DecodeAt48298Len8();
+			RadioButton26.UseVisualStyleBackColor = true;
+			RadioButton27.AutoSize = true;
+			RadioButton27.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton27.Location = new Point(74, 1);
+			RadioButton27.Name = StringTable.DecodeAt7794Len50();
+			RadioButton27.Size = new Size(61, 18);
+			RadioButton27.TabIndex = 1;
+			RadioButton27.TabStop = true;
+			RadioButton27.Text = StringTable.Θ();
+			RadioButton27.UseVisualStyleBackColor = true;
+			Panel21.BackColor = SystemColors.ControlLight;
+			Panel21.Controls.Add(RadioButton28);
+			Panel21.Controls.Add(RadioButton29);
+			Panel21.Controls.Add(RadioButton30);
+			Panel21.Controls.Add(RadioButton31);
+			Panel21.Location = new Point(185, 64);
+			Panel21.Name = StringTable.DecodeAt7078Len14();
+			Panel21.Size = new Size(250, 20);
+			Panel21.TabIndex = 82;
+			RadioButton28.AutoSize = true;
+			RadioButton28.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton28.Location = new Point(187, 1);
+			RadioButton28.Name = StringTable.DecodeAt6896Len44();
+			RadioButton28.Size = new Size(43, 18);
+			RadioButton28.TabIndex = 3;
+			RadioButton28.TabStop = true;
+			RadioButton28.Text = StringTable.Ώ();
+			RadioButton28.UseVisualStyleBackColor = true;
+			RadioButton29.AutoSize = true;
+			RadioButton29.Checked = true;
+			RadioButton29.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton29.Location = new Point(6, 1);
+			RadioButton29.Name = StringTable.DecodeAt6430Len44();
+			RadioButton29.Size = new Size(64, 18);
+			RadioButton29.TabIndex = 0;
+			RadioButton29.TabStop = true;
+			RadioButton29.Text = StringTable.DecodeAt48298Len8();
+			RadioButton29.UseVisualStyleBackColor = true;
+			RadioButton30.AutoSize = true;
+			RadioButton30.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton30.Location = new Point(135, 1);
+			RadioButton30.Name = StringTable.DecodeAt5946Len44();
+			RadioButton30.Size = new Size(50, 18);
+			RadioButton30.TabIndex = 2;
+			RadioButton30.TabStop = true;
+			RadioButton30.Text = StringTable.Α();
+			RadioButton30.UseVisualStyleBackColor = true;
+			RadioButton31.AutoSize = true;
+			RadioButton31.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton31.Location = new Point(74, 1);
+			RadioButton31.Name = StringTable.DecodeAt5442Len44();
+			RadioButton31.Size = new Size(57, 18);
+			RadioButton31.TabIndex = 1;
+			RadioButton31.TabStop = true;
+			RadioButton31.Text = StringTable.Γ();
+			RadioButton31.UseVisualStyleBackColor = true;
+			Panel222.BackColor = SystemColors.ControlLight;
+			Panel222.Controls.Add(RadioButton32);
+			Panel222.Controls.Add(RadioButton33);
+			Panel222.Controls.Add(RadioButton34);
+			Panel222.Location = new Point(185, 45);
+			Panel222.Name = StringTable.DecodeAt5042Len14();
+			Panel222.Size = new Size(250, 20);
+			Panel222.TabIndex = 81;
+			RadioButton32.AutoSize = true;
+			RadioButton32.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton32.Location = new Point(147, 1);
+			RadioButton32.Name = StringTable.DecodeAt4704Len48();
+			RadioButton32.Size = new Size(69, 18);
+			RadioButton32.TabIndex = 2;
+			RadioButton32.TabStop = true;
+			RadioButton32.Text = StringTable.Έ();
+			RadioButton32.UseVisualStyleBackColor = true;
+			RadioButton33.AutoSize = true;
+			RadioButton33.Checked = true;
+			RadioButton33.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton33.Location = new Point(6, 1);
+			RadioButton33.Name = StringTable.DecodeAt4282Len48();
+			RadioButton33.Size = new Size(64, 18);
+			RadioButton33.TabIndex = 0;
+			RadioButton33.TabStop = true;
+			RadioButton33.Text = StringTable.DecodeAt48298Len8();
+			RadioButton33.UseVisualStyleBackColor = true;
+			RadioButton34.AutoSize = true;
+			RadioButton34.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton34.Location = new Point(74, 1);
+			RadioButton34.Name = StringTable.DecodeAt3800Len48();
+			RadioButton34.Size = new Size(69, 18);
+			RadioButton34.TabIndex = 1;
+			RadioButton34.TabStop = true;
+			RadioButton34.Text = StringTable.Ί();
+			RadioButton34.UseVisualStyleBackColor = true;
+			Panel23.BackColor = SystemColors.ControlLight;
+			Panel23.Controls.Add(RadioButton35);
+			Panel23.Controls.Add(RadioButton36);
+			Panel23.Controls.Add(RadioButton37);
+			Panel23.Location = new Point(185, 26);
+			Panel23.Name = StringTable.DecodeAt3092Len14();
+			Panel23.Size = new Size(250, 20);
+			Panel23.TabIndex = 80;
+			RadioButton35.AutoSize = true;
+			RadioButton35.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton35.Location = new Point(147, 1);
+			RadioButton35.Name = StringTable.DecodeAt2906Len52();
+			RadioButton35.Size = new Size(54, 18);
+			RadioButton35.TabIndex = 2;
+			RadioButton35.TabStop = true;
+			RadioButton35.Text = StringTable.DecodeAt61844Len6();
+			RadioButton35.UseVisualStyleBackColor = true;
+			RadioButton36.AutoSize = true;
+			RadioButton36.Checked = true;
+			RadioButton36.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton36.Location = new Point(6, 1);
+			RadioButton36.Name = StringTable.DecodeAt2270Len52();
+			RadioButton36.Size = new Size(64, 18);
+			RadioButton36.TabIndex = 0;
+			RadioButton36.TabStop = true;
+			RadioButton36.Text = StringTable.DecodeAt48298Len8();
+			RadioButton36.UseVisualStyleBackColor = true;
+			RadioButton37.AutoSize = true;
+			RadioButton37.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton37.Location = new Point(74, 1);
+			RadioButton37.Name = StringTable.DecodeAt1894Len52();
+			RadioButton37.Size = new Size(63, 18);
+			RadioButton37.TabIndex = 1;
+			RadioButton37.TabStop = true;
+			RadioButton37.Text = StringTable.DecodeAt82248Len8();
+			RadioButton37.UseVisualStyleBackColor = true;
+			Label29.Anchor = AnchorStyles.None;
+			Label29.AutoSize = true;
+			Label29.BackColor = SystemColors.ControlLight;
+			Label29.FlatStyle = FlatStyle.Flat;
+			Label29.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label29.Location = new Point(102, 68);
+			Label29.Name = StringTable.DecodeAt1188Len14();
+			Label29.Size = new Size(60, 14);
+			Label29.TabIndex = 77;
+			Label29.Text = StringTable.DecodeAt63444Len14();
+			Label30.Anchor = AnchorStyles.None;
+			Label30.AutoSize = true;
+			Label30.BackColor = SystemColors.ControlLight;
+			Label30.FlatStyle = FlatStyle.Flat;
+			Label30.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label30.Location = new Point(102, 87);
+			Label30.Name = StringTable.DecodeAt82384Len14();
+			Label30.Size = new Size(51, 14);
+			Label30.TabIndex = 76;
+			Label30.Text = StringTable.DecodeAt50008Len8();
+			Label31.Anchor = AnchorStyles.None;
+			Label31.AutoSize = true;
+			Label31.BackColor = SystemColors.ControlLight;
+			Label31.FlatStyle = FlatStyle.Flat;
+			Label31.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label31.Location = new Point(102, 50);
+			Label31.Name = StringTable.DecodeAt828Len14();
+			Label31.Size = new Size(40, 14);
+			Label31.TabIndex = 79;
+			Label31.Text = StringTable.DecodeAt62770Len6();
+			Label32.Anchor = AnchorStyles.None;
+			Label32.AutoSize = true;
+			Label32.BackColor = SystemColors.ControlLight;
+			Label32.FlatStyle = FlatStyle.Flat;
+			Label32.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label32.Location = new Point(102, 30);
+			Label32.Name = StringTable.DecodeAt662Len14();
+			Label32.Size = new Size(73, 14);
+			Label32.TabIndex = 78;
+			Label32.Text = StringTable.DecodeAt63234Len12();
+			Label33.Anchor = AnchorStyles.None;
+			Label33.BackColor = SystemColors.ControlLight;
+			Label33.FlatStyle = FlatStyle.Flat;
+			Label33.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label33.Location = new Point(11, 27);
+			Label33.Name = StringTable.DecodeAt540Len16();
+			Label33.Size = new Size(448, 97);
+			Label33.TabIndex = 74;
+			Label33.Text = StringTable.Ж();
+			Label33.TextAlign = ContentAlignment.MiddleLeft;
+			Label33.MouseDown += RecordDragOrigin18;
+			Label33.MouseMove += MoveFormByDrag18;
+			Label34.Anchor = AnchorStyles.None;
+			Label34.BackColor = SystemColors.ControlLight;
+			Label34.FlatStyle = FlatStyle.Flat;
+			Label34.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label34.ImageAlign = ContentAlignment.MiddleLeft;
+			Label34.Location = new Point(10, 130);
+			Label34.Name = StringTable.DecodeAt248Len16();
+			Label34.Size = new Size(449, 79);
+			Label34.TabIndex = 75;
+			Label34.Text = StringTable.И();
+			Label34.TextAlign = ContentAlignment.MiddleLeft;
+			Label34.MouseDown += RecordDragOrigin19;
+			Label34.MouseMove += MoveFormByDrag19;
+			Button8.BackColor = Color.LimeGreen;
+			Button8.FlatAppearance.BorderSize = 0;
+			Button8.FlatStyle = FlatStyle.Flat;
+			Button8.Location = new Point(445, 0);
+			Button8.Name = StringTable.DecodeAt85696Len34();
+			Button8.Size = new Size(24, 21);
+			Button8.TabIndex = 67;
+			Button8.UseVisualStyleBackColor = false;
+			Button8.Click += ShowPanel39Tab;
+			Label12.AutoSize = true;
+			Label12.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label12.Location = new Point(5, 6);
+			Label12.Name = StringTable.DecodeAt85436Len14();
+			Label12.Size = new Size(183, 15);
+			Label12.TabIndex = 1;
+			Label12.Text = StringTable.ό();
+			Panel13.BackColor = Color.Wheat;
+			Panel13.Controls.Add(Panel43);
+			Panel13.Controls.Add(Label58);
+			Panel13.Controls.Add(Panel33);
+			Panel13.Controls.Add(Panel34);
+			Panel13.Controls.Add(Label46);
+			Panel13.Controls.Add(Label47);
+			Panel13.Controls.Add(Label48);
+			Panel13.Controls.Add(Panel35);
+			Panel13.Controls.Add(Label49);
+			Panel13.Controls.Add(Label50);
+			Panel13.Controls.Add(Panel36);
+			Panel13.Controls.Add(Panel37);
+			Panel13.Controls.Add(Panel38);
+			Panel13.Controls.Add(Panel392);
+			Panel13.Controls.Add(Panel40);
+			Panel13.Controls.Add(Label51);
+			Panel13.Controls.Add(Label52);
+			Panel13.Controls.Add(Label53);
+			Panel13.Controls.Add(Label542);
+			Panel13.Controls.Add(Label55);
+			Panel13.Controls.Add(Button9);
+			Panel13.Controls.Add(Label13);
+			Panel13.Location = new Point(15, 68);
+			Panel13.Name = StringTable.DecodeAt85376Len16();
+			Panel13.Size = new Size(469, 216);
+			Panel13.TabIndex = 71;
+			Panel13.Visible = false;
+			Panel13.MouseDown += RecordDragOrigin04;
+			Panel13.MouseMove += MoveFormByDrag04;
+			Panel43.BackColor = SystemColors.ControlLight;
+			Panel43.Controls.Add(RadioButton103);
+			Panel43.Controls.Add(RadioButton104);
+			Panel43.Controls.Add(RadioButton105);
+			Panel43.Location = new Point(186, 131);
+			Panel43.Name = StringTable.DecodeAt85136Len14();
+			Panel43.Size = new Size(252, 20);
+			Panel43.TabIndex = 105;
+			RadioButton103.AutoSize = true;
+			RadioButton103.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton103.Location = new Point(147, 1);
+			RadioButton103.Name = StringTable.DecodeAt84532Len54();
+			RadioButton103.Size = new Size(54, 18);
+			RadioButton103.TabIndex = 2;
+			RadioButton103.TabStop = true;
+			RadioButton103.Text = StringTable.DecodeAt61844Len6();
+			RadioButton103.UseVisualStyleBackColor = true;
+			RadioButton104.AutoSize = true;
+			RadioButton104.Checked = true;
+			RadioButton104.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton104.Location = new Point(6, 1);
+			RadioButton104.Name = StringTable.DecodeAt83826Len54();
+			RadioButton104.Size = new Size(64, 18);
+			RadioButton104.TabIndex = 0;
+			RadioButton104.TabStop = true;
+			RadioButton104.Text = StringTable.DecodeAt48298Len8();
+			RadioButton104.UseVisualStyleBackColor = true;
+			RadioButton105.AutoSize = true;
+			RadioButton105.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton105.Location = new Point(74, 1);
+			RadioButton105.Name = StringTable.DecodeAt83312Len54();
+			RadioButton105.Size = new Size(63, 18);
+			RadioButton105.TabIndex = 1;
+			RadioButton105.TabStop = true;
+			RadioButton105.Text = StringTable.DecodeAt82248Len8();
+			RadioButton105.UseVisualStyleBackColor = true;
+			Label58.Anchor = AnchorStyles.None;
+			Label58.AutoSize = true;
+			Label58.BackColor = SystemColors.ControlLight;
+			Label58.FlatStyle = FlatStyle.Flat;
+			Label58.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label58.Location = new Point(102, 134);
+			Label58.Name = StringTable.DecodeAt82830Len16();
+			Label58.Size = new Size(73, 14);
+			Label58.TabIndex = 104;
+			Label58.Text = StringTable.DecodeAt63234Len12();
+			Panel33.BackColor = SystemColors.ControlLight;
+			Panel33.Controls.Add(RadioButton69);
+			Panel33.Controls.Add(RadioButton70);
+			Panel33.Controls.Add(RadioButton71);
+			Panel33.Location = new Point(186, 169);
+			Panel33.Name = StringTable.DecodeAt82566Len14();
+			Panel33.Size = new Size(252, 20);
+			Panel33.TabIndex = 103;
+			RadioButton69.AutoSize = true;
+			RadioButton69.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton69.Location = new Point(135, 1);
+			RadioButton69.Name = StringTable.DecodeAt82332Len52();
+			RadioButton69.Size = new Size(61, 18);
+			RadioButton69.TabIndex = 2;
+			RadioButton69.TabStop = true;
+			RadioButton69.Text = StringTable.Ζ();
+			RadioButton69.UseVisualStyleBackColor = true;
+			RadioButton70.AutoSize = true;
+			RadioButton70.Checked = true;
+			RadioButton70.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton70.Location = new Point(6, 1);
+			RadioButton70.Name = StringTable.DecodeAt81778Len52();
+			RadioButton70.Size = new Size(64, 18);
+			RadioButton70.TabIndex = 0;
+			RadioButton70.TabStop = true;
+			RadioButton70.Text = StringTable.DecodeAt48298Len8();
+			RadioButton70.UseVisualStyleBackColor = true;
+			RadioButton71.AutoSize = true;
+			RadioButton71.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton71.Location = new Point(74, 1);
+			RadioButton71.Name = StringTable.DecodeAt13678Len52();
+			RadioButton71.Size = new Size(61, 18);
+			RadioButton71.TabIndex = 1;
+			RadioButton71.TabStop = true;
+			RadioButton71.Text = StringTable.Θ();
+			RadioButton71.UseVisualStyleBackColor = true;
+			Panel34.BackColor = SystemColors.ControlLight;
+			Panel34.Controls.Add(RadioButton72);
+			Panel34.Controls.Add(RadioButton73);
+			Panel34.Controls.Add(RadioButton74);
+			Panel34.Controls.Add(RadioButton75);
+			Panel34.Location = new Point(186, 150);
+			Panel34.Name = StringTable.DecodeAt80848Len14();
+			Panel34.Size = new Size(252, 20);
+			Panel34.TabIndex = 102;
+			RadioButton72.AutoSize = true;
+			RadioButton72.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton72.Location = new Point(187, 1);
+			RadioButton72.Name = StringTable.DecodeAt80664Len46();
+			RadioButton72.Size = new Size(43, 18);
+			RadioButton72.TabIndex = 3;
+			RadioButton72.TabStop = true;
+			RadioButton72.Text = StringTable.Ώ();
+			RadioButton72.UseVisualStyleBackColor = true;
+			RadioButton73.AutoSize = true;
+			RadioButton73.Checked = true;
+			RadioButton73.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton73.Location = new Point(6, 1);
+			RadioButton73.Name = StringTable.DecodeAt80204Len46();
+			RadioButton73.Size = new Size(64, 18);
+			RadioButton73.TabIndex = 0;
+			RadioButton73.TabStop = true;
+			RadioButton73.Text = StringTable.DecodeAt48298Len8();
+			RadioButton73.UseVisualStyleBackColor = true;
+			RadioButton74.AutoSize = true;
+			RadioButton74.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton74.Location = new Point(135, 1);
+			RadioButton74.Name = StringTable.DecodeAt32314Len46();
+			RadioButton74.Size = new Size(50, 18);
+			RadioButton74.TabIndex = 2;
+			RadioButton74.TabStop = true;
+			RadioButton74.Text = StringTable.Α();
+			RadioButton74.UseVisualStyleBackColor = true;
+			RadioButton75.AutoSize = true;
+			RadioButton75.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton75.Location = new Point(74, 1);
+			RadioButton75.Name = StringTable.DecodeAt78924Len46();
+			RadioButton75.Size = new Size(57, 18);
+			RadioButton75.TabIndex = 1;
+			RadioButton75.TabStop = true;
+			RadioButton75.Text = StringTable.Γ();
+			RadioButton75.UseVisualStyleBackColor = true;
+			Label46.Anchor = AnchorStyles.None;
+			Label46.AutoSize = true;
+			Label46.BackColor = SystemColors.ControlLight;
+			Label46.FlatStyle = FlatStyle.Flat;
+			Label46.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label46.Location = new Point(102, 153);
+			Label46.Name = StringTable.DecodeAt78528Len16();
+			Label46.Size = new Size(60, 14);
+			Label46.TabIndex = 101;
+			Label46.Text = StringTable.DecodeAt63444Len14();
+			Label47.Anchor = AnchorStyles.None;
+			Label47.AutoSize = true;
+			Label47.BackColor = SystemColors.ControlLight;
+			Label47.FlatStyle = FlatStyle.Flat;
+			Label47.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label47.Location = new Point(102, 172);
+			Label47.Name = StringTable.DecodeAt78316Len16();
+			Label47.Size = new Size(51, 14);
+			Label47.TabIndex = 100;
+			Label47.Text = StringTable.DecodeAt50008Len8();
+			Label48.Anchor = AnchorStyles.None;
+			Label48.AutoSize = true;
+			Label48.BackColor = SystemColors.ControlLight;
+			Label48.FlatStyle = FlatStyle.Flat;
+			Label48.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label48.Location = new Point(102, 191);
+			Label48.Name = StringTable.DecodeAt78122Len16();
+			Label48.Size = new Size(61, 14);
+			Label48.TabIndex = 99;
+			Label48.Text = StringTable.DecodeAt358Len14();
+			Panel35.BackColor = SystemColors.ControlLight;
+			Panel35.Controls.Add(RadioButton76);
+			Panel35.Controls.Add(RadioButton77);
+			Panel35.Controls.Add(RadioButton78);
+			Panel35.Controls.Add(RadioButton79);
+			Panel35.Location = new Point(186, 188);
+			Panel35.Name = StringTable.DecodeAt77996Len14();
+			Panel35.Size = new Size(274, 20);
+			Panel35.TabIndex = 98;
+			RadioButton76.AutoSize = true;
+			RadioButton76.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton76.Location = new Point(212, 1);
+			RadioButton76.Name = StringTable.DecodeAt77728Len48();
+			RadioButton76.Size = new Size(65, 18);
+			RadioButton76.TabIndex = 3;
+			RadioButton76.TabStop = true;
+			RadioButton76.Text = StringTable.DecodeAt77720Len8();
+			RadioButton76.UseVisualStyleBackColor = true;
+			RadioButton77.AutoSize = true;
+			RadioButton77.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton77.Location = new Point(130, 1);
+			RadioButton77.Name = StringTable.DecodeAt77154Len48();
+			RadioButton77.Size = new Size(84, 18);
+			RadioButton77.TabIndex = 2;
+			RadioButton77.TabStop = true;
+			RadioButton77.Text = StringTable.DecodeAt12754Len12();
+			RadioButton77.UseVisualStyleBackColor = true;
+			RadioButton78.AutoSize = true;
+			RadioButton78.Checked = true;
+			RadioButton78.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton78.Location = new Point(6, 1);
+			RadioButton78.Name = StringTable.DecodeAt76668Len48();
+			RadioButton78.Size = new Size(64, 18);
+			RadioButton78.TabIndex = 0;
+			RadioButton78.TabStop = true;
+			RadioButton78.Text = StringTable.DecodeAt48298Len8();
+			RadioButton78.UseVisualStyleBackColor = true;
+			RadioButton79.AutoSize = true;
+			RadioButton79.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton79.Location = new Point(74, 1);
+			RadioButton79.Name = StringTable.DecodeAt76268Len48();
+			RadioButton79.Size = new Size(56, 18);
+			RadioButton79.TabIndex = 1;
+			RadioButton79.TabStop = true;
+			RadioButton79.Text = StringTable.DecodeAt11658Len6();
+			RadioButton79.UseVisualStyleBackColor = true;
+			Label49.Anchor = AnchorStyles.None;
+			Label49.BackColor = SystemColors.ControlLight;
+			Label49.FlatStyle = FlatStyle.Flat;
+			Label49.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label49.ImageAlign = ContentAlignment.MiddleLeft;
+			Label49.Location = new Point(10, 130);
+			Label49.Name = StringTable.DecodeAt75850Len18();
+			Label49.Size = new Size(449, 79);
+			Label49.TabIndex = 97;
+			Label49.Text = StringTable.И();
+			Label49.TextAlign = ContentAlignment.MiddleLeft;
+			Label49.MouseDown += RecordDragOrigin17;
+			Label49.MouseMove += MoveFormByDrag17;
+			Label50.Anchor = AnchorStyles.None;
+			Label50.AutoSize = true;
+			Label50.BackColor = SystemColors.ControlLight;
+			Label50.FlatStyle = FlatStyle.Flat;
+			Label50.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label50.Location = new Point(102, 105);
+			Label50.Name = StringTable.DecodeAt75558Len14();
+			Label50.Size = new Size(61, 14);
+			Label50.TabIndex = 96;
+			Label50.Text = StringTable.DecodeAt358Len14();
+			Panel36.BackColor = SystemColors.ControlLight;
+			Panel36.Controls.Add(RadioButton80);
+			Panel36.Controls.Add(RadioButton81);
+			Panel36.Controls.Add(RadioButton82);
+			Panel36.Controls.Add(RadioButton83);
+			Panel36.Location = new Point(186, 103);
+			Panel36.Name = StringTable.DecodeAt57380Len14();
+			Panel36.Size = new Size(274, 20);
+			Panel36.TabIndex = 95;
+			RadioButton80.AutoSize = true;
+			RadioButton80.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton80.Location = new Point(212, 1);
+			RadioButton80.Name = StringTable.DecodeAt75226Len48();
+			RadioButton80.Size = new Size(65, 18);
+			RadioButton80.TabIndex = 3;
+			RadioButton80.TabStop = true;
+			RadioButton80.Text = StringTable.DecodeAt77720Len8();
+			RadioButton80.UseVisualStyleBackColor = true;
+			RadioButton81.AutoSize = true;
+			RadioButton81.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton81.Location = new Point(130, 1);
+			RadioButton81.Name = StringTable.DecodeAt42136Len48();
+			RadioButton81.Size = new Size(84, 18);
+			RadioButton81.TabIndex = 2;
+			RadioButton81.TabStop = true;
+			RadioButton81.Text = StringTable.DecodeAt12754Len12();
+			RadioButton81.UseVisualStyleBackColor = true;
+			RadioButton82.AutoSize = true;
+			RadioButton82.Checked = true;
+			RadioButton82.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton82.Location = new Point(6, 1);
+			RadioButton82.Name = StringTable.DecodeAt74152Len48();
+			RadioButton82.Size = new Size(64, 18);
+			RadioButton82.TabIndex = 0;
+			RadioButton82.TabStop = true;
+			RadioButton82.Text = StringTable.DecodeAt48298Len8();
+			RadioButton82.UseVisualStyleBackColor = true;
+			RadioButton83.AutoSize = true;
+			RadioButton83.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton83.Location = new Point(74, 1);
+			RadioButton83.Name = StringTable.DecodeAt73686Len48();
+			RadioButton83.Size = new Size(56, 18);
+			RadioButton83.TabIndex = 1;
+			RadioButton83.TabStop = true;
+			RadioButton83.Text = StringTable.DecodeAt11658Len6();
+			RadioButton83.UseVisualStyleBackColor = true;
+			Panel37.BackColor = SystemColors.ControlLight;
+			Panel37.Controls.Add(RadioButton84);
+			Panel37.Controls.Add(RadioButton85);
+			Panel37.Controls.Add(RadioButton86);
+			Panel37.Location = new Point(186, 84);
+			Panel37.Name = StringTable.DecodeAt73170Len14();
+			Panel37.Size = new Size(252, 20);
+			Panel37.TabIndex = 94;
+			RadioButton84.AutoSize = true;
+			RadioButton84.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton84.Location = new Point(135, 1);
+			RadioButton84.Name = StringTable.DecodeAt73020Len52();
+			RadioButton84.Size = new Size(61, 18);
+			RadioButton84.TabIndex = 2;
+			RadioButton84.TabStop = true;
+			RadioButton84.Text = StringTable.Ζ();
+			RadioButton84.UseVisualStyleBackColor = true;
+			RadioButton85.AutoSize = true;
+			RadioButton85.Checked = true;
+			RadioButton85.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton85.Location = new Point(6, 1);
+			RadioButton85.Name = StringTable.DecodeAt72514Len52();
+			RadioButton85.Size = new Size(64, 18);
+			RadioButton85.TabIndex = 0;
+			RadioButton85.TabStop = true;
+			RadioButton85.Text = StringTable.DecodeAt48298Len8();
+			RadioButton85.UseVisualStyleBackColor = true;
+			RadioButton86.AutoSize = true;
+			RadioButton86.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton86.Location = new Point(74, 1);
+			RadioButton86.Name = StringTable.DecodeAt72062Len52();
+			RadioButton86.Size = new Size(61, 18);
+			RadioButton86.TabIndex = 1;
+			RadioButton86.TabStop = true;
+			RadioButton86.Text = StringTable.Θ();
+			RadioButton86.UseVisualStyleBackColor = true;
+			Panel38.BackColor = SystemColors.ControlLight;
+			Panel38.Controls.Add(RadioButton87);
+			Panel38.Controls.Add(RadioButton88);
+			Panel38.Controls.Add(RadioButton89);
+			Panel38.Controls.Add(RadioButton90);
+			Panel38.Location = new Point(186, 65);
+			Panel38.Name = StringTable.DecodeAt71624Len14();
+			Panel38.Size = new Size(252, 20);
+			Panel38.TabIndex = 93;
+			RadioButton87.AutoSize = true;
+			RadioButton87.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton87.Location = new Point(187, 1);
+			RadioButton87.Name = StringTable.DecodeAt71468Len46();
+			RadioButton87.Size = new Size(43, 18);
+			RadioButton87.TabIndex = 3;
+			RadioButton87.TabStop = true;
+			RadioButton87.Text = StringTable.Ώ();
+			RadioButton87.UseVisualStyleBackColor = true;
+			RadioButton88.AutoSize = true;
+			RadioButton88.Checked = true;
+			RadioButton88.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton88.Location = new Point(6, 1);
+			RadioButton88.Name = StringTable.DecodeAt70676Len46();
+			RadioButton88.Size = new Size(64, 18);
+			RadioButton88.TabIndex = 0;
+			RadioButton88.TabStop = true;
+			RadioButton88.Text = StringTable.DecodeAt48298Len8();
+			RadioButton88.UseVisualStyleBackColor = true;
+			RadioButton89.AutoSize = true;
+			RadioButton89.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton89.Location = new Point(135, 1);
+			RadioButton89.Name = StringTable.DecodeAt70224Len46();
+			RadioButton89.Size = new Size(50, 18);
+			RadioButton89.TabIndex = 2;
+			RadioButton89.TabStop = true;
+			RadioButton89.Text = StringTable.Α();
+			RadioButton89.UseVisualStyleBackColor = true;
+			RadioButton90.AutoSize = true;
+			RadioButton90.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton90.Location = new Point(74, 1);
+			RadioButton90.Name = StringTable.DecodeAt69954Len46();
+			RadioButton90.Size = new Size(57, 18);
+			RadioButton90.TabIndex = 1;
+			RadioButton90.TabStop = true;
+			RadioButton90.Text = StringTable.Γ();
+			RadioButton90.UseVisualStyleBackColor = true;
+			Panel392.BackColor = SystemColors.ControlLight;
+			Panel392.Controls.Add(RadioButton91);
+			Panel392.Controls.Add(RadioButton92);
+			Panel392.Controls.Add(RadioButton93);
+			Panel392.Location = new Point(186, 46);
+			Panel392.Name = StringTable.DecodeAt69634Len14();
+			Panel392.Size = new Size(252, 20);
+			Panel392.TabIndex = 92;
+			RadioButton91.AutoSize = true;
+			RadioButton91.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton91.Location = new Point(147, 1);
+			RadioButton91.Name = StringTable.DecodeAt69466Len50();
+			RadioButton91.Size = new Size(69, 18);
+			RadioButton91.TabIndex = 2;
+			RadioButton91.TabStop = true;
+			RadioButton91.Text = StringTable.Έ();
+			RadioButton91.UseVisualStyleBackColor = true;
+			RadioButton92.AutoSize = true;
+			RadioButton92.Checked = true;
+			RadioButton92.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton92.Location = new Point(6, 1);
+			RadioButton92.Name = StringTable.DecodeAt68870Len50();
+			RadioButton92.Size = new Size(64, 18);
+			RadioButton92.TabIndex = 0;
+			RadioButton92.TabStop = true;
+			RadioButton92.Text = StringTable.DecodeAt48298Len8();
+			RadioButton92.UseVisualStyleBackColor = true;
+			RadioButton93.AutoSize = true;
+			RadioButton93.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton93.Location = new Point(74, 1);
+			RadioButton93.Name = StringTable.DecodeAt68214Len50();
+			RadioButton93.Size = new Size(69, 18);
+			RadioButton93.TabIndex = 1;
+			RadioButton93.TabStop = true;
+			RadioButton93.Text = StringTable.Ί();
+			RadioButton93.UseVisualStyleBackColor = true;
+			Panel40.BackColor = SystemColors.ControlLight;
+			Panel40.Controls.Add(RadioButton94);
+			Panel40.Controls.Add(RadioButton95);
+			Panel40.Controls.Add(RadioButton96);
+			Panel40.Location = new Point(186, 27);
+			Panel40.Name = StringTable.DecodeAt67834Len14();
+			Panel40.Size = new Size(252, 20);
+			Panel40.TabIndex = 91;
+			RadioButton94.AutoSize = true;
+			RadioButton94.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton94.Location = new Point(147, 1);
+			RadioButton94.Name = StringTable.DecodeAt67256Len54();
+			RadioButton94.Size = new Size(54, 18);
+			RadioButton94.TabIndex = 2;
+			RadioButton94.TabStop = true;
+			RadioButton94.Text = StringTable.DecodeAt61844Len6();
+			RadioButton94.UseVisualStyleBackColor = true;
+			RadioButton95.AutoSize = true;
+			RadioButton95.Checked = true;
+			RadioButton95.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton95.Location = new Point(6, 1);
+			RadioButton95.Name = StringTable.DecodeAt66774Len54();
+			RadioButton95.Size = new Size(64, 18);
+			RadioButton95.TabIndex = 0;
+			RadioButton95.TabStop = true;
+			RadioButton95.Text = StringTable.DecodeAt48298Len8();
+			RadioButton95.UseVisualStyleBackColor = true;
+			RadioButton96.AutoSize = true;
+			RadioButton96.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			RadioButton96.Location = new Point(74, 1);
+			RadioButton96.Name = StringTable.DecodeAt66430Len54();
+			RadioButton96.Size = new Size(63, 18);
+			RadioButton96.TabIndex = 1;
+			RadioButton96.TabStop = true;
+			RadioButton96.Text = StringTable.DecodeAt82248Len8();
+			RadioButton96.UseVisualStyleBackColor = true;
+			Label51.Anchor = AnchorStyles.None;
+			Label51.AutoSize = true;
+			Label51.BackColor = SystemColors.ControlLight;
+			Label51.FlatStyle = FlatStyle.Flat;
+			Label51.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label51.Location = new Point(102, 68);
+			Label51.Name = StringTable.DecodeAt65858Len14();
+			Label51.Size = new Size(60, 14);
+			Label51.TabIndex = 88;
+			Label51.Text = StringTable.DecodeAt63444Len14();
+			Label52.Anchor = AnchorStyles.None;
+			Label52.AutoSize = true;
+			Label52.BackColor = SystemColors.ControlLight;
+			Label52.FlatStyle = FlatStyle.Flat;
+			Label52.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label52.Location = new Point(102, 87);
+			Label52.Name = StringTable.DecodeAt42052Len14();
+			Label52.Size = new Size(51, 14);
+			Label52.TabIndex = 87;
+			Label52.Text = StringTable.DecodeAt50008Len8();
+			Label53.Anchor = AnchorStyles.None;
+			Label53.AutoSize = true;
+			Label53.BackColor = SystemColors.ControlLight;
+			Label53.FlatStyle = FlatStyle.Flat;
+			Label53.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label53.Location = new Point(102, 50);
+			Label53.Name = StringTable.DecodeAt65652Len14();
+			Label53.Size = new Size(40, 14);
+			Label53.TabIndex = 90;
+			Label53.Text = StringTable.DecodeAt62770Len6();
+			Label542.Anchor = AnchorStyles.None;
+			Label542.AutoSize = true;
+			Label542.BackColor = SystemColors.ControlLight;
+			Label542.FlatStyle = FlatStyle.Flat;
+			Label542.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label542.Location = new Point(102, 30);
+			Label542.Name = StringTable.DecodeAt65460Len14();
+			Label542.Size = new Size(73, 14);
+			Label542.TabIndex = 89;
+			Label542.Text = StringTable.DecodeAt63234Len12();
+			Label55.Anchor = AnchorStyles.None;
+			Label55.BackColor = SystemColors.ControlLight;
+			Label55.FlatStyle = FlatStyle.Flat;
+			Label55.Font = new Font(StringTable.DecodeAt2172Len18(), 8f);
+			Label55.Location = new Point(11, 27);
+			Label55.Name = StringTable.DecodeAt65368Len16();
+			Label55.Size = new Size(448, 97);
+			Label55.TabIndex = 86;
+			Label55.Text = StringTable.Ж();
+			Label55.TextAlign = ContentAlignment.MiddleLeft;
+			Label55.MouseDown += RecordDragOrigin16;
+			Label55.MouseMove += MoveFormByDrag16;
+			Button9.BackColor = Color.LimeGreen;
+			Button9.FlatAppearance.BorderSize = 0;
+			Button9.FlatStyle = FlatStyle.Flat;
+			Button9.Location = new Point(445, 0);
+			Button9.Name = StringTable.DecodeAt65236Len34();
+			Button9.Size = new Size(24, 21);
+			Button9.TabIndex = 67;
+			Button9.UseVisualStyleBackColor = false;
+			Button9.Click += ShowPanel31Tab;
+			Label13.AutoSize = true;
+			Label13.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label13.Location = new Point(5, 6);
+			Label13.Name = StringTable.DecodeAt64914Len14();
+			Label13.Size = new Size(191, 15);
+			Label13.TabIndex = 1;
+			Label13.Text = StringTable.DecodeAt22520Len40();
+			Label16.BackColor = Color.Snow;
+			Label16.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label16.ForeColor = Color.RoyalBlue;
+			Label16.Location = new Point(17, 90);
+			Label16.Name = StringTable.DecodeAt64620Len14();
+			Label16.Size = new Size(123, 57);
+			Label16.TabIndex = 73;
+			Label16.TextAlign = ContentAlignment.MiddleCenter;
+			CmbTimeUnit.BackColor = SystemColors.Control;
+			CmbTimeUnit.DropDownStyle = ComboBoxStyle.DropDownList;
+			CmbTimeUnit.FlatStyle = FlatStyle.System;
+			CmbTimeUnit.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CmbTimeUnit.ForeColor = Color.Black;
+			CmbTimeUnit.FormattingEnabled = true;
+			CmbTimeUnit.Items.AddRange(new object[2]
 			{
-				Description = StringTable.TextAt29552Len32(),
-				RootFolder = Environment.SpecialFolder.Desktop,
-				SelectedPath = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.TextAt29242Len46(), null).ToString(),
-				ShowNewFolderButton = true
-			};
-			if (folderBrowserDialog.ShowDialog() != DialogResult.OK)
+				StringTable.DecodeAt51082Len24(),
+				StringTable.DecodeAt22520Len24()
+			});
+			CmbTimeUnit.Location = new Point(95, 52);
+			CmbTimeUnit.MaxDropDownItems = 2;
+			CmbTimeUnit.Name = StringTable.DecodeAt64396Len26();
+			CmbTimeUnit.Size = new Size(120, 23);
+			CmbTimeUnit.TabIndex = 61;
+			CmbTimeValue.BackColor = SystemColors.Control;
+			CmbTimeValue.DropDownStyle = ComboBoxStyle.DropDownList;
+			CmbTimeValue.FlatStyle = FlatStyle.System;
+			CmbTimeValue.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			CmbTimeValue.ForeColor = Color.Black;
+			CmbTimeValue.FormattingEnabled = true;
+			CmbTimeValue.Items.AddRange(new object[24]
 			{
-				return;
-			}
-			OutputFolderBox.Text = folderBrowserDialog.SelectedPath.ToString();
-			common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.TextAt29242Len46(), folderBrowserDialog.SelectedPath.ToString());
-		}
-
-		private void OnFormLoad(object aa, EventArgs ab)
-		{
-			if (common.CheckDotNetVersion() < 48000)
+				StringTable.DecodeAt24510Len10(),
+				StringTable.DecodeAt24408Len10(),
+				StringTable.DecodeAt24312Len10(),
+				StringTable.DecodeAt24250Len10(),
+				StringTable.DecodeAt24114Len10(),
+				StringTable.DecodeAt24054Len10(),
+				StringTable.DecodeAt23932Len10(),
+				StringTable.DecodeAt23900Len10(),
+				StringTable.DecodeAt23746Len10(),
+				StringTable.DecodeAt23624Len10(),
+				StringTable.DecodeAt23560Len12(),
+				StringTable.DecodeAt23296Len12(),
+				StringTable.DecodeAt7154Len10(),
+				StringTable.DecodeAt22954Len10(),
+				StringTable.DecodeAt22890Len10(),
+				StringTable.DecodeAt22806Len10(),
+				StringTable.DecodeAt22626Len10(),
+				StringTable.DecodeAt22560Len10(),
+				StringTable.DecodeAt22402Len10(),
+				StringTable.DecodeAt22238Len10(),
+				StringTable.DecodeAt22176Len10(),
+				StringTable.DecodeAt22072Len10(),
+				StringTable.DecodeAt21926Len12(),
+				StringTable.DecodeAt21700Len12()
+			});
+			CmbTimeValue.Location = new Point(16, 52);
+			CmbTimeValue.MaxDropDownItems = 2;
+			CmbTimeValue.Name = StringTable.DecodeAt64146Len26();
+			CmbTimeValue.Size = new Size(73, 23);
+			CmbTimeValue.TabIndex = 60;
+			Label14.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label14.ForeColor = Color.Black;
+			Label14.Location = new Point(93, 36);
+			Label14.Name = StringTable.DecodeAt64006Len14();
+			Label14.Size = new Size(98, 18);
+			Label14.TabIndex = 15;
+			Label14.Text = StringTable.DecodeAt64236Len8();
+			Button10.FlatStyle = FlatStyle.Flat;
+			Button10.Location = new Point(155, 90);
+			Button10.Name = StringTable.DecodeAt63880Len26();
+			Button10.Size = new Size(59, 24);
+			Button10.TabIndex = 14;
+			Button10.Text = StringTable.TextAt44782Len4();
+			Button10.UseVisualStyleBackColor = true;
+			Button10.Click += OnStartTimerClick;
+			Button11.FlatStyle = FlatStyle.Flat;
+			Button11.Location = new Point(155, 123);
+			Button11.Name = StringTable.TextAt45140Len28();
+			Button11.Size = new Size(59, 24);
+			Button11.TabIndex = 12;
+			Button11.Text = StringTable.TextAt48244Len6();
+			Button11.UseVisualStyleBackColor = true;
+			Button11.Click += OnStopTimerClick;
+			Label15.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label15.ForeColor = Color.Black;
+			Label15.Location = new Point(14, 36);
+			Label15.Name = StringTable.TextAt13470Len14();
+			Label15.Size = new Size(61, 18);
+			Label15.TabIndex = 11;
+			Label15.Text = StringTable.TextAt63296Len8();
+			Timer12.Interval = 1000;
+			Timer12.Tick += OnScheduleTimerTick;
+			Label17.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label17.AutoSize = true;
+			Label17.BackColor = Color.Transparent;
+			Label17.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label17.Location = new Point(11, 659);
+			Label17.Name = StringTable.TextAt63246Len14();
+			Label17.Size = new Size(91, 15);
+			Label17.TabIndex = 72;
+			Label17.Text = StringTable.TextAt17896Len14();
+			Label19.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label19.AutoSize = true;
+			Label19.BackColor = Color.Transparent;
+			Label19.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label19.Location = new Point(247, 677);
+			Label19.Name = StringTable.TextAt62934Len14();
+			Label19.Size = new Size(91, 15);
+			Label19.TabIndex = 73;
+			Label19.Text = StringTable.TextAt62754Len16();
+			Label20.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label20.BackColor = Color.Transparent;
+			Label20.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label20.Location = new Point(343, 677);
+			Label20.Name = StringTable.TextAt62684Len14();
+			Label20.Size = new Size(270, 14);
+			Label20.TabIndex = 74;
+			Timer22.Interval = 10000;
+			Timer22.Tick += OnScheduleTick;
+			MenuStrip1.AutoSize = false;
+			MenuStrip1.BackColor = SystemColors.Control;
+			MenuStrip1.ImageScalingSize = new Size(24, 24);
+			MenuStrip1.Items.AddRange(new ToolStripItem[4]
 			{
-				MessageBox.Show(StringTable.Segment28738Len112(), StringTable.Segment27716Len24(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				Environment.Exit(0);
-			}
-
-			var num = 0;
-			var processesByName = Process.GetProcessesByName(StringTable.TextAt624Len10());
-			foreach (var process in processesByName)
+				MenuItem1,
+				MenuItem3,
+				MenuItem6,
+				MenuItem11
+			});
+			MenuStrip1.Location = new Point(0, 0);
+			MenuStrip1.Name = StringTable.TextAt62568Len22();
+			MenuStrip1.Size = new Size(1431, 24);
+			MenuStrip1.TabIndex = 75;
+			MenuStrip1.Text = StringTable.TextAt35598Len20();
+			MenuStrip1.MouseDown += RecordDragOrigin22;
+			MenuStrip1.MouseMove += MoveFormByDrag22;
+			MenuItem1.DropDownItems.AddRange(new ToolStripItem[4]
 			{
-				num++;
-			}
-
-			if (num > 2)
+				MenuItem17,
+				MenuItem18,
+				ToolStripSeparator1,
+				MenuItem2
+			});
+			MenuItem1.Name = StringTable.TextAt62394Len42();
+			MenuItem1.Size = new Size(53, 20);
+			MenuItem1.Text = StringTable.TextAt19696Len8();
+			MenuItem17.Name = StringTable.TextAt62132Len42();
+			MenuItem17.Size = new Size(188, 22);
+			MenuItem17.Text = StringTable.TextAt61580Len26();
+			MenuItem17.Click += OnLicenseClick;
+			MenuItem18.Name = StringTable.TextAt61268Len44();
+			MenuItem18.Size = new Size(188, 22);
+			MenuItem18.Text = StringTable.TextAt27576Len22();
+			MenuItem18.Click += OnSpApiClick;
+			ToolStripSeparator1.Name = StringTable.TextAt60868Len38();
+			ToolStripSeparator1.Size = new Size(185, 6);
+			MenuItem2.Name = StringTable.TextAt60662Len40();
+			MenuItem2.Size = new Size(188, 22);
+			MenuItem2.Text = StringTable.TextAt1408Len4();
+			MenuItem2.Click += OnExitClick;
+			MenuItem3.DropDownItems.AddRange(new ToolStripItem[2]
 			{
-				Interaction.MsgBox(StringTable.Segment27258Len66(), MsgBoxStyle.Critical);
-				Environment.Exit(0);
-			}
-
-			if (common.m_cIni.SetIniString(StringTable.Segment26194Len8(), StringTable.Segment26154Len10(), StringTable.Segment25968Len8()).ToString() == StringTable.DecodeText30076Len10())
+				MenuItem4,
+				MenuItem5
+			});
+			MenuItem3.Name = StringTable.TextAt34208Len38();
+			MenuItem3.Size = new Size(43, 20);
+			MenuItem3.Text = StringTable.TextAt922Len4();
+			MenuItem4.Name = StringTable.TextAt59954Len52();
+			MenuItem4.Size = new Size(282, 22);
+			MenuItem4.Text = StringTable.TextAt44164Len34();
+			MenuItem4.Click += OnItemSettingClick;
+			MenuItem5.Enabled = false;
+			MenuItem5.Name = StringTable.TextAt59356Len60();
+			MenuItem5.Size = new Size(282, 22);
+			MenuItem5.Text = StringTable.TextAt58694Len44();
+			MenuItem5.Click += OnOpenOverlayClick;
+			MenuItem6.DropDownItems.AddRange(new ToolStripItem[2]
 			{
-				Interaction.MsgBox(StringTable.Segment25762Len168(), MsgBoxStyle.Critical);
-				Environment.Exit(0);
-			}
-
-			var iniString = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText60762Len20(), null);
-			var modeValue = "";
-			if (iniString == "")
+				MenuItem7,
+				MenuItem10
+			});
+			MenuItem6.Name = StringTable.TextAt58258Len44();
+			MenuItem6.Size = new Size(68, 20);
+			MenuItem6.Text = StringTable.TextAt57878Len10();
+			MenuItem7.DropDownItems.AddRange(new ToolStripItem[3]
 			{
-				modeValue = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.Segment10492Len20(), null);
-				if (modeValue.Length > 10)
-				{
-					common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText60762Len20(), modeValue);
-				}
-			}
-
-			Width = 1050;
-			Height = 650;
-			ParseCommandLine();
-
-			var versionInfo = FileVersionInfo.GetVersionInfo(Assembly.GetExecutingAssembly().Location);
-			if (common.Mode == StringTable.TextAt70020Len6() | common.Mode == StringTable.TextAt22900Len20())
+				MenuItem8,
+				MenuItem9,
+				MenuItem16
+			});
+			MenuItem7.Name = StringTable.TextAt57728Len50();
+			MenuItem7.Size = new Size(179, 22);
+			MenuItem7.Text = StringTable.TextAt33254Len16();
+			MenuItem8.Name = StringTable.TextAt55866Len60();
+			MenuItem8.Size = new Size(176, 22);
+			MenuItem8.Text = StringTable.TextAt32824Len18();
+			MenuItem8.Click += OnModeOneClick;
+			MenuItem9.Name = StringTable.TextAt55240Len60();
+			MenuItem9.Size = new Size(176, 22);
+			MenuItem9.Text = StringTable.TextAt32412Len18();
+			MenuItem9.Click += OnModeTwoClick;
+			MenuItem16.Name = StringTable.TextAt54582Len60();
+			MenuItem16.Size = new Size(176, 22);
+			MenuItem16.Text = StringTable.TextAt31654Len24();
+			MenuItem16.Click += OnModeThreeClick;
+			MenuItem10.Enabled = false;
+			MenuItem10.Name = StringTable.TextAt53766Len50();
+			MenuItem10.Size = new Size(179, 22);
+			MenuItem10.Text = StringTable.TextAt53184Len22();
+			MenuItem10.Click += OnModeFourClick;
+			MenuItem11.DropDownItems.AddRange(new ToolStripItem[4]
 			{
-				Text = StringTable.Segment74798Len28() + versionInfo.ProductMajorPart + StringTable.TextAt640Len2() + versionInfo.ProductMinorPart
-					+ StringTable.TextAt640Len2() + versionInfo.ProductBuildPart;
-				Label21.Text = StringTable.Segment23572Len16() + versionInfo.ProductMajorPart + StringTable.TextAt640Len2() + versionInfo.ProductMinorPart
-					+ StringTable.TextAt640Len2() + versionInfo.ProductBuildPart;
-			}
-			else
+				MenuItem14,
+				MenuItem13,
+				MenuItem12,
+				MenuItem15
+			});
+			MenuItem11.Name = StringTable.TextAt53032Len40();
+			MenuItem11.Size = new Size(48, 20);
+			MenuItem11.Text = StringTable.TextAt52650Len6();
+			MenuItem14.Name = StringTable.TextAt52524Len56();
+			MenuItem14.Size = new Size(172, 22);
+			MenuItem14.Text = StringTable.TextAt29342Len20();
+			MenuItem14.Click += OnHelpLinkClick;
+			MenuItem13.Name = StringTable.TextAt51970Len44();
+			MenuItem13.Size = new Size(172, 22);
+			MenuItem13.Text = StringTable.TextAt29712Len8();
+			MenuItem13.Click += OnOpenMenuClick;
+			MenuItem12.Name = StringTable.TextAt51478Len50();
+			MenuItem12.Size = new Size(172, 22);
+			MenuItem12.Text = StringTable.TextAt50974Len20();
+			MenuItem12.Click += OnVersionClick;
+			MenuItem15.Name = StringTable.TextAt50784Len48();
+			MenuItem15.Size = new Size(172, 22);
+			MenuItem15.Text = StringTable.TextAt28648Len12();
+			MenuItem15.Click += OnManualLinkClick;
+			Panel14.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			Panel14.BackColor = Color.FromArgb(41, 171, 226);
+			Panel14.Controls.Add(Label21);
+			Panel14.Location = new Point(1, 708);
+			Panel14.Name = StringTable.TextAt50078Len16();
+			Panel14.Size = new Size(1429, 17);
+			Panel14.TabIndex = 305;
+			Panel14.MouseDown += RecordDragOrigin20;
+			Panel14.MouseMove += MoveFormByDrag20;
+			Label21.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Label21.BackColor = Color.FromArgb(41, 171, 226);
+			Label21.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label21.ForeColor = Color.White;
+			Label21.ImageAlign = ContentAlignment.MiddleRight;
+			Label21.Location = new Point(1255, 0);
+			Label21.Name = StringTable.TextAt49984Len16();
+			Label21.Size = new Size(160, 15);
+			Label21.TabIndex = 75;
+			Label21.Text = StringTable.TextAt23244Len8();
+			Label21.TextAlign = ContentAlignment.MiddleRight;
+			Panel15.Anchor = AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			Panel15.BackColor = Color.FromArgb(41, 171, 226);
+			Panel15.Location = new Point(1, 703);
+			Panel15.Name = StringTable.TextAt49752Len14();
+			Panel15.Size = new Size(1429, 3);
+			Panel15.TabIndex = 306;
+			Panel16.BackColor = SystemColors.InactiveCaption;
+			Panel16.Controls.Add(Label16);
+			Panel16.Controls.Add(Label22);
+			Panel16.Controls.Add(Button10);
+			Panel16.Controls.Add(CmbTimeUnit);
+			Panel16.Controls.Add(CmbTimeValue);
+			Panel16.Controls.Add(Button11);
+			Panel16.Controls.Add(Label15);
+			Panel16.Controls.Add(Label14);
+			Panel16.Location = new Point(501, 70);
+			Panel16.Name = StringTable.TextAt49648Len16();
+			Panel16.Size = new Size(229, 162);
+			Panel16.TabIndex = 75;
+			Panel16.MouseDown += RecordDragOrigin08;
+			Panel16.MouseMove += MoveFormByDrag08;
+			Label22.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label22.Location = new Point(7, 8);
+			Label22.Name = StringTable.TextAt49490Len16();
+			Label22.Size = new Size(100, 14);
+			Label22.TabIndex = 1;
+			Label22.Text = StringTable.TextAt49266Len16();
+			Label27.AutoSize = true;
+			Label27.BackColor = Color.Transparent;
+			Label27.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label27.Location = new Point(14, 33);
+			Label27.Name = StringTable.TextAt49018Len16();
+			Label27.Size = new Size(65, 15);
+			Label27.TabIndex = 307;
+			Label27.Text = StringTable.TextAt48740Len12();
+			Timer32.Tick += OnCountryTimerTick;
+			Label60.BackColor = SystemColors.InactiveCaption;
+			Label60.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label60.ForeColor = Color.Maroon;
+			Label60.Location = new Point(734, 3);
+			Label60.Name = StringTable.TextAt48460Len14();
+			Label60.Size = new Size(229, 45);
+			Label60.TabIndex = 72;
+			Label60.Text = StringTable.TextAt31800Len14();
+			Label60.TextAlign = ContentAlignment.MiddleCenter;
+			Label60.Visible = false;
+			Panel45.Controls.Add(Label89);
+			Panel45.Controls.Add(Button122);
+			Panel45.Controls.Add(Panel48);
+			Panel45.Controls.Add(Label612);
+			Panel45.Controls.Add(ComboBox5);
+			Panel45.Controls.Add(Label62);
+			Panel45.Controls.Add(Panel46);
+			Panel45.Controls.Add(Label64);
+			Panel45.Controls.Add(Label65);
+			Panel45.Controls.Add(Label66);
+			Panel45.Controls.Add(Label67);
+			Panel45.Controls.Add(Label68);
+			Panel45.Controls.Add(DataGridView1);
+			Panel45.Controls.Add(Label69);
+			Panel45.Controls.Add(Button13);
+			Panel45.Controls.Add(Button14);
+			Panel45.Controls.Add(TextBox3);
+			Panel45.Controls.Add(Panel47);
+			Panel45.Controls.Add(Button15);
+			Panel45.Controls.Add(Label70);
+			Panel45.Font = new Font(StringTable.М(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Panel45.Location = new Point(1039, 182);
+			Panel45.Name = StringTable.TextAt46226Len32();
+			Panel45.Size = new Size(1127, 585);
+			Panel45.TabIndex = 309;
+			Panel45.Visible = false;
+			Label89.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label89.BackColor = SystemColors.Control;
+			Label89.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label89.ForeColor = Color.Black;
+			Label89.Location = new Point(297, 568);
+			Label89.Name = StringTable.TextAt48038Len16();
+			Label89.Size = new Size(273, 17);
+			Label89.TabIndex = 89;
+			Label89.Text = StringTable.TextAt8666Len26();
+			Button122.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Button122.BackColor = SystemColors.ControlDarkDark;
+			Button122.FlatAppearance.BorderSize = 0;
+			Button122.FlatStyle = FlatStyle.Flat;
+			Button122.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button122.ForeColor = Color.DeepSkyBlue;
+			Button122.Location = new Point(999, 507);
+			Button122.Name = StringTable.TextAt47946Len36();
+			Button122.Size = new Size(111, 27);
+			Button122.TabIndex = 88;
+			Button122.Text = StringTable.TextAt47576Len16();
+			Button122.UseVisualStyleBackColor = false;
+			Button122.Visible = false;
+			Button122.Click += ExportToCsv;
+			Panel48.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			Panel48.BackColor = Color.Honeydew;
+			Panel48.BorderStyle = BorderStyle.FixedSingle;
+			Panel48.Controls.Add(Button19);
+			Panel48.Controls.Add(Button18);
+			Panel48.Controls.Add(Button17);
+			Panel48.Controls.Add(Panel49);
+			Panel48.Controls.Add(Label74);
+			Panel48.Controls.Add(DataGridView3);
+			Panel48.Controls.Add(Label752);
+			Panel48.Controls.Add(Panel50);
+			Panel48.Controls.Add(Label78);
+			Panel48.Controls.Add(KeyTextBox);
+			Panel48.Controls.Add(Label79);
+			Panel48.Controls.Add(Label80);
+			Panel48.Controls.Add(NameTextBox);
+			Panel48.Controls.Add(Label81);
+			Panel48.Controls.Add(Panel51);
+			Panel48.Controls.Add(Label86);
+			Panel48.Controls.Add(Panel55);
+			Panel48.Controls.Add(Label87);
+			Panel48.Controls.Add(Label88);
+			Panel48.Location = new Point(59, 73);
+			Panel48.Name = StringTable.TextAt46226Len48();
+			Panel48.Size = new Size(1588, 673);
+			Panel48.TabIndex = 320;
+			Panel48.Visible = false;
+			Button19.FlatStyle = FlatStyle.Flat;
+			Button19.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button19.Location = new Point(953, 338);
+			Button19.Name = StringTable.TextAt46866Len28();
+			Button19.Size = new Size(49, 23);
+			Button19.TabIndex = 72;
+			Button19.Text = StringTable.TextAt3312Len4();
+			Button19.UseVisualStyleBackColor = true;
+			Button19.Click += DeleteEntry;
+			Button18.FlatStyle = FlatStyle.Flat;
+			Button18.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button18.Location = new Point(873, 338);
+			Button18.Name = StringTable.TextAt46536Len30();
+			Button18.Size = new Size(74, 23);
+			Button18.TabIndex = 71;
+			Button18.Text = StringTable.TextAt898Len10();
+			Button18.UseVisualStyleBackColor = true;
+			Button18.Click += SaveEntry;
+			Button17.FlatStyle = FlatStyle.Flat;
+			Button17.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button17.Location = new Point(953, 29);
+			Button17.Name = StringTable.TextAt69132Len26();
+			Button17.Size = new Size(49, 23);
+			Button17.TabIndex = 70;
+			Button17.Text = StringTable.TextAt312Len6();
+			Button17.UseVisualStyleBackColor = true;
+			Button17.Click += OnOverlayDoneClick;
+			Panel49.BackColor = Color.YellowGreen;
+			Panel49.Controls.Add(Choice2Radio);
+			Panel49.Controls.Add(Choice1Radio);
+			Panel49.Location = new Point(202, 294);
+			Panel49.Name = StringTable.TextAt64132Len14();
+			Panel49.Size = new Size(266, 23);
+			Panel49.TabIndex = 62;
+			Choice2Radio.AutoSize = true;
+			Choice2Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Choice2Radio.Location = new Point(117, 2);
+			Choice2Radio.Name = StringTable.TextAt45822Len22();
+			Choice2Radio.Size = new Size(102, 19);
+			Choice2Radio.TabIndex = 2;
+			Choice2Radio.TabStop = true;
+			Choice2Radio.Text = StringTable.TextAt46156Len14();
+			Choice2Radio.UseVisualStyleBackColor = true;
+			Choice1Radio.AutoSize = true;
+			Choice1Radio.Checked = true;
+			Choice1Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Choice1Radio.Location = new Point(6, 2);
+			Choice1Radio.Name = StringTable.TextAt32092Len22();
+			Choice1Radio.Size = new Size(92, 19);
+			Choice1Radio.TabIndex = 0;
+			Choice1Radio.TabStop = true;
+			Choice1Radio.Text = StringTable.TextAt13534Len12();
+			Choice1Radio.UseVisualStyleBackColor = true;
+			Label74.BackColor = Color.YellowGreen;
+			Label74.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label74.ForeColor = Color.Black;
+			Label74.Location = new Point(27, 298);
+			Label74.Name = StringTable.TextAt45312Len16();
+			Label74.Size = new Size(172, 18);
+			Label74.TabIndex = 69;
+			Label74.Text = StringTable.TextAt48948Len30();
+			dataGridViewCellStyle5.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle5.ForeColor = Color.MidnightBlue;
+			DataGridView3.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle5;
+			DataGridView3.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			DataGridView3.BorderStyle = BorderStyle.None;
+			dataGridViewCellStyle6.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle6.BackColor = SystemColors.InactiveCaption;
+			dataGridViewCellStyle6.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle6.ForeColor = Color.Black;
+			dataGridViewCellStyle6.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle6.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle6.WrapMode = DataGridViewTriState.True;
+			DataGridView3.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle6;
+			DataGridView3.ColumnHeadersHeight = 34;
+			dataGridViewCellStyle7.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle7.BackColor = SystemColors.Window;
+			dataGridViewCellStyle7.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle7.ForeColor = Color.MidnightBlue;
+			dataGridViewCellStyle7.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle7.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle7.WrapMode = DataGridViewTriState.False;
+			DataGridView3.DefaultCellStyle = dataGridViewCellStyle7;
+			DataGridView3.GridColor = SystemColors.ActiveCaption;
+			DataGridView3.Location = new Point(11, 377);
+			DataGridView3.Margin = new Padding(1);
+			DataGridView3.MultiSelect = false;
+			DataGridView3.Name = StringTable.TextAt27740Len32();
+			DataGridView3.CellDoubleClick += OnDataGridCellClick;
+			DataGridView3.ReadOnly = true;
+			dataGridViewCellStyle8.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle8.BackColor = SystemColors.ActiveCaption;
+			dataGridViewCellStyle8.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle8.ForeColor = SystemColors.WindowText;
+			dataGridViewCellStyle8.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle8.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle8.WrapMode = DataGridViewTriState.True;
+			DataGridView3.RowHeadersDefaultCellStyle = dataGridViewCellStyle8;
+			DataGridView3.RowHeadersWidth = 50;
+			DataGridView3.RowTemplate.Height = 21;
+			DataGridView3.Size = new Size(1564, 251);
+			DataGridView3.TabIndex = 42;
+			Label752.BackColor = Color.Honeydew;
+			Label752.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label752.ForeColor = Color.Black;
+			Label752.Location = new Point(10, 361);
+			Label752.Name = StringTable.TextAt44850Len14();
+			Label752.Size = new Size(98, 18);
+			Label752.TabIndex = 67;
+			Label752.Text = StringTable.TextAt44674Len16();
+			Panel50.BackColor = Color.YellowGreen;
+			Panel50.Controls.Add(Label76);
+			Panel50.Controls.Add(Label77);
+			Panel50.Controls.Add(RowCodeTextBox);
+			Panel50.Controls.Add(AmountTextBox);
+			Panel50.Controls.Add(Option3Radio);
+			Panel50.Controls.Add(Option2Radio);
+			Panel50.Controls.Add(Option1Radio);
+			Panel50.Location = new Point(202, 219);
+			Panel50.Name = StringTable.TextAt44590Len14();
+			Panel50.Size = new Size(773, 70);
+			Panel50.TabIndex = 65;
+			Label76.BackColor = Color.YellowGreen;
+			Label76.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label76.ForeColor = Color.Black;
+			Label76.Location = new Point(294, 44);
+			Label76.Name = StringTable.TextAt44364Len14();
+			Label76.Size = new Size(457, 17);
+			Label76.TabIndex = 67;
+			Label76.Text = StringTable.TextAt44198Len94();
+			Label77.BackColor = Color.YellowGreen;
+			Label77.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label77.ForeColor = Color.Black;
+			Label77.Location = new Point(271, 44);
+			Label77.Name = StringTable.TextAt43262Len16();
+			Label77.Size = new Size(41, 17);
+			Label77.TabIndex = 69;
+			Label77.Text = StringTable.TextAt41796Len4();
+			RowCodeTextBox.BackColor = SystemColors.GradientInactiveCaption;
+			RowCodeTextBox.BorderStyle = BorderStyle.None;
+			RowCodeTextBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RowCodeTextBox.Location = new Point(117, 44);
+			RowCodeTextBox.MaxLength = 5;
+			RowCodeTextBox.Name = StringTable.TextAt43154Len30();
+			RowCodeTextBox.Size = new Size(40, 16);
+			RowCodeTextBox.TabIndex = 68;
+			AmountTextBox.BackColor = SystemColors.GradientInactiveCaption;
+			AmountTextBox.BorderStyle = BorderStyle.None;
+			AmountTextBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			AmountTextBox.Location = new Point(117, 24);
+			AmountTextBox.MaxLength = 5;
+			AmountTextBox.Name = StringTable.TextAt42984Len30();
+			AmountTextBox.Size = new Size(40, 16);
+			AmountTextBox.TabIndex = 67;
+			Option3Radio.AutoSize = true;
+			Option3Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Option3Radio.Location = new Point(6, 42);
+			Option3Radio.Name = StringTable.TextAt36860Len22();
+			Option3Radio.Size = new Size(251, 19);
+			Option3Radio.TabIndex = 3;
+			Option3Radio.TabStop = true;
+			Option3Radio.Text = StringTable.TextAt42572Len62();
+			Option3Radio.UseVisualStyleBackColor = true;
+			Option2Radio.AutoSize = true;
+			Option2Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Option2Radio.Location = new Point(6, 22);
+			Option2Radio.Name = StringTable.TextAt41970Len22();
+			Option2Radio.Size = new Size(251, 19);
+			Option2Radio.TabIndex = 2;
+			Option2Radio.TabStop = true;
+			Option2Radio.Text = StringTable.TextAt41764Len50();
+			Option2Radio.UseVisualStyleBackColor = true;
+			Option1Radio.AutoSize = true;
+			Option1Radio.Checked = true;
+			Option1Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Option1Radio.Location = new Point(6, 2);
+			Option1Radio.Name = StringTable.TextAt41458Len22();
+			Option1Radio.Size = new Size(179, 19);
+			Option1Radio.TabIndex = 0;
+			Option1Radio.TabStop = true;
+			Option1Radio.Text = StringTable.TextAt47512Len30();
+			Option1Radio.UseVisualStyleBackColor = true;
+			Label78.BackColor = Color.YellowGreen;
+			Label78.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label78.ForeColor = Color.Black;
+			Label78.Location = new Point(27, 223);
+			Label78.Name = StringTable.TextAt41314Len14();
+			Label78.Size = new Size(157, 18);
+			Label78.TabIndex = 63;
+			Label78.Text = StringTable.TextAt49130Len26();
+			KeyTextBox.BackColor = SystemColors.GradientInactiveCaption;
+			KeyTextBox.BorderStyle = BorderStyle.None;
+			KeyTextBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			KeyTextBox.Location = new Point(279, 31);
+			KeyTextBox.MaxLength = 30;
+			KeyTextBox.Name = StringTable.TextAt78332Len26();
+			KeyTextBox.Size = new Size(281, 16);
+			KeyTextBox.TabIndex = 61;
+			Label79.BackColor = Color.Honeydew;
+			Label79.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label79.ForeColor = Color.Black;
+			Label79.Location = new Point(203, 31);
+			Label79.Name = StringTable.TextAt41110Len14();
+			Label79.Size = new Size(75, 18);
+			Label79.TabIndex = 60;
+			Label79.Text = StringTable.TextAt8240Len14();
+			Label80.BackColor = Color.Honeydew;
+			Label80.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label80.ForeColor = Color.Black;
+			Label80.Location = new Point(9, 31);
+			Label80.Name = StringTable.TextAt40922Len14();
+			Label80.Size = new Size(77, 18);
+			Label80.TabIndex = 59;
+			Label80.Text = StringTable.TextAt13834Len16();
+			NameTextBox.BackColor = SystemColors.GradientInactiveCaption;
+			NameTextBox.BorderStyle = BorderStyle.None;
+			NameTextBox.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			NameTextBox.Location = new Point(88, 31);
+			NameTextBox.MaxLength = 10;
+			NameTextBox.Name = StringTable.TextAt40798Len22();
+			NameTextBox.Size = new Size(100, 16);
+			NameTextBox.TabIndex = 58;
+			Label81.BackColor = Color.YellowGreen;
+			Label81.Font = new Font(StringTable.DecodeAt2172Len18(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label81.ImageAlign = ContentAlignment.MiddleLeft;
+			Label81.Location = new Point(11, 196);
+			Label81.Name = StringTable.TextAt40710Len14();
+			Label81.Size = new Size(991, 130);
+			Label81.TabIndex = 57;
+			Label81.Text = StringTable.TextAt27324Len12();
+			Panel51.BackColor = Color.YellowGreen;
+			Panel51.Controls.Add(Panel52);
+			Panel51.Controls.Add(Panel532);
+			Panel51.Controls.Add(Panel54);
+			Panel51.Controls.Add(Label82);
+			Panel51.Controls.Add(Label83);
+			Panel51.Controls.Add(Label84);
+			Panel51.Controls.Add(Label85);
+			Panel51.Location = new Point(272, 86);
+			Panel51.Name = StringTable.TextAt40458Len14();
+			Panel51.Size = new Size(406, 94);
+			Panel51.TabIndex = 56;
+			Panel52.BackColor = Color.YellowGreen;
+			Panel52.Controls.Add(Flag2Radio);
+			Panel52.Controls.Add(Flag1Radio);
+			Panel52.Location = new Point(83, 66);
+			Panel52.Name = StringTable.TextAt40376Len14();
+			Panel52.Size = new Size(266, 23);
+			Panel52.TabIndex = 61;
+			Flag2Radio.AutoSize = true;
+			Flag2Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Flag2Radio.Location = new Point(117, 2);
+			Flag2Radio.Name = StringTable.TextAt40114Len22();
+			Flag2Radio.Size = new Size(63, 19);
+			Flag2Radio.TabIndex = 2;
+			Flag2Radio.TabStop = true;
+			Flag2Radio.Text = StringTable.Ζ();
+			Flag2Radio.UseVisualStyleBackColor = true;
+			Flag1Radio.AutoSize = true;
+			Flag1Radio.Checked = true;
+			Flag1Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Flag1Radio.Location = new Point(6, 2);
+			Flag1Radio.Name = StringTable.TextAt73184Len22();
+			Flag1Radio.Size = new Size(68, 19);
+			Flag1Radio.TabIndex = 0;
+			Flag1Radio.TabStop = true;
+			Flag1Radio.Text = StringTable.DecodeAt48298Len8();
+			Flag1Radio.UseVisualStyleBackColor = true;
+			Panel532.Controls.Add(Mode1Radio);
+			Panel532.Controls.Add(Mode2Radio);
+			Panel532.Location = new Point(83, 44);
+			Panel532.Name = StringTable.TextAt39824Len14();
+			Panel532.Size = new Size(315, 23);
+			Panel532.TabIndex = 60;
+			Mode1Radio.AutoSize = true;
+			Mode1Radio.Checked = true;
+			Mode1Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Mode1Radio.Location = new Point(6, 2);
+			Mode1Radio.Name = StringTable.TextAt35774Len22();
+			Mode1Radio.Size = new Size(134, 19);
+			Mode1Radio.TabIndex = 0;
+			Mode1Radio.TabStop = true;
+			Mode1Radio.Text = StringTable.TextAt48152Len32();
+			Mode1Radio.UseVisualStyleBackColor = true;
+			Mode2Radio.AutoSize = true;
+			Mode2Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Mode2Radio.Location = new Point(147, 2);
+			Mode2Radio.Name = StringTable.TextAt39642Len22();
+			Mode2Radio.Size = new Size(158, 19);
+			Mode2Radio.TabIndex = 2;
+			Mode2Radio.TabStop = true;
+			Mode2Radio.Text = StringTable.TextAt47824Len36();
+			Mode2Radio.UseVisualStyleBackColor = true;
+			Panel54.Controls.Add(Level4Radio);
+			Panel54.Controls.Add(Level1Radio);
+			Panel54.Controls.Add(Level2Radio);
+			Panel54.Controls.Add(Level3Radio);
+			Panel54.Location = new Point(83, 22);
+			Panel54.Name = StringTable.TextAt39400Len14();
+			Panel54.Size = new Size(315, 23);
+			Panel54.TabIndex = 59;
+			Level4Radio.AutoSize = true;
+			Level4Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Level4Radio.Location = new Point(195, 2);
+			Level4Radio.Name = StringTable.TextAt39288Len22();
+			Level4Radio.Size = new Size(76, 19);
+			Level4Radio.TabIndex = 3;
+			Level4Radio.TabStop = true;
+			Level4Radio.Text = StringTable.TextAt48210Len12();
+			Level4Radio.UseVisualStyleBackColor = true;
+			Level1Radio.AutoSize = true;
+			Level1Radio.Checked = true;
+			Level1Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Level1Radio.Location = new Point(6, 2);
+			Level1Radio.Name = StringTable.TextAt39078Len22();
+			Level1Radio.Size = new Size(68, 19);
+			Level1Radio.TabIndex = 0;
+			Level1Radio.TabStop = true;
+			Level1Radio.Text = StringTable.DecodeAt48298Len8();
+			Level1Radio.UseVisualStyleBackColor = true;
+			Level2Radio.AutoSize = true;
+			Level2Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Level2Radio.Location = new Point(74, 2);
+			Level2Radio.Name = StringTable.TextAt1872Len22();
+			Level2Radio.Size = new Size(73, 19);
+			Level2Radio.TabIndex = 1;
+			Level2Radio.TabStop = true;
+			Level2Radio.Text = StringTable.TextAt18Len8();
+			Level2Radio.UseVisualStyleBackColor = true;
+			Level3Radio.AutoSize = true;
+			Level3Radio.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Level3Radio.Location = new Point(147, 2);
+			Level3Radio.Name = StringTable.TextAt38494Len22();
+			Level3Radio.Size = new Size(48, 19);
+			Level3Radio.TabIndex = 2;
+			Level3Radio.TabStop = true;
+			Level3Radio.Text = StringTable.TextAt332Len6();
+			Level3Radio.UseVisualStyleBackColor = true;
+			Label82.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label82.ForeColor = Color.Black;
+			Label82.Location = new Point(17, 69);
+			Label82.Name = StringTable.TextAt38174Len14();
+			Label82.Size = new Size(62, 18);
+			Label82.TabIndex = 58;
+			Label82.Text = StringTable.DecodeAt50008Len8();
+			Label83.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label83.ForeColor = Color.Black;
+			Label83.Location = new Point(17, 47);
+			Label83.Name = StringTable.TextAt11264Len14();
+			Label83.Size = new Size(62, 18);
+			Label83.TabIndex = 57;
+			Label83.Text = StringTable.TextAt1848Len16();
+			Label84.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label84.ForeColor = Color.Black;
+			Label84.Location = new Point(18, 25);
+			Label84.Name = StringTable.TextAt37848Len14();
+			Label84.Size = new Size(62, 18);
+			Label84.TabIndex = 56;
+			Label84.Text = StringTable.TextAt4118Len6();
+			Label85.BackColor = Color.YellowGreen;
+			Label85.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label85.ForeColor = Color.Black;
+			Label85.Location = new Point(2, 3);
+			Label85.Name = StringTable.TextAt37554Len14();
+			Label85.Size = new Size(396, 18);
+			Label85.TabIndex = 55;
+			Label85.Text = StringTable.TextAt37386Len56();
+			Label86.BackColor = Color.YellowGreen;
+			Label86.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label86.ForeColor = Color.Black;
+			Label86.Location = new Point(27, 90);
+			Label86.Name = StringTable.TextAt36846Len14();
+			Label86.Size = new Size(57, 18);
+			Label86.TabIndex = 54;
+			Label86.Text = StringTable.TextAt37408Len8();
+			Panel55.BackColor = Color.YellowGreen;
+			Panel55.Controls.Add(RadioButton135);
+			Panel55.Controls.Add(RadioButton136);
+			Panel55.Controls.Add(RadioButton137);
+			Panel55.Location = new Point(84, 86);
+			Panel55.Name = StringTable.TextAt36768Len14();
+			Panel55.Size = new Size(163, 94);
+			Panel55.TabIndex = 53;
+			RadioButton135.AutoSize = true;
+			RadioButton135.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton135.Location = new Point(6, 25);
+			RadioButton135.Name = StringTable.TextAt36644Len22();
+			RadioButton135.Size = new Size(124, 19);
+			RadioButton135.TabIndex = 2;
+			RadioButton135.TabStop = true;
+			RadioButton135.Text = StringTable.TextAt48434Len18();
+			RadioButton135.UseVisualStyleBackColor = true;
+			RadioButton136.AutoSize = true;
+			RadioButton136.Checked = true;
+			RadioButton136.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton136.Location = new Point(6, 2);
+			RadioButton136.Name = StringTable.TextAt36306Len22();
+			RadioButton136.Size = new Size(61, 19);
+			RadioButton136.TabIndex = 0;
+			RadioButton136.TabStop = true;
+			RadioButton136.Text = StringTable.TextAt324Len6();
+			RadioButton136.UseVisualStyleBackColor = true;
+			RadioButton137.AutoSize = true;
+			RadioButton137.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton137.Location = new Point(75, 2);
+			RadioButton137.Name = StringTable.TextAt36142Len22();
+			RadioButton137.Size = new Size(76, 19);
+			RadioButton137.TabIndex = 1;
+			RadioButton137.TabStop = true;
+			RadioButton137.Text = StringTable.TextAt1216Len10();
+			RadioButton137.UseVisualStyleBackColor = true;
+			Label87.BackColor = Color.YellowGreen;
+			Label87.Font = new Font(StringTable.DecodeAt2172Len18(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label87.ImageAlign = ContentAlignment.MiddleLeft;
+			Label87.Location = new Point(11, 59);
+			Label87.Name = StringTable.TextAt35914Len14();
+			Label87.Size = new Size(991, 124);
+			Label87.TabIndex = 16;
+			Label87.Text = StringTable.TextAt35848Len28();
+			Label88.BackColor = Color.Silver;
+			Label88.Dock = DockStyle.Top;
+			Label88.Font = new Font(StringTable.DecodeAt2172Len18(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label88.Location = new Point(0, 0);
+			Label88.Name = StringTable.TextAt35664Len14();
+			Label88.Size = new Size(1586, 19);
+			Label88.TabIndex = 9;
+			Label88.Text = StringTable.TextAt35476Len30();
+			Label88.TextAlign = ContentAlignment.MiddleCenter;
+			Label612.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label612.BackColor = SystemColors.Control;
+			Label612.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label612.ForeColor = Color.Black;
+			Label612.Location = new Point(297, 552);
+			Label612.Name = StringTable.TextAt35132Len16();
+			Label612.Size = new Size(273, 17);
+			Label612.TabIndex = 86;
+			Label612.Text = StringTable.TextAt9070Len22();
+			ComboBox5.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			ComboBox5.BackColor = SystemColors.Control;
+			ComboBox5.DropDownStyle = ComboBoxStyle.DropDownList;
+			ComboBox5.FlatStyle = FlatStyle.System;
+			ComboBox5.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			ComboBox5.ForeColor = Color.Black;
+			ComboBox5.FormattingEnabled = true;
+			ComboBox5.Items.AddRange(new object[7]
 			{
-				Text = StringTable.Segment23232Len20() + versionInfo.ProductMajorPart + StringTable.TextAt640Len2() + versionInfo.ProductMinorPart
-					+ StringTable.TextAt640Len2() + versionInfo.ProductBuildPart;
-				Label21.Text = StringTable.TextAt23244Len8() + versionInfo.ProductMajorPart + StringTable.TextAt640Len2() + versionInfo.ProductMinorPart
-					+ StringTable.TextAt640Len2() + versionInfo.ProductBuildPart;
-			}
-
-			GetLatestVersion();
-
-			var num2 = GraphBox.ClientRectangle.Width;
-			var num3 = GraphBox.ClientRectangle.Height;
-			GraphBox.Image = new Bitmap(num2, num3);
-
-			if (common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText22964Len20(), null) != StringTable.DecodeText30284Len8())
-			{
-				// Mono does not lay out a hidden anchored panel when the window is resized, so it is sized here.
-				ActivationPanel.SetBounds(2, 2, ClientSize.Width - 4, ClientSize.Height - 4);
-				ActivationPanel.Visible = true;
-				Button6.Visible = true;
-				Button7.Text = StringTable.θ();
-				Button7.Visible = true;
-				return;
-			}
-
-			Condition_Select(true);
-			if (!common.batMODE)
-			{
-				var mode = StringTable.DecodeText61116Len4();
-				InitializeScreen(ref mode);
-				return;
-			}
-
-			ApplyBatchSettings();
-		}
-
-		private void ParseCommandLine()
-		{
-			var num = 0;
-			var commandLineArgs = Environment.GetCommandLineArgs();
-
-			int index = 0, commandLineArgsLength = commandLineArgs.Length;
-			while (index < commandLineArgsLength)
-			{
-				var value = commandLineArgs[index];
-				switch (num)
-				{
-					case 0:
-						++index;
-						++num;
-						continue;
-					case 1:
-						common.bat_1_MODE = value.ToString();
-						++index;
-						++num;
-						continue;
-					case 2:
-						common.bat_2_LIST = value.ToString();
-						++index;
-						++num;
-						continue;
-					case 3:
-						common.bat_3_COUNTRY = value.ToString();
-						++index;
-						++num;
-						continue;
-					case 4:
-						common.bat_4_INPUTFILE = value.ToString();
-						++index;
-						++num;
-						continue;
-					case 5:
-						common.bat_5_OUTPUTFOLDER = value.ToString();
-						++index;
-						++num;
-						continue;
-					case 6:
-						common.bat_6_OUTPUTFILE = value.ToString();
-						++index;
-						++num;
-						continue;
-					default:
-						++index;
-						++num;
-						continue;
-				}
-			}
-
-			if (num == 1)
-			{
-				common.batMODE = false;
-				return;
-			}
-
-			if (num != 7)
-			{
-				Environment.Exit(0);
-			}
-
-			if (common.bat_1_MODE != StringTable.Segment22612Len6() & common.bat_1_MODE != StringTable.Segment28300Len6() & common.bat_1_MODE != StringTable.Segment22474Len18())
-			{
-				Environment.Exit(0);
-			}
-
-			if (common.bat_2_LIST != StringTable.Segment22222Len16() & common.bat_2_LIST != StringTable.Segment22096Len30() &
-				common.bat_2_LIST != StringTable.Segment21668Len24() & common.bat_2_LIST != StringTable.Segment21316Len18() &
-				common.bat_2_LIST != StringTable.Segment35876Len14() & common.bat_2_LIST != StringTable.Segment20720Len14())
-			{
-				Environment.Exit(0);
-			}
-
-			if (common.bat_3_COUNTRY != StringTable.TextAt1776Len4())
-			{
-				Encoding encoding = Encoding.GetEncoding(932);
-				var num2 = encoding.GetByteCount(common.bat_3_COUNTRY);
-				if (!Information.IsNumeric(num2))
-				{
-					Environment.Exit(0);
-				}
-
-				if (!Information.IsNumeric((object)num2))
-				{
-					Environment.Exit(0);
-				}
-
-				if (num2 % 2 != 0)
-				{
-					Environment.Exit(0);
-				}
-
-				var countryLength = common.bat_3_COUNTRY.Length;
-				for (var startIndex = 0; startIndex <= countryLength; startIndex += 2)
-				{
-					if (startIndex == common.bat_3_COUNTRY.Length)
-					{
-						break;
-					}
-
-					if (common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt1168Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt0Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt2982Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt318Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt556Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt396Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt514Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt148Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt1524Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt4906Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt676Len4() &
-					common.bat_3_COUNTRY.Substring(startIndex, 2) != StringTable.TextAt372Len4())
-					{
-						Environment.Exit(0);
-					}
-				}
-			}
-
-			var invalidFileNameChars = Path.GetInvalidFileNameChars();
-			if (common.bat_6_OUTPUTFILE.IndexOfAny(invalidFileNameChars) >= 0)
-			{
-				Environment.Exit(0);
-			}
-
-			common.batMODE = true;
-		}
-
-		private void LoadMerchantSettings()
-		{
-			common.jp_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText69158Len28(), null).ToString();
-			common.jp_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText69580Len28(), null).ToString();
-			common.us_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText68458Len28(), null).ToString();
-			common.us_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText68920Len28(), null).ToString();
-			common.uk_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText67954Len28(), null).ToString();
-			common.uk_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText68116Len28(), null).ToString();
-			common.de_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText67006Len28(), null).ToString();
-			common.de_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText67310Len28(), null).ToString();
-			common.fr_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText66544Len28(), null).ToString();
-			common.fr_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText66746Len28(), null).ToString();
-			common.ca_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText66082Len28(), null).ToString();
-			common.ca_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText66394Len28(), null).ToString();
-			common.it_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText65552Len28(), null).ToString();
-			common.it_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText65822Len28(), null).ToString();
-			common.es_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText65048Len28(), null).ToString();
-			common.es_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText65332Len28(), null).ToString();
-			common.mx_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText64322Len28(), null).ToString();
-			common.mx_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText64634Len28(), null).ToString();
-			common.pl_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText63930Len28(), null).ToString();
-			common.pl_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText64090Len28(), null).ToString();
-			common.se_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText63466Len28(), null).ToString();
-			common.se_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText63618Len28(), null).ToString();
-			common.nl_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText62838Len28(), null).ToString();
-			common.nl_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText63268Len28(), null).ToString();
-			common.au_merchantId = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText62474Len28(), null).ToString();
-			common.au_token = common.m_cIni.GetIniString(StringTable.TextAt53106Len12(), StringTable.DecodeText62656Len28(), null).ToString();
-
-			if (common.jp_merchantId == "")
-			{
-				common.jp_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText69158Len28(), null);
-			}
-
-			if (common.jp_token == "")
-			{
-				common.jp_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText69580Len28(), null);
-			}
-
-			if (common.us_merchantId == "")
-			{
-				common.us_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText68458Len28(), null);
-			}
-
-			if (common.us_token == "")
-			{
-				common.us_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText68920Len28(), null);
-			}
-
-			if (common.uk_merchantId == "")
-			{
-				common.uk_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText67954Len28(), null);
-			}
-
-			if (common.uk_token == "")
-			{
-				common.uk_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText68116Len28(), null);
-			}
-
-			if (common.de_merchantId == "")
-			{
-				common.de_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText67006Len28(), null);
-			}
-
-			if (common.de_token == "")
-			{
-				common.de_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText67310Len28(), null);
-			}
-
-			if (common.fr_merchantId == "")
-			{
-				common.fr_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText66544Len28(), null);
-			}
-
-			if (common.fr_token == "")
-			{
-				common.fr_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText66746Len28(), null);
-			}
-
-			if (common.ca_merchantId == "")
-			{
-				common.ca_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText66082Len28(), null);
-			}
-
-			if (common.ca_token == "")
-			{
-				common.ca_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText66394Len28(), null);
-			}
-
-			if (common.it_merchantId == "")
-			{
-				common.it_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText65552Len28(), null);
-			}
-
-			if (common.it_token == "")
-			{
-				common.it_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText65822Len28(), null);
-			}
-
-			if (common.es_merchantId == "")
-			{
-				common.es_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText65048Len28(), null);
-			}
-
-			if (common.es_token == "")
-			{
-				common.es_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText65332Len28(), null);
-			}
-
-			if (common.mx_merchantId == "")
-			{
-				common.mx_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText64322Len28(), null);
-			}
-
-			if (common.mx_token == "")
-			{
-				common.mx_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText64634Len28(), null);
-			}
-
-			if (common.pl_merchantId == "")
-			{
-				common.pl_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText63930Len28(), null);
-			}
-
-			if (common.pl_token == "")
-			{
-				common.pl_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText64090Len28(), null);
-			}
-
-			if (common.se_merchantId == "")
-			{
-				common.se_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText63466Len28(), null);
-			}
-
-			if (common.se_token == "")
-			{
-				common.se_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText63618Len28(), null);
-			}
-
-			if (common.nl_merchantId == "")
-			{
-				common.nl_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText62838Len28(), null);
-			}
-
-			if (common.nl_token == "")
-			{
-				common.nl_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText63268Len28(), null);
-			}
-
-			if (common.au_merchantId == "")
-			{
-				common.au_merchantId = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText62474Len28(), null);
-			}
-
-			if (common.au_token != "")
-			{
-				return;
-			}
-
-			common.au_token = common.m_cIniBackUp.GetIniString(StringTable.DecodeText31786Len14(), StringTable.DecodeText62656Len28(), null);
-		}
-
-		private void ApplyDefaults()
-		{
-		}
-
-		private void InitializeScreen(ref string aa)
-		{
-			Licence_ck(ref aa);
-			LoadMerchantSettings();
-			UpdateButtonStates();
-			UpdateIniSettings();
-			ResetIniSettings();
-			if (common.batMODE)
-			{
-				return;
-			}
-
-			ListTypeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			ListTypeComboBox.SelectedIndex = 0;
-		}
-
-		private void ApplyBatchSettings()
-		{
-			string text = common.bat_1_MODE;
-
-			if (text != null)
-			{
-				if (text == StringTable.Segment22612Len6())
-				{
-					common.ModeCondition = StringTable.DecodeText32824Len4();
-				}
-				else if (text == StringTable.Segment28300Len6())
-				{
-					common.ModeCondition = StringTable.DecodeText30598Len4();
-				}
-				else if (text == StringTable.Segment22474Len18())
-				{
-					common.ModeCondition = StringTable.DecodeText31654Len10();
-				}
-			}
-
-			ListTypeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			text = common.bat_2_LIST;
-
-			if (text != null)
-			{
-				if (text == StringTable.Segment22222Len16())
-				{
-					ListTypeComboBox.SelectedIndex = 0;
-				}
-				else if (text == StringTable.Segment22096Len30())
-				{
-					ListTypeComboBox.SelectedIndex = 1;
-				}
-				else if (text == StringTable.Segment21668Len24())
-				{
-					ListTypeComboBox.SelectedIndex = 2;
-				}
-				else if (text == StringTable.Segment21316Len18())
-				{
-					ListTypeComboBox.SelectedIndex = 3;
-				}
-				else if (text == StringTable.Segment35876Len14())
-				{
-					ListTypeComboBox.SelectedIndex = 4;
-				}
-				else if (text == StringTable.Segment20720Len14())
-				{
-					ListTypeComboBox.SelectedIndex = 5;
-				}
-			}
-
-			CheckBox6.Checked = false;
-			CheckBox5.Checked = false;
-			CheckBox4.Checked = false;
-			CheckBox2.Checked = false;
-			CanadaCheckBox.Checked = false;
-			CheckBox8.Checked = false;
-			CheckBox7.Checked = false;
-			CheckBox9.Checked = false;
-			AustraliaCheckBox.Checked = false;
-			CheckBox10.Checked = false;
-			CheckBox11.Checked = false;
-			CheckBox12.Checked = false;
-
-			for (var i = 0; i <= common.bat_3_COUNTRY.Length; i += 2)
-			{
-				if (i == common.bat_3_COUNTRY.Length)
-				{
-					break;
-				}
-
-				text = common.bat_3_COUNTRY.Substring(i, 2);
-				if (text != null)
-				{
-					var length = text.Length;
-
-					if (length == 2)
-					{
-						switch (text[0])
-						{
-							case 'U':
-								if (!(text == StringTable.TextAt1168Len4()))
-								{
-									if (text == StringTable.TextAt0Len4())
-									{
-										CheckBox5.Checked = true;
-									}
-								}
-								else
-								{
-									CheckBox6.Checked = true;
-								}
-
-								break;
-
-							case 'D':
-								if (text == StringTable.TextAt2982Len4())
-								{
-									CheckBox4.Checked = true;
-								}
-
-								break;
-
-							case 'F':
-								if (text == StringTable.TextAt318Len4())
-								{
-									CheckBox2.Checked = true;
-								}
-
-								break;
-
-							case 'C':
-								if (text == StringTable.TextAt556Len4())
-								{
-									CanadaCheckBox.Checked = true;
-								}
-
-								break;
-
-							case 'I':
-								if (text == StringTable.TextAt396Len4())
-								{
-									CheckBox8.Checked = true;
-								}
-
-								break;
-
-							case 'E':
-								if (text == StringTable.TextAt514Len4())
-								{
-									CheckBox7.Checked = true;
-								}
-
-								break;
-
-							case 'M':
-								if (text == StringTable.TextAt148Len4())
-								{
-									CheckBox9.Checked = true;
-								}
-
-								break;
-
-							case 'A':
-								if (text == StringTable.TextAt1524Len4())
-								{
-									AustraliaCheckBox.Checked = true;
-								}
-
-								break;
-
-							case 'P':
-								if (text == StringTable.TextAt4906Len4())
-								{
-									CheckBox10.Checked = true;
-								}
-
-								break;
-
-							case 'S':
-								if (text == StringTable.TextAt676Len4())
-								{
-									CheckBox11.Checked = true;
-								}
-
-								break;
-
-							case 'N':
-								if (text == StringTable.TextAt372Len4())
-								{
-									CheckBox12.Checked = true;
-								}
-
-								break;
-						}
-					}
-				}
-			}
-
-			txtAsins.Text = common.bat_4_INPUTFILE;
-			OutputFolderBox.Text = common.bat_5_OUTPUTFOLDER;
-			var mode = StringTable.DecodeText61116Len4();
-			InitializeScreen(ref mode);
-			Timer3.Enabled = true;
+				StringTable.TextAt13618Len4(),
+				StringTable.TextAt68494Len6(),
+				StringTable.TextAt68208Len6(),
+				StringTable.TextAt68110Len6(),
+				StringTable.TextAt53816Len6(),
+				StringTable.TextAt68206Len8(),
+				StringTable.TextAt68108Len8()
+			});
+			ComboBox5.Location = new Point(1047, 11);
+			ComboBox5.MaxDropDownItems = 2;
+			ComboBox5.Name = StringTable.TextAt34888Len38();
+			ComboBox5.Size = new Size(62, 22);
+			ComboBox5.TabIndex = 84;
+			Label62.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Label62.BackColor = SystemColors.Control;
+			Label62.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label62.ForeColor = Color.Black;
+			Label62.ImageAlign = ContentAlignment.MiddleLeft;
+			Label62.Location = new Point(994, 15);
+			Label62.Name = StringTable.TextAt34502Len14();
+			Label62.Size = new Size(85, 18);
+			Label62.TabIndex = 83;
+			Label62.Text = StringTable.TextAt47938Len8();
+			Panel46.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Panel46.BackColor = SystemColors.InactiveCaption;
+			Panel46.Controls.Add(RadioButton109);
+			Panel46.Controls.Add(RadioButton110);
+			Panel46.Controls.Add(RadioButton111);
+			Panel46.Controls.Add(RadioButton112);
+			Panel46.Controls.Add(RadioButton113);
+			Panel46.Controls.Add(RadioButton114);
+			Panel46.Controls.Add(RadioButton115);
+			Panel46.Controls.Add(RadioButton116);
+			Panel46.Controls.Add(RadioButton117);
+			Panel46.Controls.Add(RadioButton118);
+			Panel46.Controls.Add(RadioButton119);
+			Panel46.Controls.Add(RadioButton120);
+			Panel46.Controls.Add(Label632);
+			Panel46.Controls.Add(RadioButton121);
+			Panel46.Location = new Point(706, 12);
+			Panel46.Name = StringTable.TextAt34102Len16();
+			Panel46.MouseDown += RecordDragOrigin07;
+			Panel46.MouseMove += MoveFormByDrag07;
+			Panel46.Size = new Size(280, 79);
+			Panel46.TabIndex = 65;
+			RadioButton109.AutoSize = true;
+			RadioButton109.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton109.Location = new Point(192, 2);
+			RadioButton109.Name = StringTable.TextAt33830Len26();
+			RadioButton109.Size = new Size(85, 19);
+			RadioButton109.TabIndex = 9;
+			RadioButton109.TabStop = true;
+			RadioButton109.Text = StringTable.ο();
+			RadioButton109.UseVisualStyleBackColor = true;
+			RadioButton110.AutoSize = true;
+			RadioButton110.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton110.Location = new Point(192, 20);
+			RadioButton110.Name = StringTable.TextAt33296Len26();
+			RadioButton110.Size = new Size(70, 19);
+			RadioButton110.TabIndex = 9;
+			RadioButton110.TabStop = true;
+			RadioButton110.Text = StringTable.υ();
+			RadioButton110.UseVisualStyleBackColor = true;
+			RadioButton111.AutoSize = true;
+			RadioButton111.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton111.Location = new Point(192, 38);
+			RadioButton111.Name = StringTable.TextAt32962Len26();
+			RadioButton111.Size = new Size(79, 19);
+			RadioButton111.TabIndex = 9;
+			RadioButton111.TabStop = true;
+			RadioButton111.Text = StringTable.χ();
+			RadioButton111.UseVisualStyleBackColor = true;
+			RadioButton112.AutoSize = true;
+			RadioButton112.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton112.Location = new Point(192, 56);
+			RadioButton112.Name = StringTable.TextAt32574Len26();
+			RadioButton112.Size = new Size(60, 19);
+			RadioButton112.TabIndex = 9;
+			RadioButton112.TabStop = true;
+			RadioButton112.Text = StringTable.ω();
+			RadioButton112.UseVisualStyleBackColor = true;
+			RadioButton113.AutoSize = true;
+			RadioButton113.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton113.Location = new Point(130, 56);
+			RadioButton113.Name = StringTable.TextAt32230Len24();
+			RadioButton113.Size = new Size(61, 19);
+			RadioButton113.TabIndex = 8;
+			RadioButton113.TabStop = true;
+			RadioButton113.Text = StringTable.ρ();
+			RadioButton113.UseVisualStyleBackColor = true;
+			RadioButton114.AutoSize = true;
+			RadioButton114.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton114.Location = new Point(130, 38);
+			RadioButton114.Name = StringTable.TextAt31818Len24();
+			RadioButton114.Size = new Size(62, 19);
+			RadioButton114.TabIndex = 7;
+			RadioButton114.TabStop = true;
+			RadioButton114.Text = StringTable.Λ();
+			RadioButton114.UseVisualStyleBackColor = true;
+			RadioButton115.AutoSize = true;
+			RadioButton115.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton115.Location = new Point(130, 20);
+			RadioButton115.Name = StringTable.TextAt31550Len24();
+			RadioButton115.Size = new Size(58, 19);
+			RadioButton115.TabIndex = 6;
+			RadioButton115.TabStop = true;
+			RadioButton115.Text = StringTable.Ξ();
+			RadioButton115.UseVisualStyleBackColor = true;
+			RadioButton116.AutoSize = true;
+			RadioButton116.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton116.Location = new Point(71, 56);
+			RadioButton116.Name = StringTable.TextAt31128Len24();
+			RadioButton116.Size = new Size(53, 19);
+			RadioButton116.TabIndex = 5;
+			RadioButton116.TabStop = true;
+			RadioButton116.Text = StringTable.Σ();
+			RadioButton116.UseVisualStyleBackColor = true;
+			RadioButton117.AutoSize = true;
+			RadioButton117.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton117.Location = new Point(71, 38);
+			RadioButton117.Name = StringTable.TextAt51542Len24();
+			RadioButton117.Size = new Size(59, 19);
+			RadioButton117.TabIndex = 4;
+			RadioButton117.TabStop = true;
+			RadioButton117.Text = StringTable.Π();
+			RadioButton117.UseVisualStyleBackColor = true;
+			RadioButton118.AutoSize = true;
+			RadioButton118.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton118.Location = new Point(71, 20);
+			RadioButton118.Name = StringTable.TextAt30462Len24();
+			RadioButton118.Size = new Size(51, 19);
+			RadioButton118.TabIndex = 3;
+			RadioButton118.TabStop = true;
+			RadioButton118.Text = StringTable.Υ();
+			RadioButton118.UseVisualStyleBackColor = true;
+			RadioButton119.AutoSize = true;
+			RadioButton119.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton119.Location = new Point(11, 56);
+			RadioButton119.Name = StringTable.TextAt30252Len24();
+			RadioButton119.Size = new Size(60, 19);
+			RadioButton119.TabIndex = 2;
+			RadioButton119.TabStop = true;
+			RadioButton119.Text = StringTable.Χ();
+			RadioButton119.UseVisualStyleBackColor = true;
+			RadioButton120.AutoSize = true;
+			RadioButton120.BackColor = SystemColors.InactiveCaption;
+			RadioButton120.Checked = true;
+			RadioButton120.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton120.Location = new Point(11, 20);
+			RadioButton120.Name = StringTable.TextAt29914Len24();
+			RadioButton120.Size = new Size(49, 19);
+			RadioButton120.TabIndex = 0;
+			RadioButton120.TabStop = true;
+			RadioButton120.Text = StringTable.TextAt38792Len4();
+			RadioButton120.UseVisualStyleBackColor = false;
+			Label632.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label632.Location = new Point(1, 4);
+			Label632.Name = StringTable.TextAt29628Len14();
+			Label632.Size = new Size(68, 19);
+			Label632.TabIndex = 0;
+			Label632.Text = StringTable.TextAt21520Len6();
+			RadioButton121.AutoSize = true;
+			RadioButton121.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			RadioButton121.Location = new Point(11, 38);
+			RadioButton121.Name = StringTable.TextAt3368Len24();
+			RadioButton121.Size = new Size(58, 19);
+			RadioButton121.TabIndex = 1;
+			RadioButton121.TabStop = true;
+			RadioButton121.Text = StringTable.Ω();
+			RadioButton121.UseVisualStyleBackColor = true;
+			Label64.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label64.BackColor = SystemColors.Control;
+			Label64.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label64.ForeColor = Color.Black;
+			Label64.Location = new Point(15, 553);
+			Label64.Name = StringTable.TextAt29168Len36();
+			Label64.Size = new Size(286, 17);
+			Label64.TabIndex = 82;
+			Label65.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label65.BackColor = SystemColors.Control;
+			Label65.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label65.ForeColor = Color.Black;
+			Label65.Location = new Point(16, 535);
+			Label65.Name = StringTable.TextAt28722Len16();
+			Label65.Size = new Size(283, 17);
+			Label65.TabIndex = 81;
+			Label65.Text = StringTable.TextAt9806Len12();
+			Label66.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label66.BackColor = SystemColors.Control;
+			Label66.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label66.ForeColor = Color.Black;
+			Label66.Location = new Point(297, 536);
+			Label66.Name = StringTable.TextAt28314Len16();
+			Label66.Size = new Size(273, 17);
+			Label66.TabIndex = 80;
+			Label66.Text = StringTable.TextAt13596Len22();
+			Label67.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
+			Label67.Font = new Font(StringTable.ά(), 36f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			Label67.ForeColor = Color.Transparent;
+			Label67.Location = new Point(988, 540);
+			Label67.Name = StringTable.TextAt57562Len18();
+			Label67.MouseDown += RecordDragOrigin10;
+			Label67.MouseMove += MoveFormByDrag10;
+			Label67.Size = new Size(125, 40);
+			Label67.TabIndex = 79;
+			Label68.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Label68.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label68.ForeColor = Color.Red;
+			Label68.Location = new Point(604, 64);
+			Label68.Name = StringTable.TextAt28064Len16();
+			Label68.Size = new Size(98, 18);
+			Label68.TabIndex = 78;
+			Label68.Text = StringTable.TextAt27860Len20();
+			Label68.TextAlign = ContentAlignment.MiddleLeft;
+			dataGridViewCellStyle9.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle9.ForeColor = Color.MidnightBlue;
+			DataGridView1.AlternatingRowsDefaultCellStyle = dataGridViewCellStyle9;
+			DataGridView1.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			DataGridView1.BorderStyle = BorderStyle.None;
+			dataGridViewCellStyle10.Alignment = DataGridViewContentAlignment.TopLeft;
+			dataGridViewCellStyle10.BackColor = SystemColors.InactiveCaption;
+			dataGridViewCellStyle10.Font = new Font(StringTable.М(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle10.ForeColor = Color.Black;
+			dataGridViewCellStyle10.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle10.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle10.WrapMode = DataGridViewTriState.True;
+			DataGridView1.ColumnHeadersDefaultCellStyle = dataGridViewCellStyle10;
+			DataGridView1.ColumnHeadersHeight = 34;
+			dataGridViewCellStyle11.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle11.BackColor = SystemColors.Window;
+			dataGridViewCellStyle11.Font = new Font(StringTable.М(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle11.ForeColor = Color.MidnightBlue;
+			dataGridViewCellStyle11.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle11.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle11.WrapMode = DataGridViewTriState.False;
+			DataGridView1.DefaultCellStyle = dataGridViewCellStyle11;
+			DataGridView1.GridColor = SystemColors.ActiveCaption;
+			DataGridView1.Location = new Point(19, 103);
+			DataGridView1.Margin = new Padding(1);
+			DataGridView1.Name = StringTable.TextAt27740Len34();
+			DataGridView1.MouseDown += RecordDragOrigin21;
+			DataGridView1.MouseMove += MoveFormByDrag21;
+			DataGridView1.ReadOnly = true;
+			dataGridViewCellStyle12.Alignment = DataGridViewContentAlignment.MiddleLeft;
+			dataGridViewCellStyle12.BackColor = SystemColors.ActiveCaption;
+			dataGridViewCellStyle12.Font = new Font(StringTable.М(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			dataGridViewCellStyle12.ForeColor = SystemColors.WindowText;
+			dataGridViewCellStyle12.SelectionBackColor = SystemColors.Highlight;
+			dataGridViewCellStyle12.SelectionForeColor = SystemColors.HighlightText;
+			dataGridViewCellStyle12.WrapMode = DataGridViewTriState.True;
+			DataGridView1.RowHeadersDefaultCellStyle = dataGridViewCellStyle12;
+			DataGridView1.RowHeadersWidth = 50;
+			DataGridView1.RowTemplate.Height = 21;
+			DataGridView1.Size = new Size(1091, 431);
+			DataGridView1.TabIndex = 76;
+			Label69.BackColor = SystemColors.Control;
+			Label69.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label69.ForeColor = Color.Black;
+			Label69.Location = new Point(16, 86);
+			Label69.Name = StringTable.TextAt43652Len14();
+			Label69.Size = new Size(129, 26);
+			Label69.TabIndex = 77;
+			Label69.Text = StringTable.TextAt9818Len18();
+			Button13.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Button13.BackColor = SystemColors.ControlDarkDark;
+			Button13.Enabled = false;
+			Button13.FlatAppearance.BorderSize = 0;
+			Button13.FlatStyle = FlatStyle.Flat;
+			Button13.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button13.ForeColor = Color.DeepSkyBlue;
+			Button13.Location = new Point(998, 43);
+			Button13.Name = StringTable.TextAt26660Len34();
+			Button13.Size = new Size(111, 48);
+			Button13.TabIndex = 75;
+			Button13.Text = StringTable.TextAt13600Len12();
+			Button13.UseVisualStyleBackColor = false;
+			Button13.Click += OnStartStopClick;
+			Button14.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Button14.BackColor = Color.Orange;
+			Button14.FlatAppearance.BorderSize = 0;
+			Button14.FlatStyle = FlatStyle.Flat;
+			Button14.Location = new Point(669, 12);
+			Button14.Name = StringTable.TextAt26136Len18();
+			Button14.Size = new Size(24, 21);
+			Button14.TabIndex = 71;
+			Button14.UseVisualStyleBackColor = false;
+			Button14.Click += OnBrowseCsvClick;
+			TextBox3.AllowDrop = true;
+			TextBox3.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			TextBox3.BackColor = SystemColors.InactiveCaption;
+			TextBox3.BorderStyle = BorderStyle.None;
+			TextBox3.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			TextBox3.Location = new Point(112, 12);
+			TextBox3.Name = StringTable.TextAt25930Len24();
+			TextBox3.DragEnter += OnPriceCsvDragEnter;
+			TextBox3.DragDrop += OnPriceCsvFileDrop;
+			TextBox3.Size = new Size(556, 16);
+			TextBox3.TabIndex = 70;
+			Panel47.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			Panel47.BackColor = SystemColors.InactiveCaption;
+			Panel47.Location = new Point(112, 12);
+			Panel47.Name = StringTable.TextAt5608Len14();
+			Panel47.Size = new Size(558, 21);
+			Panel47.TabIndex = 72;
+			Button15.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			Button15.BackColor = SystemColors.ControlDarkDark;
+			Button15.FlatAppearance.BorderSize = 0;
+			Button15.FlatStyle = FlatStyle.Flat;
+			Button15.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Button15.ForeColor = Color.DeepSkyBlue;
+			Button15.Location = new Point(609, 43);
+			Button15.Name = StringTable.TextAt25262Len22();
+			Button15.Size = new Size(84, 21);
+			Button15.TabIndex = 66;
+			Button15.Text = StringTable.TextAt25102Len10();
+			Button15.UseVisualStyleBackColor = false;
+			Button15.Click += ImportRevisePriceCsv_Click;
+			Label70.BackColor = SystemColors.Control;
+			Label70.Font = new Font(StringTable.DecodeAt2172Len18(), 9f);
+			Label70.ForeColor = Color.Black;
+			Label70.ImageAlign = ContentAlignment.MiddleLeft;
+			Label70.Location = new Point(17, 15);
+			Label70.Name = StringTable.TextAt24884Len14();
+			Label70.Size = new Size(96, 18);
+			Label70.TabIndex = 74;
+			Label70.Text = StringTable.TextAt22248Len16();
+			Label72.AutoSize = true;
+			Label72.BackColor = Color.Transparent;
+			Label72.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label72.Location = new Point(14, 296);
+			Label72.Name = StringTable.TextAt24592Len12();
+			Label72.Size = new Size(52, 15);
+			Label72.TabIndex = 310;
+			Label72.Text = StringTable.TextAt9806Len10();
+			BtnJp.BackColor = SystemColors.ControlDarkDark;
+			BtnJp.FlatAppearance.BorderSize = 0;
+			BtnJp.FlatStyle = FlatStyle.Flat;
+			BtnJp.Font = new Font(StringTable.DecodeAt2172Len18(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			BtnJp.ForeColor = Color.DeepSkyBlue;
+			BtnJp.Location = new Point(866, 71);
+			BtnJp.Name = StringTable.TextAt24322Len24();
+			BtnJp.Size = new Size(158, 101);
+			BtnJp.TabIndex = 32;
+			BtnJp.Text = StringTable.TextAt66338Len32();
+			BtnJp.UseVisualStyleBackColor = false;
+			BtnJp.Click += RefreshData;
+			Label73.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			Label73.AutoSize = true;
+			Label73.BackColor = Color.Transparent;
+			Label73.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label73.ForeColor = Color.DarkBlue;
+			Label73.Location = new Point(680, 651);
+			Label73.Name = StringTable.TextAt28912Len12();
+			Label73.Size = new Size(211, 14);
+			Label73.TabIndex = 313;
+			Label73.Text = StringTable.TextAt36666Len44();
+			IndicatorLed1.BackColor = Color.LightGray;
+			IndicatorLed1.Location = new Point(17, 313);
+			IndicatorLed1.Name = StringTable.TextAt83754Len34();
+			IndicatorLed1.Size = new Size(8, 8);
+			IndicatorLed1.TabIndex = 314;
+			IndicatorLed1.TabStop = false;
+			IndicatorLed2.BackColor = Color.LightGray;
+			IndicatorLed2.Location = new Point(26, 313);
+			IndicatorLed2.Name = StringTable.TextAt23334Len34();
+			IndicatorLed2.Size = new Size(8, 8);
+			IndicatorLed2.TabIndex = 315;
+			IndicatorLed2.TabStop = false;
+			IndicatorLed3.BackColor = Color.LightGray;
+			IndicatorLed3.Location = new Point(35, 313);
+			IndicatorLed3.Name = StringTable.TextAt23060Len34();
+			IndicatorLed3.Size = new Size(8, 8);
+			IndicatorLed3.TabIndex = 316;
+			IndicatorLed3.TabStop = false;
+			IndicatorLed4.BackColor = Color.LightGray;
+			IndicatorLed4.Location = new Point(44, 313);
+			IndicatorLed4.Name = StringTable.TextAt22772Len34();
+			IndicatorLed4.Size = new Size(8, 8);
+			IndicatorLed4.TabIndex = 317;
+			IndicatorLed4.TabStop = false;
+			IndicatorLed5.BackColor = Color.LightGray;
+			IndicatorLed5.Location = new Point(53, 313);
+			IndicatorLed5.Name = StringTable.TextAt79440Len34();
+			IndicatorLed5.Size = new Size(8, 8);
+			IndicatorLed5.TabIndex = 318;
+			IndicatorLed5.TabStop = false;
+			Timer4.Interval = 1500;
+			Timer4.Tick += RefreshDisplay;
+			DebugLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			DebugLabel.BackColor = Color.Transparent;
+			DebugLabel.Font = new Font(StringTable.DecodeAt2172Len18(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			DebugLabel.ForeColor = Color.Black;
+			DebugLabel.Location = new Point(684, 676);
+			DebugLabel.Name = StringTable.TextAt22052Len20();
+			DebugLabel.Size = new Size(212, 21);
+			DebugLabel.TabIndex = 319;
+			GraphBox.BackColor = Color.Black;
+			GraphBox.Location = new Point(1049, 71);
+			GraphBox.Name = StringTable.TextAt21712Len54();
+			GraphBox.Size = new Size(150, 100);
+			GraphBox.TabIndex = 321;
+			GraphBox.TabStop = false;
+			Label90.AutoSize = true;
+			Label90.BackColor = Color.Transparent;
+			Label90.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label90.Location = new Point(1050, 51);
+			Label90.Name = StringTable.TextAt61096Len12();
+			Label90.Size = new Size(95, 15);
+			Label90.TabIndex = 322;
+			Label90.Text = StringTable.TextAt20704Len16();
+			Label91.BackColor = Color.Transparent;
+			Label91.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Label91.Location = new Point(1142, 51);
+			Label91.Name = StringTable.TextAt20528Len36();
+			Label91.Size = new Size(55, 15);
+			Label91.TabIndex = 323;
+			Label91.Text = StringTable.TextAt20066Len12();
+			Label91.TextAlign = ContentAlignment.TopRight;
+			AverageLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			AverageLabel.AutoSize = true;
+			AverageLabel.BackColor = Color.Transparent;
+			AverageLabel.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			AverageLabel.Location = new Point(247, 659);
+			AverageLabel.Name = StringTable.TextAt19942Len32();
+			AverageLabel.Size = new Size(91, 15);
+			AverageLabel.TabIndex = 324;
+			AverageLabel.Text = StringTable.TextAt65474Len14();
+			ElapsedLabel.Anchor = AnchorStyles.Bottom | AnchorStyles.Left;
+			ElapsedLabel.AutoSize = true;
+			ElapsedLabel.BackColor = Color.Transparent;
+			ElapsedLabel.Font = new Font(StringTable.DecodeAt2172Len18(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			ElapsedLabel.Location = new Point(417, 659);
+			ElapsedLabel.Name = StringTable.TextAt19452Len30();
+			ElapsedLabel.Size = new Size(15, 15);
+			ElapsedLabel.TabIndex = 325;
+			ElapsedLabel.Text = StringTable.TextAt309Len2();
+			AutoScaleDimensions = new System.Drawing.SizeF(6f, 12f);
+			AutoScaleMode = AutoScaleMode.None;
+			BackColor = SystemColors.Control;
+			BackgroundImage = (Image)componentResourceManager.GetObject(StringTable.TextAt18482Len42());
+			ClientSize = new System.Drawing.Size(1431, 726);
+			Controls.Add(Panel45);
+			Controls.Add(ElapsedLabel);
+			Controls.Add(Label91);
+			Controls.Add(Label90);
+			Controls.Add(GraphBox);
+			Controls.Add(Label60);
+			Controls.Add(ActivationPanel);
+			Controls.Add(Panel15);
+			Controls.Add(Panel14);
+			Controls.Add(Label9);
+			Controls.Add(MenuStrip1);
+			Controls.Add(Label2);
+			Controls.Add(Label1);
+			Controls.Add(Button3);
+			Controls.Add(Panel11);
+			Controls.Add(Button2);
+			Controls.Add(Label7);
+			Controls.Add(DataGridView2);
+			Controls.Add(ListTypeComboBox);
+			Controls.Add(Label8);
+			Controls.Add(Panel10);
+			Controls.Add(Label17);
+			Controls.Add(Label20);
+			Controls.Add(Label19);
+			Controls.Add(Panel16);
+			Controls.Add(Panel4);
+			Controls.Add(Panel2);
+			Controls.Add(Label27);
+			Controls.Add(Label73);
+			Controls.Add(BtnAll);
+			Controls.Add(BtnJp);
+			Controls.Add(IndicatorLed5);
+			Controls.Add(IndicatorLed4);
+			Controls.Add(IndicatorLed3);
+			Controls.Add(IndicatorLed2);
+			Controls.Add(IndicatorLed1);
+			Controls.Add(Label72);
+			Controls.Add(Panel3);
+			Controls.Add(Panel9);
+			Controls.Add(Panel13);
+			Controls.Add(Panel12);
+			Controls.Add(AverageLabel);
+			Controls.Add(DebugLabel);
+			Cursor = Cursors.IBeam;
+			Font = new Font(StringTable.DecodeAt63866Len14(), 9f, FontStyle.Regular, GraphicsUnit.Point, 128);
+			Icon = (Icon)componentResourceManager.GetObject(StringTable.TextAt70614Len20());
+			MinimumSize = new System.Drawing.Size(1050, 650);
+			Name = StringTable.TextAt624Len10();
+			StartPosition = FormStartPosition.CenterScreen;
+			Text = StringTable.TextAt624Len10();
+			FormClosing += ConfirmClose;
+			Load += OnFormLoad;
+			MouseDown += RecordDragOrigin23;
+			MouseMove += MoveFormByDrag23;
+			((ISupportInitialize)DataGridView2).EndInit();
+			ActivationPanel.ResumeLayout(false);
+			Panel2.ResumeLayout(false);
+			Panel2.PerformLayout();
+			Panel3.ResumeLayout(false);
+			Panel3.PerformLayout();
+			Panel41.ResumeLayout(false);
+			Panel41.PerformLayout();
+			Panel17.ResumeLayout(false);
+			Panel17.PerformLayout();
+			Panel18.ResumeLayout(false);
+			Panel18.PerformLayout();
+			Panel57.ResumeLayout(false);
+			Panel57.PerformLayout();
+			Panel62.ResumeLayout(false);
+			Panel62.PerformLayout();
+			Panel7.ResumeLayout(false);
+			Panel7.PerformLayout();
+			Panel82.ResumeLayout(false);
+			Panel82.PerformLayout();
+			Panel4.ResumeLayout(false);
+			Panel4.PerformLayout();
+			Panel9.ResumeLayout(false);
+			Panel9.PerformLayout();
+			Panel42.ResumeLayout(false);
+			Panel42.PerformLayout();
+			Panel27.ResumeLayout(false);
+			Panel27.PerformLayout();
+			Panel28.ResumeLayout(false);
+			Panel28.PerformLayout();
+			Panel29.ResumeLayout(false);
+			Panel29.PerformLayout();
+			Panel30.ResumeLayout(false);
+			Panel30.PerformLayout();
+			Panel312.ResumeLayout(false);
+			Panel312.PerformLayout();
+			Panel32.ResumeLayout(false);
+			Panel32.PerformLayout();
+			Panel10.ResumeLayout(false);
+			Panel10.PerformLayout();
+			Panel11.ResumeLayout(false);
+			Panel11.PerformLayout();
+			Panel12.ResumeLayout(false);
+			Panel12.PerformLayout();
+			Panel44.ResumeLayout(false);
+			Panel44.PerformLayout();
+			Panel24.ResumeLayout(false);
+			Panel24.PerformLayout();
+			Panel25.ResumeLayout(false);
+			Panel25.PerformLayout();
+			Panel26.ResumeLayout(false);
+			Panel26.PerformLayout();
+			Panel19.ResumeLayout(false);
+			Panel19.PerformLayout();
+			Panel20.ResumeLayout(false);
+			Panel20.PerformLayout();
+			Panel21.ResumeLayout(false);
+			Panel21.PerformLayout();
+			Panel222.ResumeLayout(false);
+			Panel222.PerformLayout();
+			Panel23.ResumeLayout(false);
+			Panel23.PerformLayout();
+			Panel13.ResumeLayout(false);
+			Panel13.PerformLayout();
+			Panel43.ResumeLayout(false);
+			Panel43.PerformLayout();
+			Panel33.ResumeLayout(false);
+			Panel33.PerformLayout();
+			Panel34.ResumeLayout(false);
+			Panel34.PerformLayout();
+			Panel35.ResumeLayout(false);
+			Panel35.PerformLayout();
+			Panel36.ResumeLayout(false);
+			Panel36.PerformLayout();
+			Panel37.ResumeLayout(false);
+			Panel37.PerformLayout();
+			Panel38.ResumeLayout(false);
+			Panel38.PerformLayout();
+			Panel392.ResumeLayout(false);
+			Panel392.PerformLayout();
+			Panel40.ResumeLayout(false);
+			Panel40.PerformLayout();
+			MenuStrip1.ResumeLayout(false);
+			MenuStrip1.PerformLayout();
+			Panel14.ResumeLayout(false);
+			Panel16.ResumeLayout(false);
+			Panel45.ResumeLayout(false);
+			Panel45.PerformLayout();
+			Panel48.ResumeLayout(false);
+			Panel48.PerformLayout();
+			Panel49.ResumeLayout(false);
+			Panel49.PerformLayout();
+			((ISupportInitialize)DataGridView3).EndInit();
+			Panel50.ResumeLayout(false);
+			Panel50.PerformLayout();
+			Panel51.ResumeLayout(false);
+			Panel52.ResumeLayout(false);
+			Panel52.PerformLayout();
+			Panel532.ResumeLayout(false);
+			Panel532.PerformLayout();
+			Panel54.ResumeLayout(false);
+			Panel54.PerformLayout();
+			Panel55.ResumeLayout(false);
+			Panel55.PerformLayout();
+			Panel46.ResumeLayout(false);
+			Panel46.PerformLayout();
+			((ISupportInitialize)DataGridView1).EndInit();
+			((ISupportInitialize)IndicatorLed1).EndInit();
+			((ISupportInitialize)IndicatorLed2).EndInit();
+			((ISupportInitialize)IndicatorLed3).EndInit();
+			((ISupportInitialize)IndicatorLed4).EndInit();
+			((ISupportInitialize)IndicatorLed5).EndInit();
+			((ISupportInitialize)GraphBox).EndInit();
+			ResumeLayout(false);
+			PerformLayout();
 		}
 	}
 }
