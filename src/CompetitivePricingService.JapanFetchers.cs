@@ -18,7 +18,7 @@ namespace GARROZO
 		// ---- Japan export: per-API fetchers, called by Main_get_JP_up for each batch ----
 		// Each fetcher fills slots jp_currentCnt - int_number to jp_currentCnt of the batch (slot
 		// jp_currentCnt - i for i from int_number down to 0, the ID at index slot - 1 of the batch
-		// lists) and leaves each slot's status in its own status array for amw: success
+		// lists) and leaves each slot's status in its own status array for CombineJapanStatuses: success
 		// (TextAt506Len14), or TextAt296Len6 and the API's error.
 
 		/// <summary>

@@ -778,10 +778,10 @@ namespace GARROZO
                                 this.tmpStatus = Localization.StringTable.TextAt296Len6() + ex.Message;
                             }
                         }
-                        // The shared indicator is set under the amu lock, because other workers
+                        // The shared indicator is set under offerScanLock, because other workers
                         // write it too. This also runs after a quota or known-error break is
                         // skipped, since break leaves before this point.
-                        lock (CompetitivePricingService.amu)
+                        lock (CompetitivePricingService.offerScanLock)
                         {
                             GARROZO.IndicatorStatus = Localization.StringTable.TextAt65384Len10();
                         }

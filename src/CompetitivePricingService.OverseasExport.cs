@@ -57,7 +57,7 @@ namespace GARROZO
 			get_MWSID();
 			wld_currentCnt = 0;
 			同時処理件数 = 10;
-			amv();
+			ResetThroughput();
 
 			csv_i = 0;
 			while (csv_i < _form.csv_aacData.Length)

@@ -19,7 +19,7 @@ namespace GARROZO
 		/// <summary>
 		/// Lock for the values that the offer workers (OfferScanState) share with each other.
 		/// </summary>
-		static readonly object amu = new object();
+		static readonly object offerScanLock = new object();
 
 		/// <summary>
 		/// IDs fetched per batch by the export that runs (Japan or overseas). RefreshDisplay divides by it, so it is never 0.
@@ -141,7 +141,7 @@ namespace GARROZO
 		public static bool alk;
 		public static bool alr;
 
-		// Japan export: per-slot results of the current batch (amv(int) renews them per batch).
+		// Japan export: per-slot results of the current batch (StartJapanBatch renews them per batch).
 		// c (the IDs) and ly (the overall status) are created by Main_get_JP_up itself.
 		public static string[] c;
 		public static string[] ly;
@@ -1014,14 +1014,14 @@ namespace GARROZO
 		public static string[] Bu = new string[11];
 
 		/// <summary>
-		/// Closure of the grid lookup in the second pass of Main_get_JP_up: bdx matches the grid
+		/// Closure of the grid lookup in the second pass of Main_get_JP_up: MatchesFetchedId matches the grid
 		/// row of the ID being fetched again (jx). sType is the name of the ID column.
 		/// </summary>
 		private sealed class RowMatcher
 		{
 			public string sType;
 
-			internal bool bdx(DataGridViewRow row)
+			internal bool MatchesFetchedId(DataGridViewRow row)
 			{
 				// The ID sits in column 0, whose name depends on the list type. sType names it for
 				// the ASIN and the JAN list; a grid without a column of that name (the SKU list) is
@@ -1036,7 +1036,7 @@ namespace GARROZO
 		/// fetchers' statuses and the JAN-to-ASIN grid kb are replaced by new ones of size slots,
 		/// so no slot keeps a value of the previous batch. c and ly are renewed by the caller.
 		/// </summary>
-		public static void amv(int size)
+		public static void StartJapanBatch(int size)
 		{
 			ce = new string[size];
 			c7 = new string[size];
@@ -1121,7 +1121,7 @@ namespace GARROZO
 		/// Starts the throughput record of an export run: the receive times are cleared and the
 		/// ring position goes back to 0, so the speed graph and the rate show this run only.
 		/// </summary>
-		public static void amv()
+		public static void ResetThroughput()
 		{
 			common.dataRecvTimePt = 0;
 			Array.Clear(common.dataRecvTimeTotal, 0, common.dataRecvTimeTotal.Length);
@@ -1133,7 +1133,7 @@ namespace GARROZO
 		/// status timer copies into DebugLabel at each tick, and on the UI thread DebugLabel itself
 		/// at once.
 		/// </summary>
-		public static void amv(string message, GARROZO _form)
+		public static void ShowDebugStep(string message, GARROZO _form)
 		{
 			GARROZO.debugMessage = message;
 			if (_form != null && !_form.InvokeRequired)
@@ -1148,7 +1148,7 @@ namespace GARROZO
 		/// AppendMarketplaceResult. An error (TextAt296Len6) wins over TextAt6652Len12; anything
 		/// else, no status included, is success (TextAt506Len14).
 		/// </summary>
-		public static void amw()
+		public static void CombineJapanStatuses()
 		{
 			for (int slot = 1; slot <= jp_currentCnt; slot++)
 			{

@@ -333,8 +333,8 @@ namespace GARROZO
 			jp_currentCnt = 0;
 			c = new string[11];
 			ly = new string[11];
-			amv(20);
-			amv();
+			StartJapanBatch(20);
+			ResetThroughput();
 
 			if ((common.AddItem_Jp_Price | common.AddItem_Jp_NumberOfSellers_MER | common.AddItem_Jp_NumberOfSellers_FBA | common.AddItem_Jp_CartWinnerShipping | common.AddItem_Jp_NumOfCartPossi_MER | common.AddItem_Jp_NumOfCartPossi_FBA))
 			{
@@ -407,12 +407,12 @@ namespace GARROZO
 
 					common.dataRecvTimeTotal[common.dataRecvTimePt] = 0;
 
-					amv(StringTable.ReadStringAt7610Len58(), _form);
-					amv(StringTable.ReadStringAt5758Len70(), _form);
-					amv(StringTable.ReadStringAt8008Len68(), _form);
-					amv(StringTable.ReadStringAt17988Len62(), _form);
-					amv(StringTable.ReadStringAt3652Len46(), _form);
-					amv(StringTable.ReadStringAt2786Len46(), _form);
+					ShowDebugStep(StringTable.ReadStringAt7610Len58(), _form);
+					ShowDebugStep(StringTable.ReadStringAt5758Len70(), _form);
+					ShowDebugStep(StringTable.ReadStringAt8008Len68(), _form);
+					ShowDebugStep(StringTable.ReadStringAt17988Len62(), _form);
+					ShowDebugStep(StringTable.ReadStringAt3652Len46(), _form);
+					ShowDebugStep(StringTable.ReadStringAt2786Len46(), _form);
 
 					// clear
 					for (var slot = 1; slot <= 同時処理件数; ++slot)
@@ -539,7 +539,7 @@ namespace GARROZO
 						}
 					}
 
-					amw();
+					CombineJapanStatuses();
 
 					for (var row = 1; row <= jp_currentCnt; ++row)
 					{
@@ -2521,7 +2521,7 @@ namespace GARROZO
 					jp_currentCnt = 0;
 					c = new string[11];
 					ly = new string[11];
-					amv(20);
+					StartJapanBatch(20);
 					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 						_form.Label2.Text = StringTable.Segment51050Len12() + (csv_i + 1) + StringTable.TextAt118Len2() + _form.csv_aacData.Count();
@@ -2656,12 +2656,12 @@ namespace GARROZO
 					}
 
 
-					amv(StringTable.ReadStringAt7610Len58(), _form);
-					amv(StringTable.ReadStringAt5758Len70(), _form);
-					amv(StringTable.ReadStringAt8008Len68(), _form);
-					amv(StringTable.ReadStringAt17988Len62(), _form);
-					amv(StringTable.ReadStringAt3652Len46(), _form);
-					amv(StringTable.ReadStringAt2786Len46(), _form);
+					ShowDebugStep(StringTable.ReadStringAt7610Len58(), _form);
+					ShowDebugStep(StringTable.ReadStringAt5758Len70(), _form);
+					ShowDebugStep(StringTable.ReadStringAt8008Len68(), _form);
+					ShowDebugStep(StringTable.ReadStringAt17988Len62(), _form);
+					ShowDebugStep(StringTable.ReadStringAt3652Len46(), _form);
+					ShowDebugStep(StringTable.ReadStringAt2786Len46(), _form);
 
 					// clear
 					for (var slot = 1; slot <= 1; ++slot)
@@ -2783,7 +2783,7 @@ namespace GARROZO
 						}
 					}
 
-					amw();
+					CombineJapanStatuses();
 
 					Exc_Str1 = "";
 					Exc_Str2 = "";
@@ -3260,7 +3260,7 @@ namespace GARROZO
 						sType.sType = StringTable.Segment35260Len6();
 					}
 
-					DataGridViewRow matchedRow = _form.DataGridView2.Rows.Cast<DataGridViewRow>().ToList().Find(sType.bdx);
+					DataGridViewRow matchedRow = _form.DataGridView2.Rows.Cast<DataGridViewRow>().ToList().Find(sType.MatchesFetchedId);
 
 					if (matchedRow != null)
 					{

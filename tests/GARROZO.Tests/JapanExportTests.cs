@@ -120,7 +120,7 @@ namespace GARROZO.Tests
             Cps.GetCompetitivePricingForASIN_JP_up(1, null);
             Cps.GetMyFeesEstimate_JP_up(1, false, null);
             Cps.GetMyPriceForASIN_JP_up(1, null);
-            Cps.amw();
+            Cps.CombineJapanStatuses();
             Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt296Len6(), null }, Cps.ly.Skip(1).Take(3));
             Assert.All(new[] { Cps.ce, Cps.c1, Cps.c4, Cps.c5 }, status => Assert.StartsWith(StringTable.TextAt296Len6() + "InvalidInput - B0NOTKNOWN", status[2]));
             Assert.Equal(new[] { "サンプル出版", "3012", "1650", "True", "600" }, new[] { Cps.idLabels[1], Cps.lt[1], Cps.k[1], Cps.n[1], Cps.ma[1] });
@@ -169,7 +169,7 @@ namespace GARROZO.Tests
             Cps.asinList.ASIN.AddRange(asins);
             Cps.jp_currentCnt = asins.Length;
             Cps.ly = new string[11];
-            Cps.amv(20);
+            Cps.StartJapanBatch(20);
         }
     }
 }
