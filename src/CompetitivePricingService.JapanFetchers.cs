@@ -22,45 +22,46 @@ namespace GARROZO
 		// (TextAt506Len14), or TextAt296Len6 and the API's error.
 
 		/// <summary>
-		/// ASIN lists: the catalog item of each ASIN (setValues1). Status ce.
+		/// ASIN lists: the catalog item of each ASIN (setValues1). Status jpCatalogStatus.
 		/// </summary>
 		public static void GetMatchingProductForId_JP_up(int int_number, GARROZO _form)
 		{
 			AmazonConnection amazonConnection = InitializeAmazonConnection(MarketPlace.Japan.ID, common.jp_token);
-			ForEachSlot(int_number, ce, 0, (i, row) => FillCatalogItem(amazonConnection, asinList.ASIN[row - 1], i));
+			ForEachSlot(int_number, jpCatalogStatus, 0, (i, row) => FillCatalogItem(amazonConnection, asinList.ASIN[row - 1], i));
 		}
 
 		/// <summary>
 		/// JAN and SKU lists: the ASIN of each code, which goes to asinList for the other fetchers
 		/// (the code itself when it has none, so that they report it too), and its catalog item.
 		/// A JAN goes through the catalog search by identifier, whose items setValues1_jan reads
-		/// (kb holds the ASINs found; a JAN without items gets the error status); an own SKU
-		/// through the seller's own prices (getPricing). Status ce.
+		/// (jpJanToAsin holds the ASINs found; a JAN without items gets the error status); an own SKU
+		/// through the seller's own prices (getPricing). Status
+		/// jpCatalogStatus.
 		/// </summary>
 		public static void GetMatchingProductForId_JP_up_sku_jan(int int_number, GARROZO _form)
 		{
 			AmazonConnection amazonConnection = InitializeAmazonConnection(MarketPlace.Japan.ID, common.jp_token);
 			bool isJan = _form.ListTypeComboBox.Text == StringTable.β();
-			ForEachSlot(int_number, ce, 1, (i, row) =>
+			ForEachSlot(int_number, jpCatalogStatus, 1, (i, row) =>
 			{
-				asinList.ASIN.Add(c[row]);
+				asinList.ASIN.Add(jpIds[row]);
 				if (isJan)
 				{
 					IList<Item> items = amazonConnection.CatalogItem.SearchCatalogItems202204(new ParameterSearchCatalogItems
 					{
-						identifiers = new List<string> { c[row] },
+						identifiers = new List<string> { jpIds[row] },
 						identifiersType = IdentifiersType.JAN,
 						marketplaceIds = new List<string> { MarketPlace.Japan.ID },
 						includedData = CatalogData()
 					});
 					if (items.Count == 0)
 					{
-						ce[row] = StringTable.TextAt296Len6() + c[row];
+						jpCatalogStatus[row] = StringTable.TextAt296Len6() + jpIds[row];
 						return;
 					}
 
 					asinList.ASIN[row - 1] = items[0].Asin;
-					setValues1_jan(JArray.FromObject(items), i, ref errorMessages, ref fallbackNames, ref g, ref featureNames, ref G, ref L, ref h, ref H, ref idLabels, ref idTexts, ref j, ref ls, ref lt, ref lv, ref lw, ref mg, ref kb);
+					setValues1_jan(JArray.FromObject(items), i, ref jpWeight, ref jpLength, ref jpWidth, ref jpHeight, ref jpItemName, ref jpPrice, ref jpManufacturer, ref jpModelNumber, ref jpBrandName, ref jpThumbUrl, ref jpImageUrl, ref jpTopRankName, ref jpTopRank, ref jpBottomRankName, ref jpBottomRank, ref jpVariationInfo, ref jpJanToAsin);
 					FillCatalogBlanks(row);
 				}
 				else
@@ -69,7 +70,7 @@ namespace GARROZO
 					{
 						MarketplaceId = MarketPlace.Japan.ID,
 						ItemType = Constants.ItemType.Sku,
-						Skus = new List<string> { c[row] }
+						Skus = new List<string> { jpIds[row] }
 					});
 					asinList.ASIN[row - 1] = prices[0].ASIN;
 					FillCatalogItem(amazonConnection, prices[0].ASIN, i);
@@ -79,28 +80,30 @@ namespace GARROZO
 
 		/// <summary>
 		/// The buy-box price and shipping, whether it is the seller's own, and the number of offers
-		/// of each ASIN (FillCompetitivePriceSlots). Status c1.
+		/// of each ASIN (FillCompetitivePriceSlots). Status
+		/// jpCompetitivePricingStatus.
 		/// </summary>
 		public static void GetCompetitivePricingForASIN_JP_up(int int_number, GARROZO _form)
 		{
 			AmazonConnection amazonConnection = InitializeAmazonConnection(MarketPlace.Japan.ID, common.jp_token);
 			// FillCompetitivePriceSlots leaves its used-condition arrays as they are.
 			string[] unused = new string[jp_currentCnt + 1];
-			ForEachSlot(int_number, c1, 2, (i, row) =>
+			ForEachSlot(int_number, jpCompetitivePricingStatus, 2, (i, row) =>
 			{
 				IList<Price> prices = amazonConnection.ProductPricing.GetCompetitivePricing(new ParameterGetCompetitivePricing
 				{
 					MarketplaceId = MarketPlace.Japan.ID,
 					Asins = new List<string> { asinList.ASIN[row - 1] }
 				});
-				FillCompetitivePriceSlots(prices[0], i, ref skuColumns, ref k, ref K, ref n, ref unused, ref unused, ref unused);
+				FillCompetitivePriceSlots(prices[0], i, ref jpNewOfferCount, ref jpMinNewPrice, ref jpMinNewShipping, ref jpBelongsToRequester, ref unused, ref unused, ref unused);
 			});
 		}
 
 		/// <summary>
 		/// The lowest offers of the mode's condition for each ASIN under the offer rules mj to my:
 		/// the lowest three overall, seller-fulfilled and Amazon-fulfilled, and the lowest after
-		/// points (OfferScanState, which leaves the status in c2).
+		/// points (OfferScanState, which leaves the status in
+		/// jpOfferListingsStatus).
 		/// </summary>
 		public static void GetLowestOfferListingsForASIN_JP_up(int int_number, GARROZO _form)
 		{
@@ -121,12 +124,13 @@ namespace GARROZO
 
 		/// <summary>
 		/// The offer counts of the mode's condition for each ASIN: offers and buy-box-eligible
-		/// offers per channel, and where the buy-box winner ships from (setValues4). Status c3.
+		/// offers per channel, and where the buy-box winner ships from (setValues4). Status
+		/// jpPricedOffersStatus.
 		/// </summary>
 		public static void GetLowestPricedOffersForASIN_JP_up(int int_number, GARROZO _form)
 		{
 			AmazonConnection amazonConnection = InitializeAmazonConnection(MarketPlace.Japan.ID, common.jp_token);
-			ForEachSlot(int_number, c3, 4, (i, row) =>
+			ForEachSlot(int_number, jpPricedOffersStatus, 4, (i, row) =>
 			{
 				GetOffersResult offers = amazonConnection.ProductPricing.GetItemOffers(new ParameterGetItemOffers
 				{
@@ -134,26 +138,26 @@ namespace GARROZO
 					ItemCondition = ModeItemCondition(),
 					Asin = asinList.ASIN[row - 1]
 				});
-				setValues4(offers, i, ref notes, ref o, ref O, ref R, ref s);
+				setValues4(offers, i, ref jpMerchantSellerCount, ref jpFbaSellerCount, ref jpCartWinnerShipFrom, ref jpMerchantCartCandidates, ref jpFbaCartCandidates);
 			});
 		}
 
 		/// <summary>
 		/// The referral fee rate, closing fee and FBA fee of each ASIN (setValues5), estimated at
 		/// its buy-box price when GetCompetitivePricingForASIN_JP_up found one, else at 0.
-		/// Status c4.
+		/// Status jpFeesStatus.
 		/// </summary>
 		public static void GetMyFeesEstimate_JP_up(int int_number, bool retry, GARROZO _form)
 		{
-			ForEachSlot(int_number, c4, 5, (i, row) =>
+			ForEachSlot(int_number, jpFeesStatus, 5, (i, row) =>
 			{
-				int amount = common.CHK_IsNumeric_Decimal(k[row]) ? Conversions.ToInteger(k[row]) : 0;
-				setValues5(i, row - 1, asinList.ASIN[row - 1], MarketPlace.Japan.ID, common.jp_token, MarketPlace.Japan.CurrencyCode, amount, 0, ref Q, ref z, ref r);
+				int amount = common.CHK_IsNumeric_Decimal(jpMinNewPrice[row]) ? Conversions.ToInteger(jpMinNewPrice[row]) : 0;
+				setValues5(i, row - 1, asinList.ASIN[row - 1], MarketPlace.Japan.ID, common.jp_token, MarketPlace.Japan.CurrencyCode, amount, 0, ref jpCategoryFeeRate, ref jpCategoryClosingFee, ref jpFbaFee);
 			});
 		}
 
 		/// <summary>
-		/// The seller's own offer of each ASIN (setValues7). Status c5.
+		/// The seller's own offer of each ASIN (setValues7). Status jpMyPriceStatus.
 		/// </summary>
 		public static void GetMyPriceForASIN_JP_up(int int_number, GARROZO _form)
 		{
@@ -161,7 +165,7 @@ namespace GARROZO
 		}
 
 		/// <summary>
-		/// The seller's own offer of each own SKU (setValues7). Status c5.
+		/// The seller's own offer of each own SKU (setValues7). Status jpMyPriceStatus.
 		/// </summary>
 		public static void GetMyPriceForSKU_JP_up(int int_number, GARROZO _form)
 		{
@@ -232,7 +236,7 @@ namespace GARROZO
 				marketplaceIds = new List<string> { MarketPlace.Japan.ID },
 				includedData = CatalogData()
 			});
-			setValues1(item, i, ref errorMessages, ref fallbackNames, ref g, ref featureNames, ref G, ref L, ref h, ref H, ref idLabels, ref idTexts, ref j, ref ls, ref lt, ref lv, ref lw, ref mg);
+			setValues1(item, i, ref jpWeight, ref jpLength, ref jpWidth, ref jpHeight, ref jpItemName, ref jpPrice, ref jpManufacturer, ref jpModelNumber, ref jpBrandName, ref jpThumbUrl, ref jpImageUrl, ref jpTopRankName, ref jpTopRank, ref jpBottomRankName, ref jpBottomRank, ref jpVariationInfo);
 			FillCatalogBlanks(jp_currentCnt - i);
 		}
 
@@ -257,12 +261,12 @@ namespace GARROZO
 
 		/// <summary>
 		/// The seller's own offer of each ID (an ASIN or an own SKU, at the slot's index in ids)
-		/// by getPricing (setValues7). Status c5.
+		/// by getPricing (setValues7). Status jpMyPriceStatus.
 		/// </summary>
 		private static void FillMyPrice(int int_number, Constants.ItemType itemType, List<string> ids, int func)
 		{
 			AmazonConnection amazonConnection = InitializeAmazonConnection(MarketPlace.Japan.ID, common.jp_token);
-			ForEachSlot(int_number, c5, func, (i, row) =>
+			ForEachSlot(int_number, jpMyPriceStatus, func, (i, row) =>
 			{
 				IList<Price> prices = amazonConnection.ProductPricing.GetPricing(new ParameterGetPricing
 				{
@@ -271,7 +275,7 @@ namespace GARROZO
 					Asins = itemType == Constants.ItemType.Asin ? new List<string> { ids[row - 1] } : null,
 					Skus = itemType == Constants.ItemType.Sku ? new List<string> { ids[row - 1] } : null
 				});
-				setValues7(prices[0], i, ref ma, ref mb, ref mc, ref md, ref me);
+				setValues7(prices[0], i, ref jpMyPrice, ref jpMyShipping, ref jpMyFulfillment, ref jpMyCondition, ref jpMySubcondition);
 			});
 		}
 	}

@@ -16,8 +16,8 @@ namespace GARROZO
             /// <summary>
             /// Scans offers for each ASIN in this.asins and writes its results into the shared
             /// static arrays at slot jp_currentCnt - index. The index decrements once per ASIN, so
-            /// consecutive ASINs fill consecutive slots upward. The status for each slot goes to c2
-            /// after the retry loop, whichever way it ends.
+            /// consecutive ASINs fill consecutive slots upward. The status for each slot goes to
+            /// jpOfferListingsStatus after the retry loop, whichever way it ends.
             /// </summary>
             internal void ProcessOffers()
             {
@@ -26,29 +26,29 @@ namespace GARROZO
                     // Every result slot is reset to the string "0" before the scan. A product with
                     // no qualifying offers therefore reports zeros rather than values left over
                     // from an earlier run.
-                    CompetitivePricingService.shipLabels[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.t[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.T[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.u[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.urlLabels[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.v[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.V[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.w[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.offerBuffer[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.dataCells[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.p[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.priceLabels[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.q[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.ln[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lp[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
-                    CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestPoints[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestFbmPoints[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpLowestFbaPoints[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpFirstPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpFirstShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpFirstFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpFirstFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpFirstFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpThirdShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpThirdFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
+                    CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = 0.ToString();
 
                     // Ten billion acts as a sentinel larger than any real yen total, so the first
                     // qualifying offer always wins the comparison. The shipping and points for it
@@ -638,9 +638,9 @@ namespace GARROZO
                                         lowestShipping = shippingFee;
                                         lowestPoints = pointNumber;
 
-                                        CompetitivePricingService.shipLabels[CompetitivePricingService.jp_currentCnt - this.index] = lowestPrice.ToString();
-                                        CompetitivePricingService.t[CompetitivePricingService.jp_currentCnt - this.index] = lowestShipping.ToString();
-                                        CompetitivePricingService.T[CompetitivePricingService.jp_currentCnt - this.index] = lowestPoints.ToString();
+                                        CompetitivePricingService.jpLowestPrice[CompetitivePricingService.jp_currentCnt - this.index] = lowestPrice.ToString();
+                                        CompetitivePricingService.jpLowestShipping[CompetitivePricingService.jp_currentCnt - this.index] = lowestShipping.ToString();
+                                        CompetitivePricingService.jpLowestPoints[CompetitivePricingService.jp_currentCnt - this.index] = lowestPoints.ToString();
                                     }
                                     // The seller-fulfilled minimum counts shipping on both sides.
                                     // Only offers whose flag is false are considered.
@@ -650,9 +650,9 @@ namespace GARROZO
                                         lowestFbmShipping = shippingFee;
                                         lowestFbmPoints = pointNumber;
 
-                                        CompetitivePricingService.u[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmPrice.ToString();
-                                        CompetitivePricingService.urlLabels[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmShipping.ToString();
-                                        CompetitivePricingService.v[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmPoints.ToString();
+                                        CompetitivePricingService.jpLowestFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmPrice.ToString();
+                                        CompetitivePricingService.jpLowestFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmShipping.ToString();
+                                        CompetitivePricingService.jpLowestFbmPoints[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbmPoints.ToString();
                                     }
                                     // The candidate's shipping is included on the left side but
                                     // the stored FBA minimum carries no shipping term. With zero
@@ -663,93 +663,93 @@ namespace GARROZO
                                         lowestFbaPrice = lowPrice;
                                         lowestFbaPoints = pointNumber;
 
-                                        CompetitivePricingService.V[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbaPrice.ToString();
-                                        CompetitivePricingService.w[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbaPoints.ToString();
+                                        CompetitivePricingService.jpLowestFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbaPrice.ToString();
+                                        CompetitivePricingService.jpLowestFbaPoints[CompetitivePricingService.jp_currentCnt - this.index] = lowestFbaPoints.ToString();
                                     }
 
                                     // minbin
-                                    if (CompetitivePricingService.offerBuffer[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.offerBuffer[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.dataCells[CompetitivePricingService.jp_currentCnt - this.index]))
+                                    if (CompetitivePricingService.jpFirstPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpFirstPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpFirstShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                     {
                                         // On a new cheapest offer, the old second and old first
                                         // each shift down one rank before the new value is
                                         // written. This ordering keeps the prior values from being
                                         // overwritten before they are moved.
-                                        CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index];
-                                        CompetitivePricingService.ln[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpThirdShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
-                                        CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.offerBuffer[CompetitivePricingService.jp_currentCnt - this.index];
-                                        CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.dataCells[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpFirstPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpFirstShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
                                         // Amounts are stored as the decimal's string form and read
                                         // back with Conversions.ToInteger in later comparisons.
-                                        CompetitivePricingService.offerBuffer[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                        CompetitivePricingService.dataCells[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                        CompetitivePricingService.jpFirstPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                        CompetitivePricingService.jpFirstShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
 
                                     }
-                                    else if (CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index]))
+                                    else if (CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                     {
-                                        CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index];
-                                        CompetitivePricingService.ln[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                        CompetitivePricingService.jpThirdShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
-                                        CompetitivePricingService.Z[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                        CompetitivePricingService.li[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                        CompetitivePricingService.jpSecondPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                        CompetitivePricingService.jpSecondShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
                                     }
-                                    else if (CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.ln[CompetitivePricingService.jp_currentCnt - this.index]))
+                                    else if (CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpThirdShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                     {
-                                        CompetitivePricingService.lm[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                        CompetitivePricingService.ln[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                        CompetitivePricingService.jpThirdPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                        CompetitivePricingService.jpThirdShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
                                     }
                                     // The per-channel top three lists are kept separately. For
-                                    // Amazon-fulfilled offers, q, ll and lq hold listing prices
-                                    // only. The candidate's listing plus shipping is still
+                                    // Amazon-fulfilled offers, jpFirstFbaPrice, jpSecondFbaPrice
+                                    // and jpThirdFbaPrice hold listing prices only. The candidate's listing plus shipping is still
                                     // compared against them.
                                     if(offerDetail.IsFulfilledByAmazon == true)
                                     {
-                                        if (CompetitivePricingService.q[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.q[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        if (CompetitivePricingService.jpFirstFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpFirstFbaPrice[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.q[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.q[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpFirstFbaPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpFirstFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
                                         }
 
-                                        else if (CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        else if (CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.ll[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpSecondFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
                                         }
-                                        else if (CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        else if (CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lq[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpThirdFbaPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
                                         }
                                     }
                                     else
                                     {
-                                        // For seller-fulfilled offers, p/priceLabels, lj/lk and
-                                        // lo/lp hold listing and shipping pairs, ranked by their
-                                        // sum.
-                                        if (CompetitivePricingService.p[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.p[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.priceLabels[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        // For seller-fulfilled offers, jpFirstFbm*, jpSecondFbm*
+                                        // and jpThirdFbm* hold listing and shipping pairs, ranked
+                                        // by their sum.
+                                        if (CompetitivePricingService.jpFirstFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpFirstFbmPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpFirstFbmShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.lp[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpThirdFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
-                                            CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.p[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.priceLabels[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpFirstFbmPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpFirstFbmShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
-                                            CompetitivePricingService.p[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                            CompetitivePricingService.priceLabels[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                            CompetitivePricingService.jpFirstFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpFirstFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
                                         }
-                                        else if (CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        else if (CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index];
-                                            CompetitivePricingService.lp[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index];
+                                            CompetitivePricingService.jpThirdFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index];
 
-                                            CompetitivePricingService.lj[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                            CompetitivePricingService.lk[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                            CompetitivePricingService.jpSecondFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpSecondFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
                                         }
-                                        else if (CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.lp[CompetitivePricingService.jp_currentCnt - this.index]))
+                                        else if (CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] == Localization.StringTable.TextAt310Len2() || lowPrice + shippingFee < Conversions.ToInteger(CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index]) + Conversions.ToInteger(CompetitivePricingService.jpThirdFbmShipping[CompetitivePricingService.jp_currentCnt - this.index]))
                                         {
-                                            CompetitivePricingService.lo[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
-                                            CompetitivePricingService.lp[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
+                                            CompetitivePricingService.jpThirdFbmPrice[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.ListingPrice.Amount.ToString();
+                                            CompetitivePricingService.jpThirdFbmShipping[CompetitivePricingService.jp_currentCnt - this.index] = offerDetail.Shipping.Amount.ToString();
                                         }
                                     }
                                 }
@@ -797,7 +797,7 @@ namespace GARROZO
                     }
                     // The status for this slot is written once per ASIN, after success, a
                     // known-error break, or exhausted retries.
-                    CompetitivePricingService.c2[CompetitivePricingService.jp_currentCnt - this.index] = this.tmpStatus;
+                    CompetitivePricingService.jpOfferListingsStatus[CompetitivePricingService.jp_currentCnt - this.index] = this.tmpStatus;
                     this.index--;
                 }
             }

@@ -47,7 +47,7 @@ namespace GARROZO
 		/// <summary>
 		/// The ID the Japan export is fetching.
 		/// </summary>
-		public static string jx;
+		public static string jpFetchedId;
 
 		// Japan export: the offer kind chosen per category (real, without FBA, with FBA, digital).
 		public static string mj;
@@ -142,89 +142,90 @@ namespace GARROZO
 		public static bool alr;
 
 		// Japan export: per-slot results of the current batch (StartJapanBatch renews them per batch).
-		// c (the IDs) and ly (the overall status) are created by Main_get_JP_up itself.
-		public static string[] c;
-		public static string[] ly;
-		public static string[] ce = new string[11];
+		// jpIds (the IDs) and jpSlotStatus (the overall status) are created by Main_get_JP_up
+		// itself.
+		public static string[] jpIds;
+		public static string[] jpSlotStatus;
+		public static string[] jpCatalogStatus = new string[11];
 		public static string[] c7 = new string[11];
 		public static string[] c8 = new string[11];
-		public static string[] c2 = new string[11];
-		public static string[] c1 = new string[11];
-		public static string[] c4 = new string[11];
-		public static string[] c3 = new string[11];
-		public static string[] c5 = new string[11];
+		public static string[] jpOfferListingsStatus = new string[11];
+		public static string[] jpCompetitivePricingStatus = new string[11];
+		public static string[] jpFeesStatus = new string[11];
+		public static string[] jpPricedOffersStatus = new string[11];
+		public static string[] jpMyPriceStatus = new string[11];
 		public static string[] c6 = new string[11];
-		public static string[] skuColumns = new string[11];
-		public static string[] offerBuffer = new string[11];
-		public static string[] dataCells = new string[11];
-		public static string[] G = new string[11];
-		public static string[] h = new string[11];
-		public static string[] H = new string[11];
-		public static string[] idLabels = new string[11];
-		public static string[] idTexts = new string[11];
-		public static string[] j = new string[11];
+		public static string[] jpNewOfferCount = new string[11];
+		public static string[] jpFirstPrice = new string[11];
+		public static string[] jpFirstShipping = new string[11];
+		public static string[] jpItemName = new string[11];
+		public static string[] jpManufacturer = new string[11];
+		public static string[] jpModelNumber = new string[11];
+		public static string[] jpBrandName = new string[11];
+		public static string[] jpThumbUrl = new string[11];
+		public static string[] jpImageUrl = new string[11];
 		public static string[] J = new string[11];
-		public static string[] k = new string[11];
-		public static string[] K = new string[11];
+		public static string[] jpMinNewPrice = new string[11];
+		public static string[] jpMinNewShipping = new string[11];
 		public static string[] l = new string[11];
-		public static string[] errorMessages = new string[11];
-		public static string[] featureNames = new string[11];
-		public static string[] fallbackNames = new string[11];
-		public static string[] g = new string[11];
+		public static string[] jpWeight = new string[11];
+		public static string[] jpHeight = new string[11];
+		public static string[] jpLength = new string[11];
+		public static string[] jpWidth = new string[11];
 		public static string[] e = new string[11];
-		public static string[] L = new string[11];
+		public static string[] jpPrice = new string[11];
 		public static string[] m = new string[11];
 		public static string[] mySkus = new string[11];
-		public static string[] n = new string[11];
-		public static string[] notes = new string[11];
-		public static string[] o = new string[11];
-		public static string[] O = new string[11];
-		public static string[] p = new string[11];
-		public static string[] priceLabels = new string[11];
-		public static string[] q = new string[11];
-		public static string[] Q = new string[11];
-		public static string[] r = new string[11];
-		public static string[] R = new string[11];
-		public static string[] s = new string[11];
-		public static string[] shipLabels = new string[11];
-		public static string[] t = new string[11];
-		public static string[] T = new string[11];
-		public static string[] u = new string[11];
-		public static string[] urlLabels = new string[11];
-		public static string[] v = new string[11];
-		public static string[] V = new string[11];
-		public static string[] w = new string[11];
-		public static string[] z = new string[11];
-		public static string[] Z = new string[11];
-		public static string[] li = new string[11];
-		public static string[] lj = new string[11];
-		public static string[] lk = new string[11];
-		public static string[] ll = new string[11];
-		public static string[] lm = new string[11];
-		public static string[] ln = new string[11];
-		public static string[] lo = new string[11];
-		public static string[] lp = new string[11];
-		public static string[] lq = new string[11];
+		public static string[] jpBelongsToRequester = new string[11];
+		public static string[] jpMerchantSellerCount = new string[11];
+		public static string[] jpFbaSellerCount = new string[11];
+		public static string[] jpCartWinnerShipFrom = new string[11];
+		public static string[] jpFirstFbmPrice = new string[11];
+		public static string[] jpFirstFbmShipping = new string[11];
+		public static string[] jpFirstFbaPrice = new string[11];
+		public static string[] jpCategoryFeeRate = new string[11];
+		public static string[] jpFbaFee = new string[11];
+		public static string[] jpMerchantCartCandidates = new string[11];
+		public static string[] jpFbaCartCandidates = new string[11];
+		public static string[] jpLowestPrice = new string[11];
+		public static string[] jpLowestShipping = new string[11];
+		public static string[] jpLowestPoints = new string[11];
+		public static string[] jpLowestFbmPrice = new string[11];
+		public static string[] jpLowestFbmShipping = new string[11];
+		public static string[] jpLowestFbmPoints = new string[11];
+		public static string[] jpLowestFbaPrice = new string[11];
+		public static string[] jpLowestFbaPoints = new string[11];
+		public static string[] jpCategoryClosingFee = new string[11];
+		public static string[] jpSecondPrice = new string[11];
+		public static string[] jpSecondShipping = new string[11];
+		public static string[] jpSecondFbmPrice = new string[11];
+		public static string[] jpSecondFbmShipping = new string[11];
+		public static string[] jpSecondFbaPrice = new string[11];
+		public static string[] jpThirdPrice = new string[11];
+		public static string[] jpThirdShipping = new string[11];
+		public static string[] jpThirdFbmPrice = new string[11];
+		public static string[] jpThirdFbmShipping = new string[11];
+		public static string[] jpThirdFbaPrice = new string[11];
 		public static string[] lr = new string[11];
-		public static string[] ls = new string[11];
-		public static string[] lt = new string[11];
+		public static string[] jpTopRankName = new string[11];
+		public static string[] jpTopRank = new string[11];
 		public static string[] lu = new string[11];
-		public static string[] lv = new string[11];
-		public static string[] lw = new string[11];
+		public static string[] jpBottomRankName = new string[11];
+		public static string[] jpBottomRank = new string[11];
 		public static string[] lx = new string[11];
-		public static string[] ma = new string[11];
-		public static string[] mb = new string[11];
-		public static string[] mc = new string[11];
-		public static string[] md = new string[11];
-		public static string[] me = new string[11];
+		public static string[] jpMyPrice = new string[11];
+		public static string[] jpMyShipping = new string[11];
+		public static string[] jpMyFulfillment = new string[11];
+		public static string[] jpMyCondition = new string[11];
+		public static string[] jpMySubcondition = new string[11];
 		public static string[] mf = new string[11];
-		public static string[] mg = new string[11];
+		public static string[] jpVariationInfo = new string[11];
 		public static string[] mh = new string[11];
 		public static string[] mi = new string[11];
 		/// <summary>
 		/// Japan export, JAN lists: up to five ASINs per slot, in columns 1 to 5.
 		/// </summary>
-		public static string[,] kb = new string[11, 6];
+		public static string[,] jpJanToAsin = new string[11, 6];
 
 		// Overseas export: per-slot result text of each marketplace (AppendMarketplaceResult).
 		public static string[] ny = new string[11];
@@ -1015,7 +1016,7 @@ namespace GARROZO
 
 		/// <summary>
 		/// Closure of the grid lookup in the second pass of Main_get_JP_up: MatchesFetchedId matches the grid
-		/// row of the ID being fetched again (jx). sType is the name of the ID column.
+		/// row of the ID being fetched again (jpFetchedId). sType is the name of the ID column.
 		/// </summary>
 		private sealed class RowMatcher
 		{
@@ -1027,94 +1028,95 @@ namespace GARROZO
 				// the ASIN and the JAN list; a grid without a column of that name (the SKU list) is
 				// read at column 0.
 				DataGridViewCell idCell = row.DataGridView != null && row.DataGridView.Columns.Contains(sType) ? row.Cells[sType] : row.Cells[0];
-				return Convert.ToString(idCell.Value) == jx;
+				return Convert.ToString(idCell.Value) == jpFetchedId;
 			}
 		}
 
 		/// <summary>
 		/// Starts a batch of the Japan export: every per-slot result array of the batch, the
-		/// fetchers' statuses and the JAN-to-ASIN grid kb are replaced by new ones of size slots,
-		/// so no slot keeps a value of the previous batch. c and ly are renewed by the caller.
+		/// fetchers' statuses and the JAN-to-ASIN grid jpJanToAsin are replaced by new ones of size slots,
+		/// so no slot keeps a value of the previous batch. jpIds and jpSlotStatus are renewed by the
+		/// caller.
 		/// </summary>
 		public static void StartJapanBatch(int size)
 		{
-			ce = new string[size];
+			jpCatalogStatus = new string[size];
 			c7 = new string[size];
 			c8 = new string[size];
-			c2 = new string[size];
-			c1 = new string[size];
-			c4 = new string[size];
-			c3 = new string[size];
-			c5 = new string[size];
+			jpOfferListingsStatus = new string[size];
+			jpCompetitivePricingStatus = new string[size];
+			jpFeesStatus = new string[size];
+			jpPricedOffersStatus = new string[size];
+			jpMyPriceStatus = new string[size];
 			c6 = new string[size];
-			skuColumns = new string[size];
-			offerBuffer = new string[size];
-			dataCells = new string[size];
-			G = new string[size];
-			h = new string[size];
-			H = new string[size];
-			idLabels = new string[size];
-			idTexts = new string[size];
-			j = new string[size];
+			jpNewOfferCount = new string[size];
+			jpFirstPrice = new string[size];
+			jpFirstShipping = new string[size];
+			jpItemName = new string[size];
+			jpManufacturer = new string[size];
+			jpModelNumber = new string[size];
+			jpBrandName = new string[size];
+			jpThumbUrl = new string[size];
+			jpImageUrl = new string[size];
 			J = new string[size];
-			k = new string[size];
-			K = new string[size];
+			jpMinNewPrice = new string[size];
+			jpMinNewShipping = new string[size];
 			l = new string[size];
-			errorMessages = new string[size];
-			featureNames = new string[size];
-			fallbackNames = new string[size];
-			g = new string[size];
+			jpWeight = new string[size];
+			jpHeight = new string[size];
+			jpLength = new string[size];
+			jpWidth = new string[size];
 			e = new string[size];
-			L = new string[size];
+			jpPrice = new string[size];
 			m = new string[size];
 			mySkus = new string[size];
-			n = new string[size];
-			notes = new string[size];
-			o = new string[size];
-			O = new string[size];
-			p = new string[size];
-			priceLabels = new string[size];
-			q = new string[size];
-			Q = new string[size];
-			r = new string[size];
-			R = new string[size];
-			s = new string[size];
-			shipLabels = new string[size];
-			t = new string[size];
-			T = new string[size];
-			u = new string[size];
-			urlLabels = new string[size];
-			v = new string[size];
-			V = new string[size];
-			w = new string[size];
-			z = new string[size];
-			Z = new string[size];
-			li = new string[size];
-			lj = new string[size];
-			lk = new string[size];
-			ll = new string[size];
-			lm = new string[size];
-			ln = new string[size];
-			lo = new string[size];
-			lp = new string[size];
-			lq = new string[size];
+			jpBelongsToRequester = new string[size];
+			jpMerchantSellerCount = new string[size];
+			jpFbaSellerCount = new string[size];
+			jpCartWinnerShipFrom = new string[size];
+			jpFirstFbmPrice = new string[size];
+			jpFirstFbmShipping = new string[size];
+			jpFirstFbaPrice = new string[size];
+			jpCategoryFeeRate = new string[size];
+			jpFbaFee = new string[size];
+			jpMerchantCartCandidates = new string[size];
+			jpFbaCartCandidates = new string[size];
+			jpLowestPrice = new string[size];
+			jpLowestShipping = new string[size];
+			jpLowestPoints = new string[size];
+			jpLowestFbmPrice = new string[size];
+			jpLowestFbmShipping = new string[size];
+			jpLowestFbmPoints = new string[size];
+			jpLowestFbaPrice = new string[size];
+			jpLowestFbaPoints = new string[size];
+			jpCategoryClosingFee = new string[size];
+			jpSecondPrice = new string[size];
+			jpSecondShipping = new string[size];
+			jpSecondFbmPrice = new string[size];
+			jpSecondFbmShipping = new string[size];
+			jpSecondFbaPrice = new string[size];
+			jpThirdPrice = new string[size];
+			jpThirdShipping = new string[size];
+			jpThirdFbmPrice = new string[size];
+			jpThirdFbmShipping = new string[size];
+			jpThirdFbaPrice = new string[size];
 			lr = new string[size];
-			ls = new string[size];
-			lt = new string[size];
+			jpTopRankName = new string[size];
+			jpTopRank = new string[size];
 			lu = new string[size];
-			lv = new string[size];
-			lw = new string[size];
+			jpBottomRankName = new string[size];
+			jpBottomRank = new string[size];
 			lx = new string[size];
-			ma = new string[size];
-			mb = new string[size];
-			mc = new string[size];
-			md = new string[size];
-			me = new string[size];
+			jpMyPrice = new string[size];
+			jpMyShipping = new string[size];
+			jpMyFulfillment = new string[size];
+			jpMyCondition = new string[size];
+			jpMySubcondition = new string[size];
 			mf = new string[size];
-			mg = new string[size];
+			jpVariationInfo = new string[size];
 			mh = new string[size];
 			mi = new string[size];
-			kb = new string[size, 6];
+			jpJanToAsin = new string[size, 6];
 		}
 
 		/// <summary>
@@ -1144,7 +1146,8 @@ namespace GARROZO
 
 		/// <summary>
 		/// Ends the fetches of a batch of the Japan export: the statuses the fetchers left for each
-		/// slot (ce, c1 to c8) become the slot's status ly, with the precedence of
+		/// slot (jpCatalogStatus to jpMyPriceStatus, c6 to c8) become the slot's status
+		/// jpSlotStatus, with the precedence of
 		/// AppendMarketplaceResult. An error (TextAt296Len6) wins over TextAt6652Len12; anything
 		/// else, no status included, is success (TextAt506Len14).
 		/// </summary>
@@ -1152,18 +1155,18 @@ namespace GARROZO
 		{
 			for (int slot = 1; slot <= jp_currentCnt; slot++)
 			{
-				string status = ce[slot] + c1[slot] + c2[slot] + c3[slot] + c4[slot] + c5[slot] + c6[slot] + c7[slot] + c8[slot];
+				string status = jpCatalogStatus[slot] + jpCompetitivePricingStatus[slot] + jpOfferListingsStatus[slot] + jpPricedOffersStatus[slot] + jpFeesStatus[slot] + jpMyPriceStatus[slot] + c6[slot] + c7[slot] + c8[slot];
 				if (status.IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0)
 				{
-					ly[slot] = StringTable.TextAt296Len6();
+					jpSlotStatus[slot] = StringTable.TextAt296Len6();
 				}
 				else if (status.IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0)
 				{
-					ly[slot] = StringTable.TextAt6652Len12();
+					jpSlotStatus[slot] = StringTable.TextAt6652Len12();
 				}
 				else
 				{
-					ly[slot] = StringTable.TextAt506Len14();
+					jpSlotStatus[slot] = StringTable.TextAt506Len14();
 				}
 			}
 		}

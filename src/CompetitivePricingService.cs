@@ -331,8 +331,8 @@ namespace GARROZO
 
 			get_MWSID();
 			jp_currentCnt = 0;
-			c = new string[11];
-			ly = new string[11];
+			jpIds = new string[11];
+			jpSlotStatus = new string[11];
 			StartJapanBatch(20);
 			ResetThroughput();
 
@@ -370,9 +370,9 @@ namespace GARROZO
 				}
 
 				jp_currentCnt = (jp_currentCnt + 1);
-				c[jp_currentCnt] = _form.csv_aacData[csv_i].Data_01.ToString();
-				jx = c[jp_currentCnt];
-				Console.WriteLine(StringTable.TextAt79388Len10() + jx);
+				jpIds[jp_currentCnt] = _form.csv_aacData[csv_i].Data_01.ToString();
+				jpFetchedId = jpIds[jp_currentCnt];
+				Console.WriteLine(StringTable.TextAt79388Len10() + jpFetchedId);
 
 
 				lz += 1;
@@ -417,14 +417,14 @@ namespace GARROZO
 					// clear
 					for (var slot = 1; slot <= 同時処理件数; ++slot)
 					{
-						ce[slot] = "";
+						jpCatalogStatus[slot] = "";
 						c7[slot] = "";
 						c8[slot] = "";
-						c2[slot] = "";
-						c1[slot] = "";
-						c4[slot] = "";
-						c3[slot] = "";
-						c5[slot] = "";
+						jpOfferListingsStatus[slot] = "";
+						jpCompetitivePricingStatus[slot] = "";
+						jpFeesStatus[slot] = "";
+						jpPricedOffersStatus[slot] = "";
+						jpMyPriceStatus[slot] = "";
 						c6[slot] = "";
 					}
 
@@ -550,9 +550,9 @@ namespace GARROZO
 							System.Windows.Forms.DataGridViewRow DataGridViewRowCreate = new System.Windows.Forms.DataGridViewRow();
 
 							DataGridViewRowCreate.CreateCells(_form.DataGridView2);
-							DataGridViewRowCreate.Cells[0].Value = c[row].ToString();
+							DataGridViewRowCreate.Cells[0].Value = jpIds[row].ToString();
 
-							if ((ly[row] == StringTable.TextAt296Len6()))
+							if ((jpSlotStatus[row] == StringTable.TextAt296Len6()))
 							{
 								DataGridViewRowCreate.Cells[1].Value = StringTable.TextAt296Len6();
 								for (var moveStatus = 1; moveStatus <= 76; ++moveStatus)
@@ -712,7 +712,7 @@ namespace GARROZO
 							}
 							else
 							{
-								if ((ly[row] == StringTable.TextAt6652Len12()))
+								if ((jpSlotStatus[row] == StringTable.TextAt6652Len12()))
 								{
 									DataGridViewRowCreate.Cells[1].Value = StringTable.TextAt59760Len16();
 								}
@@ -728,9 +728,9 @@ namespace GARROZO
 									{
 										case var @case1 when @case1 == StringTable.BlobText142():
 											{
-												if ((skuColumns[row] != null))
+												if ((jpNewOfferCount[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = skuColumns[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpNewOfferCount[row];
 												}
 
 												break;
@@ -738,9 +738,9 @@ namespace GARROZO
 
 										case var case24 when case24 == StringTable.BlobText143():
 											{
-												if ((offerBuffer[row] != null))
+												if ((jpFirstPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = offerBuffer[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFirstPrice[row];
 												}
 
 												break;
@@ -748,9 +748,9 @@ namespace GARROZO
 
 										case var case25 when case25 == StringTable.BlobText144():
 											{
-												if ((dataCells[row] != null))
+												if ((jpFirstShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = dataCells[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFirstShipping[row];
 												}
 
 												break;
@@ -758,9 +758,9 @@ namespace GARROZO
 
 										case var case26 when case26 == StringTable.BlobText145():
 											{
-												if ((G[row] != null))
+												if ((jpItemName[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = G[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpItemName[row];
 												}
 
 												break;
@@ -768,9 +768,9 @@ namespace GARROZO
 
 										case var case27 when case27 == StringTable.BlobText146():
 											{
-												if ((h[row] != null))
+												if ((jpManufacturer[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = h[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpManufacturer[row];
 												}
 
 												break;
@@ -778,9 +778,9 @@ namespace GARROZO
 
 										case var case28 when case28 == StringTable.BlobText147():
 											{
-												if ((H[row] != null))
+												if ((jpModelNumber[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = H[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpModelNumber[row];
 												}
 
 												break;
@@ -788,9 +788,9 @@ namespace GARROZO
 
 										case var case29 when case29 == StringTable.BlobText148():
 											{
-												if ((idLabels[row] != null))
+												if ((jpBrandName[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = idLabels[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpBrandName[row];
 												}
 
 												break;
@@ -798,9 +798,9 @@ namespace GARROZO
 
 										case var case30 when case30 == StringTable.BlobText149():
 											{
-												if ((idTexts[row] != null))
+												if ((jpThumbUrl[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = idTexts[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThumbUrl[row];
 												}
 
 												break;
@@ -808,9 +808,9 @@ namespace GARROZO
 
 										case var case31 when case31 == StringTable.BlobText150():
 											{
-												if ((j[row] != null))
+												if ((jpImageUrl[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = j[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpImageUrl[row];
 												}
 
 												break;
@@ -828,9 +828,9 @@ namespace GARROZO
 
 										case var case33 when case33 == StringTable.BlobText152():
 											{
-												if ((k[row] != null))
+												if ((jpMinNewPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = k[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMinNewPrice[row];
 												}
 
 												break;
@@ -838,9 +838,9 @@ namespace GARROZO
 
 										case var case34 when case34 == StringTable.BlobText153():
 											{
-												if ((K[row] != null))
+												if ((jpMinNewShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = K[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMinNewShipping[row];
 												}
 
 												break;
@@ -858,9 +858,9 @@ namespace GARROZO
 
 										case var case36 when case36 == StringTable.BlobText155():
 											{
-												if ((errorMessages[row] != null))
+												if ((jpWeight[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = errorMessages[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpWeight[row];
 												}
 
 												break;
@@ -868,9 +868,9 @@ namespace GARROZO
 
 										case var case37 when case37 == StringTable.BlobText156():
 											{
-												if ((featureNames[row] != null))
+												if ((jpHeight[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = featureNames[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpHeight[row];
 												}
 
 												break;
@@ -878,9 +878,9 @@ namespace GARROZO
 
 										case var case38 when case38 == StringTable.BlobText157():
 											{
-												if ((fallbackNames[row] != null))
+												if ((jpLength[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = fallbackNames[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLength[row];
 												}
 
 												break;
@@ -888,9 +888,9 @@ namespace GARROZO
 
 										case var case39 when case39 == StringTable.BlobText158():
 											{
-												if ((g[row] != null))
+												if ((jpWidth[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = g[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpWidth[row];
 												}
 
 												break;
@@ -908,9 +908,9 @@ namespace GARROZO
 
 										case var case41 when case41 == StringTable.BlobText160():
 											{
-												if ((L[row] != null))
+												if ((jpPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = L[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpPrice[row];
 												}
 
 												break;
@@ -938,9 +938,9 @@ namespace GARROZO
 
 										case var case44 when case44 == StringTable.BlobText163():
 											{
-												if ((n[row] != null))
+												if ((jpBelongsToRequester[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = n[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpBelongsToRequester[row];
 												}
 
 												break;
@@ -948,9 +948,9 @@ namespace GARROZO
 
 										case var case45 when case45 == StringTable.BlobText164():
 											{
-												if ((notes[row] != null))
+												if ((jpMerchantSellerCount[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = notes[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMerchantSellerCount[row];
 												}
 
 												break;
@@ -958,9 +958,9 @@ namespace GARROZO
 
 										case var case46 when case46 == StringTable.BlobText165():
 											{
-												if ((o[row] != null))
+												if ((jpFbaSellerCount[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = o[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFbaSellerCount[row];
 												}
 
 												break;
@@ -968,9 +968,9 @@ namespace GARROZO
 
 										case var case47 when case47 == StringTable.BlobText166():
 											{
-												if ((O[row] != null))
+												if ((jpCartWinnerShipFrom[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = O[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpCartWinnerShipFrom[row];
 												}
 
 												break;
@@ -988,9 +988,9 @@ namespace GARROZO
 
 										case var case49 when case49 == StringTable.BlobText167():
 											{
-												if ((p[row] != null))
+												if ((jpFirstFbmPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = p[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFirstFbmPrice[row];
 												}
 
 												break;
@@ -998,9 +998,9 @@ namespace GARROZO
 
 										case var case50 when case50 == StringTable.BlobText168():
 											{
-												if ((priceLabels[row] != null))
+												if ((jpFirstFbmShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = priceLabels[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFirstFbmShipping[row];
 												}
 
 												break;
@@ -1008,9 +1008,9 @@ namespace GARROZO
 
 										case var case51 when case51 == StringTable.BlobText169():
 											{
-												if ((q[row] != null))
+												if ((jpFirstFbaPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = q[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFirstFbaPrice[row];
 												}
 
 												break;
@@ -1018,9 +1018,9 @@ namespace GARROZO
 
 										case var case52 when case52 == StringTable.BlobText170():
 											{
-												if ((Q[row] != null))
+												if ((jpCategoryFeeRate[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = Q[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpCategoryFeeRate[row];
 												}
 
 												break;
@@ -1028,9 +1028,9 @@ namespace GARROZO
 
 										case var case53 when case53 == StringTable.BlobText171():
 											{
-												if ((r[row] != null))
+												if ((jpFbaFee[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = r[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFbaFee[row];
 												}
 
 												break;
@@ -1038,9 +1038,9 @@ namespace GARROZO
 
 										case var case54 when case54 == StringTable.BlobText172():
 											{
-												if ((R[row] != null))
+												if ((jpMerchantCartCandidates[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = R[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMerchantCartCandidates[row];
 												}
 
 												break;
@@ -1048,9 +1048,9 @@ namespace GARROZO
 
 										case var case55 when case55 == StringTable.BlobText173():
 											{
-												if ((s[row] != null))
+												if ((jpFbaCartCandidates[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = s[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpFbaCartCandidates[row];
 												}
 
 												break;
@@ -1058,9 +1058,9 @@ namespace GARROZO
 
 										case var case56 when case56 == StringTable.BlobText174():
 											{
-												if ((shipLabels[row] != null))
+												if ((jpLowestPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = shipLabels[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestPrice[row];
 												}
 
 												break;
@@ -1068,9 +1068,9 @@ namespace GARROZO
 
 										case var case57 when case57 == StringTable.BlobText175():
 											{
-												if ((t[row] != null))
+												if ((jpLowestShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = t[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestShipping[row];
 												}
 
 												break;
@@ -1078,9 +1078,9 @@ namespace GARROZO
 
 										case var case58 when case58 == StringTable.BlobText176():
 											{
-												if ((T[row] != null))
+												if ((jpLowestPoints[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = T[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestPoints[row];
 												}
 
 												break;
@@ -1088,9 +1088,9 @@ namespace GARROZO
 
 										case var case59 when case59 == StringTable.BlobText177():
 											{
-												if ((u[row] != null))
+												if ((jpLowestFbmPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = u[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestFbmPrice[row];
 												}
 
 												break;
@@ -1098,9 +1098,9 @@ namespace GARROZO
 
 										case var case60 when case60 == StringTable.BlobText178():
 											{
-												if ((urlLabels[row] != null))
+												if ((jpLowestFbmShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = urlLabels[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestFbmShipping[row];
 												}
 
 												break;
@@ -1108,9 +1108,9 @@ namespace GARROZO
 
 										case var case61 when case61 == StringTable.BlobText179():
 											{
-												if ((v[row] != null))
+												if ((jpLowestFbmPoints[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = v[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestFbmPoints[row];
 												}
 
 												break;
@@ -1118,9 +1118,9 @@ namespace GARROZO
 
 										case var case62 when case62 == StringTable.BlobText180():
 											{
-												if ((V[row] != null))
+												if ((jpLowestFbaPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = V[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestFbaPrice[row];
 												}
 
 												break;
@@ -1128,9 +1128,9 @@ namespace GARROZO
 
 										case var case63 when case63 == StringTable.BlobText181():
 											{
-												if ((w[row] != null))
+												if ((jpLowestFbaPoints[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = w[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpLowestFbaPoints[row];
 												}
 
 												break;
@@ -1138,9 +1138,9 @@ namespace GARROZO
 
 										case var case64 when case64 == StringTable.BlobText182():
 											{
-												if ((z[row] != null))
+												if ((jpCategoryClosingFee[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = z[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpCategoryClosingFee[row];
 												}
 
 												break;
@@ -1148,9 +1148,9 @@ namespace GARROZO
 
 										case var case65 when case65 == StringTable.BlobText183():
 											{
-												if ((Z[row] != null))
+												if ((jpSecondPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = Z[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpSecondPrice[row];
 												}
 
 												break;
@@ -1158,9 +1158,9 @@ namespace GARROZO
 
 										case var case66 when case66 == StringTable.BlobText184():
 											{
-												if ((li[row] != null))
+												if ((jpSecondShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = li[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpSecondShipping[row];
 												}
 
 												break;
@@ -1168,9 +1168,9 @@ namespace GARROZO
 
 										case var case67 when case67 == StringTable.BlobText185():
 											{
-												if ((lj[row] != null))
+												if ((jpSecondFbmPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lj[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpSecondFbmPrice[row];
 												}
 
 												break;
@@ -1178,9 +1178,9 @@ namespace GARROZO
 
 										case var case68 when case68 == StringTable.BlobText186():
 											{
-												if ((lk[row] != null))
+												if ((jpSecondFbmShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lk[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpSecondFbmShipping[row];
 												}
 
 												break;
@@ -1188,9 +1188,9 @@ namespace GARROZO
 
 										case var case69 when case69 == StringTable.BlobText187():
 											{
-												if ((ll[row] != null))
+												if ((jpSecondFbaPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = ll[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpSecondFbaPrice[row];
 												}
 
 												break;
@@ -1198,9 +1198,9 @@ namespace GARROZO
 
 										case var case70 when case70 == StringTable.BlobText188():
 											{
-												if ((lm[row] != null))
+												if ((jpThirdPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lm[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThirdPrice[row];
 												}
 
 												break;
@@ -1208,9 +1208,9 @@ namespace GARROZO
 
 										case var case71 when case71 == StringTable.BlobText189():
 											{
-												if ((ln[row] != null))
+												if ((jpThirdShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = ln[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThirdShipping[row];
 												}
 
 												break;
@@ -1218,9 +1218,9 @@ namespace GARROZO
 
 										case var case72 when case72 == StringTable.BlobText190():
 											{
-												if ((lo[row] != null))
+												if ((jpThirdFbmPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lo[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThirdFbmPrice[row];
 												}
 
 												break;
@@ -1228,9 +1228,9 @@ namespace GARROZO
 
 										case var case73 when case73 == StringTable.BlobText191():
 											{
-												if ((lp[row] != null))
+												if ((jpThirdFbmShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lp[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThirdFbmShipping[row];
 												}
 
 												break;
@@ -1238,9 +1238,9 @@ namespace GARROZO
 
 										case var case74 when case74 == StringTable.BlobText192():
 											{
-												if ((lq[row] != null))
+												if ((jpThirdFbaPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lq[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpThirdFbaPrice[row];
 												}
 
 												break;
@@ -1258,9 +1258,9 @@ namespace GARROZO
 
 										case var case76 when case76 == StringTable.BlobText194():
 											{
-												if ((ls[row] != null))
+												if ((jpTopRankName[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = ls[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpTopRankName[row];
 												}
 
 												break;
@@ -1268,9 +1268,9 @@ namespace GARROZO
 
 										case var case77 when case77 == StringTable.BlobText195():
 											{
-												if ((lt[row] != null))
+												if ((jpTopRank[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lt[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpTopRank[row];
 												}
 
 												break;
@@ -1288,9 +1288,9 @@ namespace GARROZO
 
 										case var case79 when case79 == StringTable.BlobText197():
 											{
-												if ((lv[row] != null))
+												if ((jpBottomRankName[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lv[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpBottomRankName[row];
 												}
 
 												break;
@@ -1298,9 +1298,9 @@ namespace GARROZO
 
 										case var case80 when case80 == StringTable.BlobText198():
 											{
-												if ((lw[row] != null))
+												if ((jpBottomRank[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = lw[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpBottomRank[row];
 												}
 
 												break;
@@ -1318,9 +1318,9 @@ namespace GARROZO
 
 										case var case82 when case82 == StringTable.BlobText200():
 											{
-												if ((ma[row] != null))
+												if ((jpMyPrice[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = ma[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMyPrice[row];
 												}
 
 												break;
@@ -1328,9 +1328,9 @@ namespace GARROZO
 
 										case var case83 when case83 == StringTable.BlobText201():
 											{
-												if ((mb[row] != null))
+												if ((jpMyShipping[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = mb[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMyShipping[row];
 												}
 
 												break;
@@ -1338,9 +1338,9 @@ namespace GARROZO
 
 										case var case84 when case84 == StringTable.BlobText202():
 											{
-												if ((mc[row] != null))
+												if ((jpMyFulfillment[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = mc[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMyFulfillment[row];
 												}
 
 												break;
@@ -1348,9 +1348,9 @@ namespace GARROZO
 
 										case var case85 when case85 == StringTable.BlobText203():
 											{
-												if ((md[row] != null))
+												if ((jpMyCondition[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = md[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMyCondition[row];
 												}
 
 												break;
@@ -1358,9 +1358,9 @@ namespace GARROZO
 
 										case var case86 when case86 == StringTable.BlobText204():
 											{
-												if ((me[row] != null))
+												if ((jpMySubcondition[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = me[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpMySubcondition[row];
 												}
 
 												break;
@@ -1378,9 +1378,9 @@ namespace GARROZO
 
 										case var case88 when case88 == StringTable.BlobText206():
 											{
-												if ((mg[row] != null))
+												if ((jpVariationInfo[row] != null))
 												{
-													DataGridViewRowCreate.Cells[moveStatus + 1].Value = mg[row];
+													DataGridViewRowCreate.Cells[moveStatus + 1].Value = jpVariationInfo[row];
 												}
 
 												break;
@@ -1427,7 +1427,7 @@ namespace GARROZO
 
 						Exc_Str1 = "";
 						Exc_Str2 = "";
-						if ((ly[row] == StringTable.TextAt296Len6()))
+						if ((jpSlotStatus[row] == StringTable.TextAt296Len6()))
 						{
 							Exc_Str1 = Exc_Str1 + StringTable.GetTextAt59084Len50();
 							Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt58544Len26();
@@ -1587,7 +1587,7 @@ namespace GARROZO
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20();
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + common.pubStartTime + StringTable.TextAt2016Len4();
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + (csv_i - (lz - 1) + row).ToString() + StringTable.TextAt2016Len4();
-							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + c[row].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + jpIds[row].ToString() + StringTable.TextAt2016Len4();
 							Exc_Str1 = Exc_Str1 + StringTable.GetTextAt294Len10();
 							for (var moveStatus = 1; moveStatus <= 76; ++moveStatus)
 							{
@@ -1754,7 +1754,7 @@ namespace GARROZO
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt38692Len20();
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + common.pubStartTime + StringTable.TextAt2016Len4();
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + (csv_i - (lz - 1) + row).ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + c[row].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpIds[row].ToString() + StringTable.TextAt2016Len4();
 								Exc_Str2 = Exc_Str2 + StringTable.GetTextAt5346Len6();
 								Exc_Str2 = Exc_Str2 + StringTable.GetTextAt5346Len6();
 								Exc_Str2 = Exc_Str2 + StringTable.GetTextAt5346Len6();
@@ -1781,7 +1781,7 @@ namespace GARROZO
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt38692Len20();
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + common.pubStartTime + StringTable.TextAt2016Len4();
 							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + (csv_i - (lz - 1) + row).ToString() + StringTable.TextAt2016Len4();
-							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + c[row].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str1 = Exc_Str1 + StringTable.TextAt294Len2() + jpIds[row].ToString() + StringTable.TextAt2016Len4();
 							Exc_Str1 = Exc_Str1 + StringTable.GetTextAt872Len18();
 							for (var moveStatus = 1; moveStatus <= 76; ++moveStatus)
 							{
@@ -1789,9 +1789,9 @@ namespace GARROZO
 								{
 									case var @case6 when @case6 == StringTable.BlobText142():
 										{
-											if ((skuColumns[row] != null))
+											if ((jpNewOfferCount[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + skuColumns[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpNewOfferCount[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1799,9 +1799,9 @@ namespace GARROZO
 
 									case var case160 when case160 == StringTable.BlobText143():
 										{
-											if ((offerBuffer[row] != null))
+											if ((jpFirstPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + offerBuffer[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFirstPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1809,9 +1809,9 @@ namespace GARROZO
 
 									case var case161 when case161 == StringTable.BlobText144():
 										{
-											if ((dataCells[row] != null))
+											if ((jpFirstShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + dataCells[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFirstShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1819,9 +1819,9 @@ namespace GARROZO
 
 									case var case162 when case162 == StringTable.BlobText145():
 										{
-											if ((G[row] != null))
+											if ((jpItemName[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + G[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpItemName[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1829,9 +1829,9 @@ namespace GARROZO
 
 									case var case163 when case163 == StringTable.BlobText146():
 										{
-											if ((h[row] != null))
+											if ((jpManufacturer[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + h[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpManufacturer[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1839,9 +1839,9 @@ namespace GARROZO
 
 									case var case164 when case164 == StringTable.BlobText147():
 										{
-											if ((H[row] != null))
+											if ((jpModelNumber[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + H[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpModelNumber[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1849,9 +1849,9 @@ namespace GARROZO
 
 									case var case165 when case165 == StringTable.BlobText148():
 										{
-											if ((idLabels[row] != null))
+											if ((jpBrandName[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + idLabels[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpBrandName[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1859,9 +1859,9 @@ namespace GARROZO
 
 									case var case166 when case166 == StringTable.BlobText149():
 										{
-											if ((idTexts[row] != null))
+											if ((jpThumbUrl[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + idTexts[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThumbUrl[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1869,9 +1869,9 @@ namespace GARROZO
 
 									case var case167 when case167 == StringTable.BlobText150():
 										{
-											if ((j[row] != null))
+											if ((jpImageUrl[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + j[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpImageUrl[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1889,9 +1889,9 @@ namespace GARROZO
 
 									case var case169 when case169 == StringTable.BlobText152():
 										{
-											if ((k[row] != null))
+											if ((jpMinNewPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + k[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMinNewPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1899,9 +1899,9 @@ namespace GARROZO
 
 									case var case170 when case170 == StringTable.BlobText153():
 										{
-											if ((K[row] != null))
+											if ((jpMinNewShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + K[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMinNewShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1919,9 +1919,9 @@ namespace GARROZO
 
 									case var case172 when case172 == StringTable.BlobText155():
 										{
-											if ((errorMessages[row] != null))
+											if ((jpWeight[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + errorMessages[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpWeight[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1929,9 +1929,9 @@ namespace GARROZO
 
 									case var case173 when case173 == StringTable.BlobText156():
 										{
-											if ((featureNames[row] != null))
+											if ((jpHeight[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + featureNames[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpHeight[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1939,9 +1939,9 @@ namespace GARROZO
 
 									case var case174 when case174 == StringTable.BlobText157():
 										{
-											if ((fallbackNames[row] != null))
+											if ((jpLength[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + fallbackNames[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLength[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1949,9 +1949,9 @@ namespace GARROZO
 
 									case var case175 when case175 == StringTable.BlobText158():
 										{
-											if ((g[row] != null))
+											if ((jpWidth[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + g[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpWidth[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1969,9 +1969,9 @@ namespace GARROZO
 
 									case var case177 when case177 == StringTable.BlobText160():
 										{
-											if ((L[row] != null))
+											if ((jpPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + L[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -1999,9 +1999,9 @@ namespace GARROZO
 
 									case var case180 when case180 == StringTable.BlobText163():
 										{
-											if ((n[row] != null))
+											if ((jpBelongsToRequester[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + n[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpBelongsToRequester[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2009,9 +2009,9 @@ namespace GARROZO
 
 									case var case181 when case181 == StringTable.BlobText164():
 										{
-											if ((notes[row] != null))
+											if ((jpMerchantSellerCount[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + notes[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMerchantSellerCount[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2019,9 +2019,9 @@ namespace GARROZO
 
 									case var case182 when case182 == StringTable.BlobText165():
 										{
-											if ((o[row] != null))
+											if ((jpFbaSellerCount[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + o[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFbaSellerCount[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2029,9 +2029,9 @@ namespace GARROZO
 
 									case var case183 when case183 == StringTable.BlobText166():
 										{
-											if ((O[row] != null))
+											if ((jpCartWinnerShipFrom[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + O[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpCartWinnerShipFrom[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2049,9 +2049,9 @@ namespace GARROZO
 
 									case var case185 when case185 == StringTable.BlobText167():
 										{
-											if ((p[row] != null))
+											if ((jpFirstFbmPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + p[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFirstFbmPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2059,9 +2059,9 @@ namespace GARROZO
 
 									case var case186 when case186 == StringTable.BlobText168():
 										{
-											if ((priceLabels[row] != null))
+											if ((jpFirstFbmShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + priceLabels[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFirstFbmShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2069,9 +2069,9 @@ namespace GARROZO
 
 									case var case187 when case187 == StringTable.BlobText169():
 										{
-											if ((q[row] != null))
+											if ((jpFirstFbaPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + q[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFirstFbaPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2079,9 +2079,9 @@ namespace GARROZO
 
 									case var case188 when case188 == StringTable.BlobText170():
 										{
-											if ((Q[row] != null))
+											if ((jpCategoryFeeRate[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + Q[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpCategoryFeeRate[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2089,9 +2089,9 @@ namespace GARROZO
 
 									case var case189 when case189 == StringTable.BlobText171():
 										{
-											if ((r[row] != null))
+											if ((jpFbaFee[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + r[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFbaFee[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2099,9 +2099,9 @@ namespace GARROZO
 
 									case var case190 when case190 == StringTable.BlobText172():
 										{
-											if ((R[row] != null))
+											if ((jpMerchantCartCandidates[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + R[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMerchantCartCandidates[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2109,9 +2109,9 @@ namespace GARROZO
 
 									case var case191 when case191 == StringTable.BlobText173():
 										{
-											if ((s[row] != null))
+											if ((jpFbaCartCandidates[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + s[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpFbaCartCandidates[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2119,9 +2119,9 @@ namespace GARROZO
 
 									case var case192 when case192 == StringTable.BlobText174():
 										{
-											if ((shipLabels[row] != null))
+											if ((jpLowestPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + shipLabels[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2129,9 +2129,9 @@ namespace GARROZO
 
 									case var case193 when case193 == StringTable.BlobText175():
 										{
-											if ((t[row] != null))
+											if ((jpLowestShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + t[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2139,9 +2139,9 @@ namespace GARROZO
 
 									case var case194 when case194 == StringTable.BlobText176():
 										{
-											if ((T[row] != null))
+											if ((jpLowestPoints[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + T[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestPoints[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2149,9 +2149,9 @@ namespace GARROZO
 
 									case var case195 when case195 == StringTable.BlobText177():
 										{
-											if ((u[row] != null))
+											if ((jpLowestFbmPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + u[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestFbmPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2159,9 +2159,9 @@ namespace GARROZO
 
 									case var case196 when case196 == StringTable.BlobText178():
 										{
-											if ((urlLabels[row] != null))
+											if ((jpLowestFbmShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + urlLabels[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestFbmShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2169,9 +2169,9 @@ namespace GARROZO
 
 									case var case197 when case197 == StringTable.BlobText179():
 										{
-											if ((v[row] != null))
+											if ((jpLowestFbmPoints[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + v[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestFbmPoints[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2179,9 +2179,9 @@ namespace GARROZO
 
 									case var case198 when case198 == StringTable.BlobText180():
 										{
-											if ((V[row] != null))
+											if ((jpLowestFbaPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + V[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestFbaPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2189,9 +2189,9 @@ namespace GARROZO
 
 									case var case199 when case199 == StringTable.BlobText181():
 										{
-											if ((w[row] != null))
+											if ((jpLowestFbaPoints[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + w[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpLowestFbaPoints[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2199,9 +2199,9 @@ namespace GARROZO
 
 									case var case200 when case200 == StringTable.BlobText182():
 										{
-											if ((z[row] != null))
+											if ((jpCategoryClosingFee[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + z[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpCategoryClosingFee[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2209,9 +2209,9 @@ namespace GARROZO
 
 									case var case201 when case201 == StringTable.BlobText183():
 										{
-											if ((Z[row] != null))
+											if ((jpSecondPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + Z[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpSecondPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2219,9 +2219,9 @@ namespace GARROZO
 
 									case var case202 when case202 == StringTable.BlobText184():
 										{
-											if ((li[row] != null))
+											if ((jpSecondShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + li[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpSecondShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2229,9 +2229,9 @@ namespace GARROZO
 
 									case var case203 when case203 == StringTable.BlobText185():
 										{
-											if ((lj[row] != null))
+											if ((jpSecondFbmPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lj[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpSecondFbmPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2239,9 +2239,9 @@ namespace GARROZO
 
 									case var case204 when case204 == StringTable.BlobText186():
 										{
-											if ((lk[row] != null))
+											if ((jpSecondFbmShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lk[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpSecondFbmShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2249,9 +2249,9 @@ namespace GARROZO
 
 									case var case205 when case205 == StringTable.BlobText187():
 										{
-											if ((ll[row] != null))
+											if ((jpSecondFbaPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + ll[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpSecondFbaPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2259,9 +2259,9 @@ namespace GARROZO
 
 									case var case206 when case206 == StringTable.BlobText188():
 										{
-											if ((lm[row] != null))
+											if ((jpThirdPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lm[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThirdPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2269,9 +2269,9 @@ namespace GARROZO
 
 									case var case207 when case207 == StringTable.BlobText189():
 										{
-											if ((ln[row] != null))
+											if ((jpThirdShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + ln[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThirdShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2279,9 +2279,9 @@ namespace GARROZO
 
 									case var case208 when case208 == StringTable.BlobText190():
 										{
-											if ((lo[row] != null))
+											if ((jpThirdFbmPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lo[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThirdFbmPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2289,9 +2289,9 @@ namespace GARROZO
 
 									case var case209 when case209 == StringTable.BlobText191():
 										{
-											if ((lp[row] != null))
+											if ((jpThirdFbmShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lp[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThirdFbmShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2299,9 +2299,9 @@ namespace GARROZO
 
 									case var case210 when case210 == StringTable.BlobText192():
 										{
-											if ((lq[row] != null))
+											if ((jpThirdFbaPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lq[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpThirdFbaPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2319,9 +2319,9 @@ namespace GARROZO
 
 									case var case212 when case212 == StringTable.BlobText194():
 										{
-											if ((ls[row] != null))
+											if ((jpTopRankName[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + ls[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpTopRankName[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2329,9 +2329,9 @@ namespace GARROZO
 
 									case var case213 when case213 == StringTable.BlobText195():
 										{
-											if ((lt[row] != null))
+											if ((jpTopRank[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lt[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpTopRank[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2349,9 +2349,9 @@ namespace GARROZO
 
 									case var case215 when case215 == StringTable.BlobText197():
 										{
-											if ((lv[row] != null))
+											if ((jpBottomRankName[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lv[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpBottomRankName[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2359,9 +2359,9 @@ namespace GARROZO
 
 									case var case216 when case216 == StringTable.BlobText198():
 										{
-											if ((lw[row] != null))
+											if ((jpBottomRank[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + lw[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpBottomRank[row].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2379,9 +2379,9 @@ namespace GARROZO
 
 									case var case218 when case218 == StringTable.BlobText200():
 										{
-											if ((ma[row] != null))
+											if ((jpMyPrice[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + ma[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMyPrice[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2389,9 +2389,9 @@ namespace GARROZO
 
 									case var case219 when case219 == StringTable.BlobText201():
 										{
-											if ((mb[row] != null))
+											if ((jpMyShipping[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + mb[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMyShipping[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2399,9 +2399,9 @@ namespace GARROZO
 
 									case var case220 when case220 == StringTable.BlobText202():
 										{
-											if ((mc[row] != null))
+											if ((jpMyFulfillment[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + mc[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMyFulfillment[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2409,9 +2409,9 @@ namespace GARROZO
 
 									case var case221 when case221 == StringTable.BlobText203():
 										{
-											if ((md[row] != null))
+											if ((jpMyCondition[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + md[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMyCondition[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2419,9 +2419,9 @@ namespace GARROZO
 
 									case var case222 when case222 == StringTable.BlobText204():
 										{
-											if ((me[row] != null))
+											if ((jpMySubcondition[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + me[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpMySubcondition[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2439,9 +2439,9 @@ namespace GARROZO
 
 									case var case224 when case224 == StringTable.BlobText206():
 										{
-											if ((mg[row] != null))
+											if ((jpVariationInfo[row] != null))
 											{
-												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + mg[row].ToString() + StringTable.TextAt294Len2();
+												Exc_Str1 = Exc_Str1 + StringTable.GetTextAt5350Len4() + jpVariationInfo[row].ToString() + StringTable.TextAt294Len2();
 											}
 
 											break;
@@ -2489,12 +2489,12 @@ namespace GARROZO
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt38692Len20();
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + common.pubStartTime + StringTable.TextAt2016Len4();
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + (csv_i - (lz - 1) + row).ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + c[row].ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + kb[row, 1].ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + kb[row, 2].ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + kb[row, 3].ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + kb[row, 4].ToString() + StringTable.TextAt2016Len4();
-								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + kb[row, 5].ToString() + StringTable.TextAt294Len2();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpIds[row].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpJanToAsin[row, 1].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpJanToAsin[row, 2].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpJanToAsin[row, 3].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpJanToAsin[row, 4].ToString() + StringTable.TextAt2016Len4();
+								Exc_Str2 = Exc_Str2 + StringTable.TextAt294Len2() + jpJanToAsin[row, 5].ToString() + StringTable.TextAt294Len2();
 								Exc_Str2 = Exc_Str2 + StringTable.TextAt792Len2();
 							}
 						}
@@ -2519,8 +2519,8 @@ namespace GARROZO
 					sellerSkuList = new SellerSKUListType();
 
 					jp_currentCnt = 0;
-					c = new string[11];
-					ly = new string[11];
+					jpIds = new string[11];
+					jpSlotStatus = new string[11];
 					StartJapanBatch(20);
 					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
@@ -2626,10 +2626,10 @@ namespace GARROZO
 						return;
 					}
 
-					ly[1] = "";
+					jpSlotStatus[1] = "";
 
 					Exit_Fg = false;
-					jx = ((DbDataReader)common_db.DataReader)[StringTable.BlobText307()].ToString();
+					jpFetchedId = ((DbDataReader)common_db.DataReader)[StringTable.BlobText307()].ToString();
 
 					if ((_form.ListTypeComboBox.Text == StringTable.β() | _form.ListTypeComboBox.Text == StringTable.Segment13850Len16()))
 					{
@@ -2652,7 +2652,7 @@ namespace GARROZO
 					if ((_form.ListTypeComboBox.Text == StringTable.β()))
 					{
 
-						kb = new string[11, 6];
+						jpJanToAsin = new string[11, 6];
 					}
 
 
@@ -2666,14 +2666,14 @@ namespace GARROZO
 					// clear
 					for (var slot = 1; slot <= 1; ++slot)
 					{
-						ce[slot] = "";
+						jpCatalogStatus[slot] = "";
 						c7[slot] = "";
 						c8[slot] = "";
-						c2[slot] = "";
-						c1[slot] = "";
-						c4[slot] = "";
-						c3[slot] = "";
-						c5[slot] = "";
+						jpOfferListingsStatus[slot] = "";
+						jpCompetitivePricingStatus[slot] = "";
+						jpFeesStatus[slot] = "";
+						jpPricedOffersStatus[slot] = "";
+						jpMyPriceStatus[slot] = "";
 						c6[slot] = "";
 					}
 
@@ -2741,7 +2741,7 @@ namespace GARROZO
 						| common.AddItem_Jp_Shipping_3 
 						| common.AddItem_Jp_lowest_jisya_Price_3 
 						| common.AddItem_Jp_lowest_jisya_Shipping_3 
-						| common.AddItem_Jp_lowest_fba_Price_3) & ce[1] == "")
+						| common.AddItem_Jp_lowest_fba_Price_3) & jpCatalogStatus[1] == "")
 					{
 
 
@@ -2787,7 +2787,7 @@ namespace GARROZO
 
 					Exc_Str1 = "";
 					Exc_Str2 = "";
-					if ((ly[1] == StringTable.TextAt296Len6()))
+					if ((jpSlotStatus[1] == StringTable.TextAt296Len6()))
 					{
 						Exc_Str1 = Exc_Str1 + StringTable.GetTextAt48668Len38();
 						Exc_Str1 = Exc_Str1 + StringTable.TextAt48292Len6();
@@ -2809,55 +2809,55 @@ namespace GARROZO
 							{
 								case var @case7 when @case7 == StringTable.BlobText142():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + skuColumns[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpNewOfferCount[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case227 when case227 == StringTable.BlobText143():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + offerBuffer[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFirstPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case228 when case228 == StringTable.BlobText144():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + dataCells[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFirstShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case229 when case229 == StringTable.BlobText145():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + G[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpItemName[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case230 when case230 == StringTable.BlobText146():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + h[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpManufacturer[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case231 when case231 == StringTable.BlobText147():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + H[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpModelNumber[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case232 when case232 == StringTable.BlobText148():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + idLabels[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpBrandName[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case233 when case233 == StringTable.BlobText149():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + idTexts[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThumbUrl[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case234 when case234 == StringTable.BlobText150():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + j[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpImageUrl[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -2869,13 +2869,13 @@ namespace GARROZO
 
 								case var case236 when case236 == StringTable.BlobText152():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + k[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMinNewPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case237 when case237 == StringTable.BlobText153():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + K[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMinNewShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -2887,25 +2887,25 @@ namespace GARROZO
 
 								case var case239 when case239 == StringTable.BlobText155():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + errorMessages[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpWeight[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case240 when case240 == StringTable.BlobText156():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + featureNames[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpHeight[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case241 when case241 == StringTable.BlobText157():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + fallbackNames[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLength[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case242 when case242 == StringTable.BlobText158():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + g[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpWidth[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -2917,7 +2917,7 @@ namespace GARROZO
 
 								case var case244 when case244 == StringTable.BlobText160():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + L[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -2935,25 +2935,25 @@ namespace GARROZO
 
 								case var case247 when case247 == StringTable.BlobText163():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + n[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpBelongsToRequester[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case248 when case248 == StringTable.BlobText164():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + notes[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMerchantSellerCount[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case249 when case249 == StringTable.BlobText165():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + o[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFbaSellerCount[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case250 when case250 == StringTable.BlobText166():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + O[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpCartWinnerShipFrom[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -2965,157 +2965,157 @@ namespace GARROZO
 
 								case var case252 when case252 == StringTable.BlobText167():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + p[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFirstFbmPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case253 when case253 == StringTable.BlobText168():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + priceLabels[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFirstFbmShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case254 when case254 == StringTable.BlobText169():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + q[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFirstFbaPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case255 when case255 == StringTable.BlobText170():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + Q[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpCategoryFeeRate[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case256 when case256 == StringTable.BlobText171():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + r[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFbaFee[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case257 when case257 == StringTable.BlobText172():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + R[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMerchantCartCandidates[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case258 when case258 == StringTable.BlobText173():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + s[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpFbaCartCandidates[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case259 when case259 == StringTable.BlobText174():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + shipLabels[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case260 when case260 == StringTable.BlobText175():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + t[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case261 when case261 == StringTable.BlobText176():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + T[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestPoints[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case262 when case262 == StringTable.BlobText177():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + u[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestFbmPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case263 when case263 == StringTable.BlobText178():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + urlLabels[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestFbmShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case264 when case264 == StringTable.BlobText179():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + v[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestFbmPoints[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case265 when case265 == StringTable.BlobText180():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + V[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestFbaPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case266 when case266 == StringTable.BlobText181():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + w[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpLowestFbaPoints[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case267 when case267 == StringTable.BlobText182():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + z[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpCategoryClosingFee[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case268 when case268 == StringTable.BlobText183():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + Z[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpSecondPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case269 when case269 == StringTable.BlobText184():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + li[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpSecondShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case270 when case270 == StringTable.BlobText185():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lj[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpSecondFbmPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case271 when case271 == StringTable.BlobText186():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lk[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpSecondFbmShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case272 when case272 == StringTable.BlobText187():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + ll[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpSecondFbaPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case273 when case273 == StringTable.BlobText188():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lm[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThirdPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case274 when case274 == StringTable.BlobText189():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + ln[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThirdShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case275 when case275 == StringTable.BlobText190():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lo[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThirdFbmPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case276 when case276 == StringTable.BlobText191():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lp[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThirdFbmShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case277 when case277 == StringTable.BlobText192():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lq[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpThirdFbaPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -3127,13 +3127,13 @@ namespace GARROZO
 
 								case var case279 when case279 == StringTable.BlobText194():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + ls[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpTopRankName[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case280 when case280 == StringTable.BlobText195():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lt[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpTopRank[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -3145,13 +3145,13 @@ namespace GARROZO
 
 								case var case282 when case282 == StringTable.BlobText197():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lv[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpBottomRankName[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case283 when case283 == StringTable.BlobText198():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + lw[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpBottomRank[1].ToString().Replace(StringTable.TextAt294Len2(), StringTable.ReadStringAt5120Len4()) + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -3163,31 +3163,31 @@ namespace GARROZO
 
 								case var case285 when case285 == StringTable.BlobText200():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + ma[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMyPrice[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case286 when case286 == StringTable.BlobText201():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + mb[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMyShipping[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case287 when case287 == StringTable.BlobText202():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + mc[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMyFulfillment[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case288 when case288 == StringTable.BlobText203():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + md[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMyCondition[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
 								case var case289 when case289 == StringTable.BlobText204():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + me[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpMySubcondition[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -3199,7 +3199,7 @@ namespace GARROZO
 
 								case var case291 when case291 == StringTable.BlobText206():
 									{
-										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + mg[1].ToString() + StringTable.TextAt294Len2();
+										Exc_Str1 = Exc_Str1 + StringTable.ReadStringAt57888Len14() + (moveStatus + 2) + StringTable.ReadStringAt286Len10() + jpVariationInfo[1].ToString() + StringTable.TextAt294Len2();
 										break;
 									}
 
@@ -3229,11 +3229,11 @@ namespace GARROZO
 						{
 							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt81382Len54();
 							Exc_Str2 = Exc_Str2 + StringTable.TextAt48292Len6();
-							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt25310Len24() + kb[1, 1].ToString() + StringTable.TextAt2016Len4();
-							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt44490Len24() + kb[1, 2].ToString() + StringTable.TextAt2016Len4();
-							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt44112Len24() + kb[1, 3].ToString() + StringTable.TextAt2016Len4();
-							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt43898Len24() + kb[1, 4].ToString() + StringTable.TextAt2016Len4();
-							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt43682Len24() + kb[1, 5].ToString() + StringTable.DecodeText5122Len4();
+							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt25310Len24() + jpJanToAsin[1, 1].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt44490Len24() + jpJanToAsin[1, 2].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt44112Len24() + jpJanToAsin[1, 3].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt43898Len24() + jpJanToAsin[1, 4].ToString() + StringTable.TextAt2016Len4();
+							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt43682Len24() + jpJanToAsin[1, 5].ToString() + StringTable.DecodeText5122Len4();
 							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt25020Len12();
 							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt45788Len34() + ((DbDataReader)common_db.DataReader)[StringTable.GetTextAt23474Len18()].ToString() + StringTable.TextAt7266Len10();
 							Exc_Str2 = Exc_Str2 + StringTable.GetTextAt45328Len20() + ((DbDataReader)common_db.DataReader)[StringTable.DecodeText392Len4()].ToString() + StringTable.TextAt294Len2();
@@ -3271,7 +3271,7 @@ namespace GARROZO
 					{
 						string[] strDIACSV = ValuesFromSQL(Exc_Str1);
 
-						if ((ce[1] != ""))
+						if ((jpCatalogStatus[1] != ""))
 						{
 
 							matchedRow.Cells[StringTable.BlobText141()].Value = StringTable.TextAt59760Len16();

@@ -78,12 +78,12 @@ namespace GARROZO.Tests
             bool jan = listType == StringTable.β();
             AppDomain.CurrentDomain.ProcessExit += (s, e) =>
             {
-                Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt506Len14(), StringTable.TextAt296Len6() }, Cps.ly.Skip(1).Take(3));
-                Assert.StartsWith(StringTable.TextAt296Len6(), Cps.ce[3]);
-                Assert.Equal(new[] { "1650", "1", "1650", "True", "600" }, new[] { Cps.shipLabels[2], Cps.notes[2], Cps.k[2], Cps.n[2], Cps.ma[2] });
+                Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt506Len14(), StringTable.TextAt296Len6() }, Cps.jpSlotStatus.Skip(1).Take(3));
+                Assert.StartsWith(StringTable.TextAt296Len6(), Cps.jpCatalogStatus[3]);
+                Assert.Equal(new[] { "1650", "1", "1650", "True", "600" }, new[] { Cps.jpLowestPrice[2], Cps.jpMerchantSellerCount[2], Cps.jpMinNewPrice[2], Cps.jpBelongsToRequester[2], Cps.jpMyPrice[2] });
                 Assert.Equal(new object[] { codes[0], StringTable.TextAt506Len14(), "0", "2980", "3", "2980", "False", jan ? "" : "サンプル家電", jan ? "" : "4210", "", "", "2990" },
                     form.DataGridView2.Rows[0].Cells.Cast<DataGridViewCell>().Select(c => c.Value));
-                Assert.Equal(jan ? StringTable.TextAt83366Len8() : null, Cps.kb[1, 1]);
+                Assert.Equal(jan ? StringTable.TextAt83366Len8() : null, Cps.jpJanToAsin[1, 1]);
                 Console.WriteLine("job checked");
             };
             Ui.Get<Button>(form, "BtnJp").PerformClick();
@@ -100,12 +100,12 @@ namespace GARROZO.Tests
             Cps.GetLowestOfferListingsForASIN_JP_up(0, null);
             Cps.GetLowestPricedOffersForASIN_JP_up(0, null);
             // New: Amazon's 2980 less 30 points is the lowest; the seller-fulfilled lowest is 2780 + 500, the own 2990 being passed over; 3 seller-fulfilled offers, 1 by Amazon.
-            Assert.Equal(new[] { "2980", "30", "2780", "2980", "3", "1", "JP" }, new[] { Cps.shipLabels[1], Cps.T[1], Cps.u[1], Cps.V[1], Cps.notes[1], Cps.o[1], Cps.O[1] });
+            Assert.Equal(new[] { "2980", "30", "2780", "2980", "3", "1", "JP" }, new[] { Cps.jpLowestPrice[1], Cps.jpLowestPoints[1], Cps.jpLowestFbmPrice[1], Cps.jpLowestFbaPrice[1], Cps.jpMerchantSellerCount[1], Cps.jpFbaSellerCount[1], Cps.jpCartWinnerShipFrom[1] });
             common.ModeCondition = StringTable.DecodeText30598Len4();
             Cps.GetLowestOfferListingsForASIN_JP_up(0, null);
             Cps.GetLowestPricedOffersForASIN_JP_up(0, null);
-            Assert.Equal(new[] { "1500", "350", "1500", "2200", "2", "1" }, new[] { Cps.shipLabels[1], Cps.t[1], Cps.u[1], Cps.V[1], Cps.notes[1], Cps.s[1] });
-            Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt506Len14() }, new[] { Cps.c2[1], Cps.c3[1] });
+            Assert.Equal(new[] { "1500", "350", "1500", "2200", "2", "1" }, new[] { Cps.jpLowestPrice[1], Cps.jpLowestShipping[1], Cps.jpLowestFbmPrice[1], Cps.jpLowestFbaPrice[1], Cps.jpMerchantSellerCount[1], Cps.jpFbaCartCandidates[1] });
+            Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt506Len14() }, new[] { Cps.jpOfferListingsStatus[1], Cps.jpPricedOffersStatus[1] });
         }
 
         [Fact]
@@ -121,10 +121,10 @@ namespace GARROZO.Tests
             Cps.GetMyFeesEstimate_JP_up(1, false, null);
             Cps.GetMyPriceForASIN_JP_up(1, null);
             Cps.CombineJapanStatuses();
-            Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt296Len6(), null }, Cps.ly.Skip(1).Take(3));
-            Assert.All(new[] { Cps.ce, Cps.c1, Cps.c4, Cps.c5 }, status => Assert.StartsWith(StringTable.TextAt296Len6() + "InvalidInput - B0NOTKNOWN", status[2]));
-            Assert.Equal(new[] { "サンプル出版", "3012", "1650", "True", "600" }, new[] { Cps.idLabels[1], Cps.lt[1], Cps.k[1], Cps.n[1], Cps.ma[1] });
-            Assert.Null(Cps.idLabels[2]);
+            Assert.Equal(new[] { StringTable.TextAt506Len14(), StringTable.TextAt296Len6(), null }, Cps.jpSlotStatus.Skip(1).Take(3));
+            Assert.All(new[] { Cps.jpCatalogStatus, Cps.jpCompetitivePricingStatus, Cps.jpFeesStatus, Cps.jpMyPriceStatus }, status => Assert.StartsWith(StringTable.TextAt296Len6() + "InvalidInput - B0NOTKNOWN", status[2]));
+            Assert.Equal(new[] { "サンプル出版", "3012", "1650", "True", "600" }, new[] { Cps.jpBrandName[1], Cps.jpTopRank[1], Cps.jpMinNewPrice[1], Cps.jpBelongsToRequester[1], Cps.jpMyPrice[1] });
+            Assert.Null(Cps.jpBrandName[2]);
         }
 
         [Fact]
@@ -137,8 +137,8 @@ namespace GARROZO.Tests
             Environment.SetEnvironmentVariable("SPAPI_DATA", data);
             Batch("B0NOFEES01", "B0FEES0002");
             Cps.GetMyFeesEstimate_JP_up(1, false, null);
-            Assert.StartsWith(StringTable.TextAt296Len6(), Cps.c4[1]);
-            Assert.Equal(StringTable.TextAt506Len14(), Cps.c4[2]);
+            Assert.StartsWith(StringTable.TextAt296Len6(), Cps.jpFeesStatus[1]);
+            Assert.Equal(StringTable.TextAt506Len14(), Cps.jpFeesStatus[2]);
             common.us_token = common.jp_token;
             Cps.wld_currentCnt = 2;
             typeof(Cps).GetMethod("ClearMarketplaceResults", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
@@ -158,7 +158,7 @@ namespace GARROZO.Tests
             Environment.SetEnvironmentVariable("SPAPI_DATA", data);
             Batch("B0NORANKS1");
             Cps.GetMatchingProductForId_JP_up(0, null);
-            Assert.Equal(new[] { StringTable.TextAt506Len14(), "7", "" }, new[] { Cps.ce[1], Cps.lt[1], Cps.lw[1] });
+            Assert.Equal(new[] { StringTable.TextAt506Len14(), "7", "" }, new[] { Cps.jpCatalogStatus[1], Cps.jpTopRank[1], Cps.jpBottomRank[1] });
         }
 
         /// <summary>A batch of the ASINs, as Main_get_JP_up starts one, for the seller of the Japan token.</summary>
@@ -168,7 +168,7 @@ namespace GARROZO.Tests
             Cps.asinList = new MarketplaceWebServiceProducts.Model.ASINListType();
             Cps.asinList.ASIN.AddRange(asins);
             Cps.jp_currentCnt = asins.Length;
-            Cps.ly = new string[11];
+            Cps.jpSlotStatus = new string[11];
             Cps.StartJapanBatch(20);
         }
     }
