@@ -383,14 +383,14 @@ namespace GARROZO
                     // each result is rounded to 3 decimals.
                     if (attributes.ContainsKey(StringTable.TextAt36950Len38()) && attributes[StringTable.TextAt36950Len38()][0] != null)
                     {
-                        JToken productissue = attributes[StringTable.TextAt36950Len38()][0];
-                        JToken value = productissue[StringTable.TextAt3504Len10()];
+                        JToken weightAttribute = attributes[StringTable.TextAt36950Len38()][0];
+                        JToken value = weightAttribute[StringTable.TextAt3504Len10()];
 
-                        if (productissue[StringTable.TextAt5330Len8()].ToString() == StringTable.TextAt5254Len12())
+                        if (weightAttribute[StringTable.TextAt5330Len8()].ToString() == StringTable.TextAt5254Len12())
                         {
                             value = Math.Round(Convert.ToDouble(value) * 0.453592, 3);
                         }                        
-                        else if (productissue[StringTable.TextAt5330Len8()].ToString() == StringTable.TextAt42648Len10())
+                        else if (weightAttribute[StringTable.TextAt5330Len8()].ToString() == StringTable.TextAt42648Len10())
                         {
                             value = Math.Round(Convert.ToDouble(value) / 1000, 3);
                         } 

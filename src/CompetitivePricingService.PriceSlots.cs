@@ -152,15 +152,15 @@ namespace GARROZO
                         {
                             // The positive rate is read as a percentage. The options require at
                             // least 90 and at least 80; an exact 90.0 passes.
-                            double douub_SavePoint = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
+                            double sellerAvgFeedback = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
                             if (CompetitivePricingService.NewPositiveFeedbackRule == StringTable.DecodeText104Len2())
                             {
-                                if (douub_SavePoint < 90.0)
+                                if (sellerAvgFeedback < 90.0)
                                 {
                                     continue;
                                 }
                             }
-                            else if (CompetitivePricingService.NewPositiveFeedbackRule == StringTable.DecodeText560Len2() && douub_SavePoint < 80.0)
+                            else if (CompetitivePricingService.NewPositiveFeedbackRule == StringTable.DecodeText560Len2() && sellerAvgFeedback < 80.0)
                             {
                                 continue;
                             }
@@ -223,15 +223,15 @@ namespace GARROZO
 
                         if (offer.SellerFeedbackRating != null)
                         {
-                            double douub_SavePoint = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
+                            double sellerAvgFeedback = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
                             if (CompetitivePricingService.MerchantPositiveFeedbackRule == StringTable.DecodeText104Len2())
                             {
-                                if (douub_SavePoint < 90.0)
+                                if (sellerAvgFeedback < 90.0)
                                 {
                                     continue;
                                 }
                             }
-                            else if (CompetitivePricingService.MerchantPositiveFeedbackRule == StringTable.DecodeText560Len2() && douub_SavePoint < 80.0)
+                            else if (CompetitivePricingService.MerchantPositiveFeedbackRule == StringTable.DecodeText560Len2() && sellerAvgFeedback < 80.0)
                             {
                                 continue;
                             }
@@ -314,15 +314,15 @@ namespace GARROZO
 
                         if (offer.SellerFeedbackRating != null)
                         {
-                            double douub_SavePoint = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
+                            double sellerAvgFeedback = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
                             if (CompetitivePricingService.OtherPositiveFeedbackRule == StringTable.DecodeText104Len2())
                             {
-                                if (douub_SavePoint < 90.0)
+                                if (sellerAvgFeedback < 90.0)
                                 {
                                     continue;
                                 }
                             }
-                            else if (CompetitivePricingService.OtherPositiveFeedbackRule == StringTable.DecodeText560Len2() && douub_SavePoint < 80.0)
+                            else if (CompetitivePricingService.OtherPositiveFeedbackRule == StringTable.DecodeText560Len2() && sellerAvgFeedback < 80.0)
                             {
                                 continue;
                             }
@@ -414,15 +414,15 @@ namespace GARROZO
 
                         if (offer.SellerFeedbackRating != null)
                         {
-                            double douub_SavePoint = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
+                            double sellerAvgFeedback = Convert.ToDouble(offer.SellerFeedbackRating.SellerPositiveFeedbackRating);
                             if (CompetitivePricingService.FallbackPositiveFeedbackRule == StringTable.DecodeText104Len2())
                             {
-                                if (douub_SavePoint < 90.0)
+                                if (sellerAvgFeedback < 90.0)
                                 {
                                     continue;
                                 }
                             }
-                            else if (CompetitivePricingService.FallbackPositiveFeedbackRule == StringTable.DecodeText560Len2() && douub_SavePoint < 80.0)
+                            else if (CompetitivePricingService.FallbackPositiveFeedbackRule == StringTable.DecodeText560Len2() && sellerAvgFeedback < 80.0)
                             {
                                 continue;
                             }

@@ -515,7 +515,7 @@ namespace GARROZO
 
 		}
 
-        private void OnRefreshClick(object aa, EventArgs ab)
+        private void OnRefreshClick(object sender, EventArgs e)
         {
 			BtnJp.Enabled = true;
 			BtnAll.Enabled = true;
@@ -524,25 +524,25 @@ namespace GARROZO
 
 		}
         //使い方
-        private void OpenManualLink(object aa, EventArgs ab)
+        private void OpenManualLink(object sender, EventArgs e)
         {
             // Process.Start with a non-executable string lets the shell open it with the
             // associated handler.
             Process.Start(StringTable.DecodeText19818Len46());
         }
 
-        private void OpenSupportLink(object aa, EventArgs ab)
+        private void OpenSupportLink(object sender, EventArgs e)
         {
             Process.Start(StringTable.DecodeText50236Len116());
         }
 
-        private void OpenContactLink(object aa, EventArgs ab)
+        private void OpenContactLink(object sender, EventArgs e)
         {
             Process.Start(StringTable.DecodeText33464Len120());
         }
 
 
-        private void OnCloseClick(object aa, EventArgs ab)
+        private void OnCloseClick(object sender, EventArgs e)
         {
             // The button text decides the action. With this text the app shows a message and then
             // ends the process with exit code 0. Environment.Exit does not raise the form's
@@ -559,7 +559,7 @@ namespace GARROZO
             }
         }
         //直接OK
-        private void OnDismissNoticeClick(object aa, EventArgs ab)
+        private void OnDismissNoticeClick(object sender, EventArgs e)
         {
             Interaction.MsgBox(StringTable.DecodeText31038Len60(), MsgBoxStyle.Information);
             // The setting is stored in the INI file before the screen is rebuilt, so
@@ -572,7 +572,7 @@ namespace GARROZO
             InitializeScreen(ref UpdateFilePath);
         }
 
-        private void ShowPanel22Tab(object aa, EventArgs ab)
+        private void ShowPanel22Tab(object sender, EventArgs e)
         {
             // Blocks the UI thread for 200 ms before the switch, and the form does not repaint
             // during the pause. The same delay is used by all four tab handlers.
@@ -583,21 +583,21 @@ namespace GARROZO
             Panel22.Visible = true;
 		}
 
-		private void ShowPanel6Tab(object aa, EventArgs ab)
+		private void ShowPanel6Tab(object sender, EventArgs e)
         {
             System.Threading.Thread.Sleep(200);
             Panel6.Visible = true;
             Panel22.Visible = false;
 		}
 
-		private void ShowPanel39Tab(object aa, EventArgs ab)
+		private void ShowPanel39Tab(object sender, EventArgs e)
         {
             System.Threading.Thread.Sleep(200);
             Panel39.Visible = true;
             Panel31.Visible = false;
         }
 
-        private void ShowPanel31Tab(object aa, EventArgs ab)
+        private void ShowPanel31Tab(object sender, EventArgs e)
         {
             System.Threading.Thread.Sleep(200);
             Panel39.Visible = false;

@@ -30,7 +30,7 @@ namespace GARROZO
 
 
 
-		private void OnBrowseAsinsClick(object aa, EventArgs ab)
+		private void OnBrowseAsinsClick(object sender, EventArgs e)
 		{
 			var openFileDialog = new OpenFileDialog
 			{
@@ -48,7 +48,7 @@ namespace GARROZO
 			txtAsins.Text = openFileDialog.FileName;
 		}
 
-		private void OnBrowseFolderClick(object aa, EventArgs ab)
+		private void OnBrowseFolderClick(object sender, EventArgs e)
 		{
 			var folderBrowserDialog = new FolderBrowserDialog
 			{
@@ -65,7 +65,7 @@ namespace GARROZO
 			common.m_cIni.SetIniString(StringTable.TextAt53106Len12(), StringTable.TextAt29242Len46(), folderBrowserDialog.SelectedPath.ToString());
 		}
 
-		private void OnFormLoad(object aa, EventArgs ab)
+		private void OnFormLoad(object sender, EventArgs e)
 		{
 			if (common.CheckDotNetVersion() < 48000)
 			{

@@ -916,7 +916,7 @@ public partial class GARROZO : Form
 	/// Event-handler signature, so the method can be wired to a Click or Tick event. The sender and
 	/// arguments are never read. All work runs synchronously in the raising thread.
 	/// </summary>
-	private void RefreshData(object aa, EventArgs ab)
+	private void RefreshData(object sender, EventArgs e)
 	{
 		// Graphics.FromImage throws when GraphBox.Image is null or has an indexed pixel format, so
 		// an image of a suitable format must be in place before the first refresh.
