@@ -252,19 +252,19 @@ namespace GARROZO
         {
             for (int index = 0; index < 11; index++)
             {
-                ny[index] = "";
-                qp[index] = "";
-                te[index] = "";
-                vt[index] = "";
-                yi[index] = "";
-                aax[index] = "";
-                adq[index] = "";
-                agi[index] = "";
+                usStatus[index] = "";
+                ukStatus[index] = "";
+                deStatus[index] = "";
+                frStatus[index] = "";
+                caStatus[index] = "";
+                itStatus[index] = "";
+                esStatus[index] = "";
+                mxStatus[index] = "";
                 aja[index] = "";
-                a9[index] = "";
-                A7[index] = "";
-                b5[index] = "";
-                B3[index] = "";
+                auStatus[index] = "";
+                plStatus[index] = "";
+                seStatus[index] = "";
+                nlStatus[index] = "";
             }
         }
         /// <summary>
@@ -276,61 +276,61 @@ namespace GARROZO
         static void AppendMarketplaceResult(object marketplace, string text, int index)
         {
             string key = marketplace.ToString();
-            if (key == StringTable.TextAt156Len4()) ny[index] = ny[index] + text;
-            if (key == StringTable.TextAt1976Len4()) qp[index] = qp[index] + text;
-            if (key == StringTable.TextAt848Len4()) te[index] = te[index] + text;
-            if (key == StringTable.TextAt270Len4()) vt[index] = vt[index] + text;
-            if (key == StringTable.TextAt3958Len4()) yi[index] = yi[index] + text;
-            if (key == StringTable.TextAt84Len4()) aax[index] = aax[index] + text;
-            if (key == StringTable.TextAt168Len4()) adq[index] = adq[index] + text;
-            if (key == StringTable.TextAt12900Len4()) agi[index] = agi[index] + text;
+            if (key == StringTable.TextAt156Len4()) usStatus[index] = usStatus[index] + text;
+            if (key == StringTable.TextAt1976Len4()) ukStatus[index] = ukStatus[index] + text;
+            if (key == StringTable.TextAt848Len4()) deStatus[index] = deStatus[index] + text;
+            if (key == StringTable.TextAt270Len4()) frStatus[index] = frStatus[index] + text;
+            if (key == StringTable.TextAt3958Len4()) caStatus[index] = caStatus[index] + text;
+            if (key == StringTable.TextAt84Len4()) itStatus[index] = itStatus[index] + text;
+            if (key == StringTable.TextAt168Len4()) esStatus[index] = esStatus[index] + text;
+            if (key == StringTable.TextAt12900Len4()) mxStatus[index] = mxStatus[index] + text;
             if (key == StringTable.TextAt11944Len4()) aja[index] = aja[index] + text;
-            if (key == StringTable.TextAt6282Len4()) a9[index] = a9[index] + text;
-            if (key == StringTable.TextAt198Len4()) A7[index] = A7[index] + text;
-            if (key == StringTable.TextAt760Len4()) b5[index] = b5[index] + text;
-            if (key == StringTable.TextAt6730Len4()) B3[index] = B3[index] + text;
+            if (key == StringTable.TextAt6282Len4()) auStatus[index] = auStatus[index] + text;
+            if (key == StringTable.TextAt198Len4()) plStatus[index] = plStatus[index] + text;
+            if (key == StringTable.TextAt760Len4()) seStatus[index] = seStatus[index] + text;
+            if (key == StringTable.TextAt6730Len4()) nlStatus[index] = nlStatus[index] + text;
             // Precedence: if the entry contains the first text, it becomes that text. Otherwise,
             // if it contains the second, it becomes that. Anything else, including an empty entry,
             // becomes the third text. Running this again on its own output gives the same result.
-            if (ny[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) ny[index] = StringTable.TextAt296Len6();
-            else if (ny[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) ny[index] = StringTable.TextAt6652Len12();
-            else ny[index] = StringTable.TextAt506Len14();
-            if (qp[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) qp[index] = StringTable.TextAt296Len6();
-            else if (qp[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) qp[index] = StringTable.TextAt6652Len12();
-            else qp[index] = StringTable.TextAt506Len14();
-            if (te[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) te[index] = StringTable.TextAt296Len6();
-            else if (te[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) te[index] = StringTable.TextAt6652Len12();
-            else te[index] = StringTable.TextAt506Len14();
-            if (vt[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) vt[index] = StringTable.TextAt296Len6();
-            else if (vt[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) vt[index] = StringTable.TextAt6652Len12();
-            else vt[index] = StringTable.TextAt506Len14();
-            if (yi[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) yi[index] = StringTable.TextAt296Len6();
-            else if (yi[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) yi[index] = StringTable.TextAt6652Len12();
-            else yi[index] = StringTable.TextAt506Len14();
-            if (aax[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) aax[index] = StringTable.TextAt296Len6();
-            else if (aax[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) aax[index] = StringTable.TextAt6652Len12();
-            else aax[index] = StringTable.TextAt506Len14();
-            if (adq[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) adq[index] = StringTable.TextAt296Len6();
-            else if (adq[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) adq[index] = StringTable.TextAt6652Len12();
-            else adq[index] = StringTable.TextAt506Len14();
-            if (agi[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) agi[index] = StringTable.TextAt296Len6();
-            else if (agi[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) agi[index] = StringTable.TextAt6652Len12();
-            else agi[index] = StringTable.TextAt506Len14();
+            if (usStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) usStatus[index] = StringTable.TextAt296Len6();
+            else if (usStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) usStatus[index] = StringTable.TextAt6652Len12();
+            else usStatus[index] = StringTable.TextAt506Len14();
+            if (ukStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) ukStatus[index] = StringTable.TextAt296Len6();
+            else if (ukStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) ukStatus[index] = StringTable.TextAt6652Len12();
+            else ukStatus[index] = StringTable.TextAt506Len14();
+            if (deStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) deStatus[index] = StringTable.TextAt296Len6();
+            else if (deStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) deStatus[index] = StringTable.TextAt6652Len12();
+            else deStatus[index] = StringTable.TextAt506Len14();
+            if (frStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) frStatus[index] = StringTable.TextAt296Len6();
+            else if (frStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) frStatus[index] = StringTable.TextAt6652Len12();
+            else frStatus[index] = StringTable.TextAt506Len14();
+            if (caStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) caStatus[index] = StringTable.TextAt296Len6();
+            else if (caStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) caStatus[index] = StringTable.TextAt6652Len12();
+            else caStatus[index] = StringTable.TextAt506Len14();
+            if (itStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) itStatus[index] = StringTable.TextAt296Len6();
+            else if (itStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) itStatus[index] = StringTable.TextAt6652Len12();
+            else itStatus[index] = StringTable.TextAt506Len14();
+            if (esStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) esStatus[index] = StringTable.TextAt296Len6();
+            else if (esStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) esStatus[index] = StringTable.TextAt6652Len12();
+            else esStatus[index] = StringTable.TextAt506Len14();
+            if (mxStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) mxStatus[index] = StringTable.TextAt296Len6();
+            else if (mxStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) mxStatus[index] = StringTable.TextAt6652Len12();
+            else mxStatus[index] = StringTable.TextAt506Len14();
             if (aja[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) aja[index] = StringTable.TextAt296Len6();
             else if (aja[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) aja[index] = StringTable.TextAt6652Len12();
             else aja[index] = StringTable.TextAt506Len14();
-            if (a9[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) a9[index] = StringTable.TextAt296Len6();
-            else if (a9[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) a9[index] = StringTable.TextAt6652Len12();
-            else a9[index] = StringTable.TextAt506Len14();
-            if (A7[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) A7[index] = StringTable.TextAt296Len6();
-            else if (A7[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) A7[index] = StringTable.TextAt6652Len12();
-            else A7[index] = StringTable.TextAt506Len14();
-            if (b5[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) b5[index] = StringTable.TextAt296Len6();
-            else if (b5[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) b5[index] = StringTable.TextAt6652Len12();
-            else b5[index] = StringTable.TextAt506Len14();
-            if (B3[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) B3[index] = StringTable.TextAt296Len6();
-            else if (B3[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) B3[index] = StringTable.TextAt6652Len12();
-            else B3[index] = StringTable.TextAt506Len14();
+            if (auStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) auStatus[index] = StringTable.TextAt296Len6();
+            else if (auStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) auStatus[index] = StringTable.TextAt6652Len12();
+            else auStatus[index] = StringTable.TextAt506Len14();
+            if (plStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) plStatus[index] = StringTable.TextAt296Len6();
+            else if (plStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) plStatus[index] = StringTable.TextAt6652Len12();
+            else plStatus[index] = StringTable.TextAt506Len14();
+            if (seStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) seStatus[index] = StringTable.TextAt296Len6();
+            else if (seStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) seStatus[index] = StringTable.TextAt6652Len12();
+            else seStatus[index] = StringTable.TextAt506Len14();
+            if (nlStatus[index].IndexOf(StringTable.TextAt296Len6(), StringComparison.Ordinal) >= 0) nlStatus[index] = StringTable.TextAt296Len6();
+            else if (nlStatus[index].IndexOf(StringTable.TextAt6652Len12(), StringComparison.Ordinal) >= 0) nlStatus[index] = StringTable.TextAt6652Len12();
+            else nlStatus[index] = StringTable.TextAt506Len14();
         }
         /// <summary>
         /// JSON variant of setValues1. Items are written to consecutive rows: i is decremented

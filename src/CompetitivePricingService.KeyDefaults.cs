@@ -38,78 +38,78 @@ namespace GARROZO
 						{
 							// These assignments overwrite whatever the previous run left, so stale
 							// offer data cannot carry over into this run.
-							oc[index] = "";
-							nz[index] = "";
-							oa[index] = "";
-							oj[index] = "";
-							ok[index] = "";
-							ov[index] = "";
-							ow[index] = "";
-							ox[index] = "";
-							oy[index] = "";
-							oz[index] = "";
-							pa[index] = "";
-							pb[index] = "";
-							pc[index] = "";
-							pd[index] = "";
-							pe[index] = "";
-							pf[index] = "";
-							ph[index] = "";
-							pi[index] = "";
-							pj[index] = "";
-							pk[index] = "";
-							pl[index] = "";
-							pm[index] = "";
-							pn[index] = "";
-							po[index] = "";
-							pp[index] = "";
-							pq[index] = "";
-							pr[index] = "";
+							usNewOfferCount[index] = "";
+							usLowestPrice[index] = "";
+							usLowestShipping[index] = "";
+							usMinNewPrice[index] = "";
+							usMinNewShipping[index] = "";
+							usBelongsToRequester[index] = "";
+							usMerchantSellerCount[index] = "";
+							usFbaSellerCount[index] = "";
+							usCartWinnerShipFrom[index] = "";
+							usLowestFbmPrice[index] = "";
+							usLowestFbmShipping[index] = "";
+							usLowestFbaPrice[index] = "";
+							usCategoryFeeRate[index] = "";
+							usFbaFee[index] = "";
+							usMerchantCartCandidates[index] = "";
+							usFbaCartCandidates[index] = "";
+							usCategoryClosingFee[index] = "";
+							usSecondPrice[index] = "";
+							usSecondShipping[index] = "";
+							usSecondFbmPrice[index] = "";
+							usSecondFbmShipping[index] = "";
+							usSecondFbaPrice[index] = "";
+							usThirdPrice[index] = "";
+							usThirdShipping[index] = "";
+							usThirdFbmPrice[index] = "";
+							usThirdFbmShipping[index] = "";
+							usThirdFbaPrice[index] = "";
 							pt[index] = "";
-							pu[index] = "";
+							usUsedOfferCount[index] = "";
 							pw[index] = "";
-							px[index] = "";
-							pz[index] = "";
-							qa[index] = "";
-							qb[index] = "";
-							qc[index] = "";
-							qd[index] = "";
+							usMinUsedPrice[index] = "";
+							usMyPrice[index] = "";
+							usMyShipping[index] = "";
+							usMyFulfillment[index] = "";
+							usMyCondition[index] = "";
+							usMySubcondition[index] = "";
 							// From here on, a slot gets a default only if it is still null. A
 							// value set earlier in the same run survives.
-							if (od[index] == null)
-								od[index] = "";
-							if (oe[index] == null)
-								oe[index] = "";
-							if (of[index] == null)
-								of[index] = "";
-							if (og[index] == null)
-								og[index] = "";
-							if (oh[index] == null)
-								oh[index] = "";
-							if (oi[index] == null)
-								oi[index] = "";
-							if (ol[index] == null)
-								ol[index] = "";
-							if (ob[index] == null)
-								ob[index] = "";
+							if (usWeight[index] == null)
+								usWeight[index] = "";
+							if (usLength[index] == null)
+								usLength[index] = "";
+							if (usWidth[index] == null)
+								usWidth[index] = "";
+							if (usHeight[index] == null)
+								usHeight[index] = "";
+							if (usItemName[index] == null)
+								usItemName[index] = "";
+							if (usPrice[index] == null)
+								usPrice[index] = "";
+							if (usManufacturer[index] == null)
+								usManufacturer[index] = "";
+							if (usModelNumber[index] == null)
+								usModelNumber[index] = "";
 							// These four slots get a shared table string instead of "". The other
 							// slot families use the same pattern at the same place.
-							if (oo[index] == null)
-								oo[index] = Localization.StringTable.TextAt310Len2();
-							if (op[index] == null)
-								op[index] = Localization.StringTable.TextAt310Len2();
-							if (oq[index] == null)
-								oq[index] = Localization.StringTable.TextAt310Len2();
-							if (os[index] == null)
-								os[index] = Localization.StringTable.TextAt310Len2();
-							if (ot[index] == null)
-								ot[index] = "";
-							if (ou[index] == null)
-								ou[index] = "";
-							if (pg[index] == null)
-								pg[index] = "";
-							if (py[index] == null)
-								py[index] = "";
+							if (usBrandName[index] == null)
+								usBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (usThumbUrl[index] == null)
+								usThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (usImageUrl[index] == null)
+								usImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (usTopRankName[index] == null)
+								usTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (usTopRank[index] == null)
+								usTopRank[index] = "";
+							if (usBottomRankName[index] == null)
+								usBottomRankName[index] = "";
+							if (usBottomRank[index] == null)
+								usBottomRank[index] = "";
+							if (usVariationInfo[index] == null)
+								usVariationInfo[index] = "";
 							// This single slot gets its own table default, which differs from the
 							// placeholder used for the four slots above.
 							if (qe[index] == null)
@@ -123,74 +123,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							qs[index] = "";
-							qq[index] = "";
-							qr[index] = "";
-							rb[index] = "";
-							rc[index] = "";
-							rk[index] = "";
-							rl[index] = "";
-							rm[index] = "";
-							rn[index] = "";
-							ro[index] = "";
-							rp[index] = "";
-							rq[index] = "";
-							rr[index] = "";
-							rs[index] = "";
-							rt[index] = "";
-							ru[index] = "";
-							rw[index] = "";
-							rx[index] = "";
-							ry[index] = "";
-							rz[index] = "";
-							sa[index] = "";
-							sb[index] = "";
-							sc[index] = "";
-							sd[index] = "";
-							se[index] = "";
-							sf[index] = "";
-							sg[index] = "";
+							ukNewOfferCount[index] = "";
+							ukLowestPrice[index] = "";
+							ukLowestShipping[index] = "";
+							ukMinNewPrice[index] = "";
+							ukMinNewShipping[index] = "";
+							ukBelongsToRequester[index] = "";
+							ukMerchantSellerCount[index] = "";
+							ukFbaSellerCount[index] = "";
+							ukCartWinnerShipFrom[index] = "";
+							ukLowestFbmPrice[index] = "";
+							ukLowestFbmShipping[index] = "";
+							ukLowestFbaPrice[index] = "";
+							ukCategoryFeeRate[index] = "";
+							ukFbaFee[index] = "";
+							ukMerchantCartCandidates[index] = "";
+							ukFbaCartCandidates[index] = "";
+							ukCategoryClosingFee[index] = "";
+							ukSecondPrice[index] = "";
+							ukSecondShipping[index] = "";
+							ukSecondFbmPrice[index] = "";
+							ukSecondFbmShipping[index] = "";
+							ukSecondFbaPrice[index] = "";
+							ukThirdPrice[index] = "";
+							ukThirdShipping[index] = "";
+							ukThirdFbmPrice[index] = "";
+							ukThirdFbmShipping[index] = "";
+							ukThirdFbaPrice[index] = "";
 							si[index] = "";
-							sj[index] = "";
+							ukUsedOfferCount[index] = "";
 							sl[index] = "";
-							sm[index] = "";
-							so[index] = "";
-							sp[index] = "";
-							sq[index] = "";
-							sr[index] = "";
-							ss[index] = "";
-							if (qv[index] == null)
-								qv[index] = "";
-							if (qw[index] == null)
-								qw[index] = "";
-							if (qx[index] == null)
-								qx[index] = "";
-							if (qy[index] == null)
-								qy[index] = "";
-							if (qz[index] == null)
-								qz[index] = "";
-							if (ra[index] == null)
-								ra[index] = "";
-							if (rd[index] == null)
-								rd[index] = "";
-							if (qu[index] == null)
-								qu[index] = "";
-							if (re[index] == null)
-								re[index] = Localization.StringTable.TextAt310Len2();
-							if (rf[index] == null)
-								rf[index] = Localization.StringTable.TextAt310Len2();
-							if (rg[index] == null)
-								rg[index] = Localization.StringTable.TextAt310Len2();
-							if (rh[index] == null)
-								rh[index] = Localization.StringTable.TextAt310Len2();
-							if (ri[index] == null)
-								ri[index] = "";
-							if (rj[index] == null)
-								rj[index] = "";
-							if (rv[index] == null)
-								rv[index] = "";
-							if (sn[index] == null)
-								sn[index] = "";
+							ukMinUsedPrice[index] = "";
+							ukMyPrice[index] = "";
+							ukMyShipping[index] = "";
+							ukMyFulfillment[index] = "";
+							ukMyCondition[index] = "";
+							ukMySubcondition[index] = "";
+							if (ukWeight[index] == null)
+								ukWeight[index] = "";
+							if (ukLength[index] == null)
+								ukLength[index] = "";
+							if (ukWidth[index] == null)
+								ukWidth[index] = "";
+							if (ukHeight[index] == null)
+								ukHeight[index] = "";
+							if (ukItemName[index] == null)
+								ukItemName[index] = "";
+							if (ukPrice[index] == null)
+								ukPrice[index] = "";
+							if (ukManufacturer[index] == null)
+								ukManufacturer[index] = "";
+							if (ukModelNumber[index] == null)
+								ukModelNumber[index] = "";
+							if (ukBrandName[index] == null)
+								ukBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (ukThumbUrl[index] == null)
+								ukThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (ukImageUrl[index] == null)
+								ukImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (ukTopRankName[index] == null)
+								ukTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (ukTopRank[index] == null)
+								ukTopRank[index] = "";
+							if (ukBottomRankName[index] == null)
+								ukBottomRankName[index] = "";
+							if (ukBottomRank[index] == null)
+								ukBottomRank[index] = "";
+							if (ukVariationInfo[index] == null)
+								ukVariationInfo[index] = "";
 							if (st[index] == null)
 								st[index] = Localization.StringTable.TextAt42806Len10();
 							if (su[index] == null)
@@ -202,74 +202,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							th[index] = "";
-							tf[index] = "";
-							tg[index] = "";
-							tq[index] = "";
-							tr[index] = "";
-							tz[index] = "";
-							ua[index] = "";
-							ub[index] = "";
-							uc[index] = "";
-							ud[index] = "";
-							ue[index] = "";
-							uf[index] = "";
-							ug[index] = "";
-							uh[index] = "";
-							ui[index] = "";
-							uj[index] = "";
-							ul[index] = "";
-							um[index] = "";
-							un[index] = "";
-							uo[index] = "";
-							up[index] = "";
-							uq[index] = "";
-							ur[index] = "";
-							us[index] = "";
-							ut[index] = "";
-							uu[index] = "";
-							uv[index] = "";
+							deNewOfferCount[index] = "";
+							deLowestPrice[index] = "";
+							deLowestShipping[index] = "";
+							deMinNewPrice[index] = "";
+							deMinNewShipping[index] = "";
+							deBelongsToRequester[index] = "";
+							deMerchantSellerCount[index] = "";
+							deFbaSellerCount[index] = "";
+							deCartWinnerShipFrom[index] = "";
+							deLowestFbmPrice[index] = "";
+							deLowestFbmShipping[index] = "";
+							deLowestFbaPrice[index] = "";
+							deCategoryFeeRate[index] = "";
+							deFbaFee[index] = "";
+							deMerchantCartCandidates[index] = "";
+							deFbaCartCandidates[index] = "";
+							deCategoryClosingFee[index] = "";
+							deSecondPrice[index] = "";
+							deSecondShipping[index] = "";
+							deSecondFbmPrice[index] = "";
+							deSecondFbmShipping[index] = "";
+							deSecondFbaPrice[index] = "";
+							deThirdPrice[index] = "";
+							deThirdShipping[index] = "";
+							deThirdFbmPrice[index] = "";
+							deThirdFbmShipping[index] = "";
+							deThirdFbaPrice[index] = "";
 							ux[index] = "";
-							uy[index] = "";
+							deUsedOfferCount[index] = "";
 							va[index] = "";
-							vb[index] = "";
-							vd[index] = "";
-							ve[index] = "";
-							vf[index] = "";
-							vg[index] = "";
-							vh[index] = "";
-							if (tk[index] == null)
-								tk[index] = "";
-							if (tl[index] == null)
-								tl[index] = "";
-							if (tm[index] == null)
-								tm[index] = "";
-							if (tn[index] == null)
-								tn[index] = "";
-							if (to[index] == null)
-								to[index] = "";
-							if (tp[index] == null)
-								tp[index] = "";
-							if (ts[index] == null)
-								ts[index] = "";
-							if (tj[index] == null)
-								tj[index] = "";
-							if (tt[index] == null)
-								tt[index] = Localization.StringTable.TextAt310Len2();
-							if (tu[index] == null)
-								tu[index] = Localization.StringTable.TextAt310Len2();
-							if (tv[index] == null)
-								tv[index] = Localization.StringTable.TextAt310Len2();
-							if (tw[index] == null)
-								tw[index] = Localization.StringTable.TextAt310Len2();
-							if (tx[index] == null)
-								tx[index] = "";
-							if (ty[index] == null)
-								ty[index] = "";
-							if (uk[index] == null)
-								uk[index] = "";
-							if (vc[index] == null)
-								vc[index] = "";
+							deMinUsedPrice[index] = "";
+							deMyPrice[index] = "";
+							deMyShipping[index] = "";
+							deMyFulfillment[index] = "";
+							deMyCondition[index] = "";
+							deMySubcondition[index] = "";
+							if (deWeight[index] == null)
+								deWeight[index] = "";
+							if (deLength[index] == null)
+								deLength[index] = "";
+							if (deWidth[index] == null)
+								deWidth[index] = "";
+							if (deHeight[index] == null)
+								deHeight[index] = "";
+							if (deItemName[index] == null)
+								deItemName[index] = "";
+							if (dePrice[index] == null)
+								dePrice[index] = "";
+							if (deManufacturer[index] == null)
+								deManufacturer[index] = "";
+							if (deModelNumber[index] == null)
+								deModelNumber[index] = "";
+							if (deBrandName[index] == null)
+								deBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (deThumbUrl[index] == null)
+								deThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (deImageUrl[index] == null)
+								deImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (deTopRankName[index] == null)
+								deTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (deTopRank[index] == null)
+								deTopRank[index] = "";
+							if (deBottomRankName[index] == null)
+								deBottomRankName[index] = "";
+							if (deBottomRank[index] == null)
+								deBottomRank[index] = "";
+							if (deVariationInfo[index] == null)
+								deVariationInfo[index] = "";
 							if (vi[index] == null)
 								vi[index] = Localization.StringTable.TextAt42806Len10();
 							if (vj[index] == null)
@@ -281,74 +281,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							vw[index] = "";
-							vu[index] = "";
-							vv[index] = "";
-							wf[index] = "";
-							wg[index] = "";
-							wo[index] = "";
-							wp[index] = "";
-							wq[index] = "";
-							wr[index] = "";
-							ws[index] = "";
-							wt[index] = "";
-							wu[index] = "";
-							wv[index] = "";
-							ww[index] = "";
-							wx[index] = "";
-							wy[index] = "";
-							xa[index] = "";
-							xb[index] = "";
-							xc[index] = "";
-							xd[index] = "";
-							xe[index] = "";
-							xf[index] = "";
-							xg[index] = "";
-							xh[index] = "";
-							xi[index] = "";
-							xj[index] = "";
-							xk[index] = "";
+							frNewOfferCount[index] = "";
+							frLowestPrice[index] = "";
+							frLowestShipping[index] = "";
+							frMinNewPrice[index] = "";
+							frMinNewShipping[index] = "";
+							frBelongsToRequester[index] = "";
+							frMerchantSellerCount[index] = "";
+							frFbaSellerCount[index] = "";
+							frCartWinnerShipFrom[index] = "";
+							frLowestFbmPrice[index] = "";
+							frLowestFbmShipping[index] = "";
+							frLowestFbaPrice[index] = "";
+							frCategoryFeeRate[index] = "";
+							frFbaFee[index] = "";
+							frMerchantCartCandidates[index] = "";
+							frFbaCartCandidates[index] = "";
+							frCategoryClosingFee[index] = "";
+							frSecondPrice[index] = "";
+							frSecondShipping[index] = "";
+							frSecondFbmPrice[index] = "";
+							frSecondFbmShipping[index] = "";
+							frSecondFbaPrice[index] = "";
+							frThirdPrice[index] = "";
+							frThirdShipping[index] = "";
+							frThirdFbmPrice[index] = "";
+							frThirdFbmShipping[index] = "";
+							frThirdFbaPrice[index] = "";
 							xm[index] = "";
-							xn[index] = "";
+							frUsedOfferCount[index] = "";
 							xp[index] = "";
-							xq[index] = "";
-							xs[index] = "";
-							xt[index] = "";
-							xu[index] = "";
-							xv[index] = "";
-							xw[index] = "";
-							if (vz[index] == null)
-								vz[index] = "";
-							if (wa[index] == null)
-								wa[index] = "";
-							if (wb[index] == null)
-								wb[index] = "";
-							if (wc[index] == null)
-								wc[index] = "";
-							if (wd[index] == null)
-								wd[index] = "";
-							if (we[index] == null)
-								we[index] = "";
-							if (wh[index] == null)
-								wh[index] = "";
-							if (vy[index] == null)
-								vy[index] = "";
-							if (wi[index] == null)
-								wi[index] = Localization.StringTable.TextAt310Len2();
-							if (wj[index] == null)
-								wj[index] = Localization.StringTable.TextAt310Len2();
-							if (wk[index] == null)
-								wk[index] = Localization.StringTable.TextAt310Len2();
-							if (wl[index] == null)
-								wl[index] = Localization.StringTable.TextAt310Len2();
-							if (wm[index] == null)
-								wm[index] = "";
-							if (wn[index] == null)
-								wn[index] = "";
-							if (wz[index] == null)
-								wz[index] = "";
-							if (xr[index] == null)
-								xr[index] = "";
+							frMinUsedPrice[index] = "";
+							frMyPrice[index] = "";
+							frMyShipping[index] = "";
+							frMyFulfillment[index] = "";
+							frMyCondition[index] = "";
+							frMySubcondition[index] = "";
+							if (frWeight[index] == null)
+								frWeight[index] = "";
+							if (frLength[index] == null)
+								frLength[index] = "";
+							if (frWidth[index] == null)
+								frWidth[index] = "";
+							if (frHeight[index] == null)
+								frHeight[index] = "";
+							if (frItemName[index] == null)
+								frItemName[index] = "";
+							if (frPrice[index] == null)
+								frPrice[index] = "";
+							if (frManufacturer[index] == null)
+								frManufacturer[index] = "";
+							if (frModelNumber[index] == null)
+								frModelNumber[index] = "";
+							if (frBrandName[index] == null)
+								frBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (frThumbUrl[index] == null)
+								frThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (frImageUrl[index] == null)
+								frImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (frTopRankName[index] == null)
+								frTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (frTopRank[index] == null)
+								frTopRank[index] = "";
+							if (frBottomRankName[index] == null)
+								frBottomRankName[index] = "";
+							if (frBottomRank[index] == null)
+								frBottomRank[index] = "";
+							if (frVariationInfo[index] == null)
+								frVariationInfo[index] = "";
 							if (xx[index] == null)
 								xx[index] = Localization.StringTable.TextAt42806Len10();
 							if (xy[index] == null)
@@ -360,74 +360,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							yl[index] = "";
-							yj[index] = "";
-							yk[index] = "";
-							yu[index] = "";
-							yv[index] = "";
-							zd[index] = "";
-							ze[index] = "";
-							zf[index] = "";
-							zg[index] = "";
-							zh[index] = "";
-							zi[index] = "";
-							zj[index] = "";
-							zk[index] = "";
-							zl[index] = "";
-							zm[index] = "";
-							zn[index] = "";
-							zp[index] = "";
-							zq[index] = "";
-							zr[index] = "";
-							zs[index] = "";
-							zt[index] = "";
-							zu[index] = "";
-							zv[index] = "";
-							zw[index] = "";
-							zx[index] = "";
-							zy[index] = "";
-							zz[index] = "";
+							caNewOfferCount[index] = "";
+							caLowestPrice[index] = "";
+							caLowestShipping[index] = "";
+							caMinNewPrice[index] = "";
+							caMinNewShipping[index] = "";
+							caBelongsToRequester[index] = "";
+							caMerchantSellerCount[index] = "";
+							caFbaSellerCount[index] = "";
+							caCartWinnerShipFrom[index] = "";
+							caLowestFbmPrice[index] = "";
+							caLowestFbmShipping[index] = "";
+							caLowestFbaPrice[index] = "";
+							caCategoryFeeRate[index] = "";
+							caFbaFee[index] = "";
+							caMerchantCartCandidates[index] = "";
+							caFbaCartCandidates[index] = "";
+							caCategoryClosingFee[index] = "";
+							caSecondPrice[index] = "";
+							caSecondShipping[index] = "";
+							caSecondFbmPrice[index] = "";
+							caSecondFbmShipping[index] = "";
+							caSecondFbaPrice[index] = "";
+							caThirdPrice[index] = "";
+							caThirdShipping[index] = "";
+							caThirdFbmPrice[index] = "";
+							caThirdFbmShipping[index] = "";
+							caThirdFbaPrice[index] = "";
 							aab[index] = "";
-							aac[index] = "";
+							caUsedOfferCount[index] = "";
 							aae[index] = "";
-							aaf[index] = "";
-							aah[index] = "";
-							aai[index] = "";
-							aaj[index] = "";
-							aak[index] = "";
-							aal[index] = "";
-							if (yo[index] == null)
-								yo[index] = "";
-							if (yp[index] == null)
-								yp[index] = "";
-							if (yq[index] == null)
-								yq[index] = "";
-							if (yr[index] == null)
-								yr[index] = "";
-							if (ys[index] == null)
-								ys[index] = "";
-							if (yt[index] == null)
-								yt[index] = "";
-							if (yw[index] == null)
-								yw[index] = "";
-							if (yn[index] == null)
-								yn[index] = "";
-							if (yx[index] == null)
-								yx[index] = Localization.StringTable.TextAt310Len2();
-							if (yy[index] == null)
-								yy[index] = Localization.StringTable.TextAt310Len2();
-							if (yz[index] == null)
-								yz[index] = Localization.StringTable.TextAt310Len2();
-							if (za[index] == null)
-								za[index] = Localization.StringTable.TextAt310Len2();
-							if (zb[index] == null)
-								zb[index] = "";
-							if (zc[index] == null)
-								zc[index] = "";
-							if (zo[index] == null)
-								zo[index] = "";
-							if (aag[index] == null)
-								aag[index] = "";
+							caMinUsedPrice[index] = "";
+							caMyPrice[index] = "";
+							caMyShipping[index] = "";
+							caMyFulfillment[index] = "";
+							caMyCondition[index] = "";
+							caMySubcondition[index] = "";
+							if (caWeight[index] == null)
+								caWeight[index] = "";
+							if (caLength[index] == null)
+								caLength[index] = "";
+							if (caWidth[index] == null)
+								caWidth[index] = "";
+							if (caHeight[index] == null)
+								caHeight[index] = "";
+							if (caItemName[index] == null)
+								caItemName[index] = "";
+							if (caPrice[index] == null)
+								caPrice[index] = "";
+							if (caManufacturer[index] == null)
+								caManufacturer[index] = "";
+							if (caModelNumber[index] == null)
+								caModelNumber[index] = "";
+							if (caBrandName[index] == null)
+								caBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (caThumbUrl[index] == null)
+								caThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (caImageUrl[index] == null)
+								caImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (caTopRankName[index] == null)
+								caTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (caTopRank[index] == null)
+								caTopRank[index] = "";
+							if (caBottomRankName[index] == null)
+								caBottomRankName[index] = "";
+							if (caBottomRank[index] == null)
+								caBottomRank[index] = "";
+							if (caVariationInfo[index] == null)
+								caVariationInfo[index] = "";
 							if (aam[index] == null)
 								aam[index] = Localization.StringTable.TextAt42806Len10();
 							if (aan[index] == null)
@@ -508,74 +508,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							aba[index] = "";
-							aay[index] = "";
-							aaz[index] = "";
-							abj[index] = "";
-							abk[index] = "";
-							abu[index] = "";
-							abv[index] = "";
-							abw[index] = "";
-							abx[index] = "";
-							abz[index] = "";
-							aca[index] = "";
-							acb[index] = "";
-							acc[index] = "";
-							acd[index] = "";
-							ace[index] = "";
-							acf[index] = "";
-							ach[index] = "";
-							aci[index] = "";
-							acj[index] = "";
-							ack[index] = "";
-							acl[index] = "";
-							acm[index] = "";
-							acn[index] = "";
-							aco[index] = "";
-							acp[index] = "";
-							acq[index] = "";
-							acr[index] = "";
+							itNewOfferCount[index] = "";
+							itLowestPrice[index] = "";
+							itLowestShipping[index] = "";
+							itMinNewPrice[index] = "";
+							itMinNewShipping[index] = "";
+							itBelongsToRequester[index] = "";
+							itMerchantSellerCount[index] = "";
+							itFbaSellerCount[index] = "";
+							itCartWinnerShipFrom[index] = "";
+							itLowestFbmPrice[index] = "";
+							itLowestFbmShipping[index] = "";
+							itLowestFbaPrice[index] = "";
+							itCategoryFeeRate[index] = "";
+							itFbaFee[index] = "";
+							itMerchantCartCandidates[index] = "";
+							itFbaCartCandidates[index] = "";
+							itCategoryClosingFee[index] = "";
+							itSecondPrice[index] = "";
+							itSecondShipping[index] = "";
+							itSecondFbmPrice[index] = "";
+							itSecondFbmShipping[index] = "";
+							itSecondFbaPrice[index] = "";
+							itThirdPrice[index] = "";
+							itThirdShipping[index] = "";
+							itThirdFbmPrice[index] = "";
+							itThirdFbmShipping[index] = "";
+							itThirdFbaPrice[index] = "";
 							act[index] = "";
-							acu[index] = "";
+							itUsedOfferCount[index] = "";
 							acw[index] = "";
-							acx[index] = "";
-							acz[index] = "";
-							ada[index] = "";
-							adb[index] = "";
-							adc[index] = "";
-							ade[index] = "";
-							if (abd[index] == null)
-								abd[index] = "";
-							if (abe[index] == null)
-								abe[index] = "";
-							if (abf[index] == null)
-								abf[index] = "";
-							if (abg[index] == null)
-								abg[index] = "";
-							if (abh[index] == null)
-								abh[index] = "";
-							if (abi[index] == null)
-								abi[index] = "";
-							if (abl[index] == null)
-								abl[index] = "";
-							if (abc[index] == null)
-								abc[index] = "";
-							if (abm[index] == null)
-								abm[index] = Localization.StringTable.TextAt310Len2();
-							if (abn[index] == null)
-								abn[index] = Localization.StringTable.TextAt310Len2();
-							if (abo[index] == null)
-								abo[index] = Localization.StringTable.TextAt310Len2();
-							if (abp[index] == null)
-								abp[index] = Localization.StringTable.TextAt310Len2();
-							if (abq[index] == null)
-								abq[index] = "";
-							if (abr[index] == null)
-								abr[index] = "";
-							if (acg[index] == null)
-								acg[index] = "";
-							if (acy[index] == null)
-								acy[index] = "";
+							itMinUsedPrice[index] = "";
+							itMyPrice[index] = "";
+							itMyShipping[index] = "";
+							itMyFulfillment[index] = "";
+							itMyCondition[index] = "";
+							itMySubcondition[index] = "";
+							if (itWeight[index] == null)
+								itWeight[index] = "";
+							if (itLength[index] == null)
+								itLength[index] = "";
+							if (itWidth[index] == null)
+								itWidth[index] = "";
+							if (itHeight[index] == null)
+								itHeight[index] = "";
+							if (itItemName[index] == null)
+								itItemName[index] = "";
+							if (itPrice[index] == null)
+								itPrice[index] = "";
+							if (itManufacturer[index] == null)
+								itManufacturer[index] = "";
+							if (itModelNumber[index] == null)
+								itModelNumber[index] = "";
+							if (itBrandName[index] == null)
+								itBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (itThumbUrl[index] == null)
+								itThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (itImageUrl[index] == null)
+								itImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (itTopRankName[index] == null)
+								itTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (itTopRank[index] == null)
+								itTopRank[index] = "";
+							if (itBottomRankName[index] == null)
+								itBottomRankName[index] = "";
+							if (itBottomRank[index] == null)
+								itBottomRank[index] = "";
+							if (itVariationInfo[index] == null)
+								itVariationInfo[index] = "";
 							if (adf[index] == null)
 								adf[index] = Localization.StringTable.TextAt42806Len10();
 							if (adg[index] == null)
@@ -587,74 +587,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							adt[index] = "";
-							adr[index] = "";
-							ads[index] = "";
-							aec[index] = "";
-							aed[index] = "";
-							aen[index] = "";
-							aeo[index] = "";
-							aep[index] = "";
-							aeq[index] = "";
-							aes[index] = "";
-							aet[index] = "";
-							aeu[index] = "";
-							aev[index] = "";
-							aew[index] = "";
-							aex[index] = "";
-							aey[index] = "";
-							afa[index] = "";
-							afb[index] = "";
-							afc[index] = "";
-							afd[index] = "";
-							afe[index] = "";
-							aff[index] = "";
-							afg[index] = "";
-							afh[index] = "";
-							afi[index] = "";
-							afj[index] = "";
-							afk[index] = "";
+							esNewOfferCount[index] = "";
+							esLowestPrice[index] = "";
+							esLowestShipping[index] = "";
+							esMinNewPrice[index] = "";
+							esMinNewShipping[index] = "";
+							esBelongsToRequester[index] = "";
+							esMerchantSellerCount[index] = "";
+							esFbaSellerCount[index] = "";
+							esCartWinnerShipFrom[index] = "";
+							esLowestFbmPrice[index] = "";
+							esLowestFbmShipping[index] = "";
+							esLowestFbaPrice[index] = "";
+							esCategoryFeeRate[index] = "";
+							esFbaFee[index] = "";
+							esMerchantCartCandidates[index] = "";
+							esFbaCartCandidates[index] = "";
+							esCategoryClosingFee[index] = "";
+							esSecondPrice[index] = "";
+							esSecondShipping[index] = "";
+							esSecondFbmPrice[index] = "";
+							esSecondFbmShipping[index] = "";
+							esSecondFbaPrice[index] = "";
+							esThirdPrice[index] = "";
+							esThirdShipping[index] = "";
+							esThirdFbmPrice[index] = "";
+							esThirdFbmShipping[index] = "";
+							esThirdFbaPrice[index] = "";
 							afm[index] = "";
-							afn[index] = "";
+							esUsedOfferCount[index] = "";
 							afp[index] = "";
-							afq[index] = "";
-							afs[index] = "";
-							aft[index] = "";
-							afu[index] = "";
-							afv[index] = "";
-							afw[index] = "";
-							if (adw[index] == null)
-								adw[index] = "";
-							if (adx[index] == null)
-								adx[index] = "";
-							if (ady[index] == null)
-								ady[index] = "";
-							if (adz[index] == null)
-								adz[index] = "";
-							if (aea[index] == null)
-								aea[index] = "";
-							if (aeb[index] == null)
-								aeb[index] = "";
-							if (aee[index] == null)
-								aee[index] = "";
-							if (adv[index] == null)
-								adv[index] = "";
-							if (aef[index] == null)
-								aef[index] = Localization.StringTable.TextAt310Len2();
-							if (aeg[index] == null)
-								aeg[index] = Localization.StringTable.TextAt310Len2();
-							if (aeh[index] == null)
-								aeh[index] = Localization.StringTable.TextAt310Len2();
-							if (aei[index] == null)
-								aei[index] = Localization.StringTable.TextAt310Len2();
-							if (aej[index] == null)
-								aej[index] = "";
-							if (aek[index] == null)
-								aek[index] = "";
-							if (aez[index] == null)
-								aez[index] = "";
-							if (afr[index] == null)
-								afr[index] = "";
+							esMinUsedPrice[index] = "";
+							esMyPrice[index] = "";
+							esMyShipping[index] = "";
+							esMyFulfillment[index] = "";
+							esMyCondition[index] = "";
+							esMySubcondition[index] = "";
+							if (esWeight[index] == null)
+								esWeight[index] = "";
+							if (esLength[index] == null)
+								esLength[index] = "";
+							if (esWidth[index] == null)
+								esWidth[index] = "";
+							if (esHeight[index] == null)
+								esHeight[index] = "";
+							if (esItemName[index] == null)
+								esItemName[index] = "";
+							if (esPrice[index] == null)
+								esPrice[index] = "";
+							if (esManufacturer[index] == null)
+								esManufacturer[index] = "";
+							if (esModelNumber[index] == null)
+								esModelNumber[index] = "";
+							if (esBrandName[index] == null)
+								esBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (esThumbUrl[index] == null)
+								esThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (esImageUrl[index] == null)
+								esImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (esTopRankName[index] == null)
+								esTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (esTopRank[index] == null)
+								esTopRank[index] = "";
+							if (esBottomRankName[index] == null)
+								esBottomRankName[index] = "";
+							if (esBottomRank[index] == null)
+								esBottomRank[index] = "";
+							if (esVariationInfo[index] == null)
+								esVariationInfo[index] = "";
 							if (afx[index] == null)
 								afx[index] = Localization.StringTable.TextAt42806Len10();
 							if (afy[index] == null)
@@ -666,74 +666,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							agl[index] = "";
-							agj[index] = "";
-							agk[index] = "";
-							agu[index] = "";
-							agv[index] = "";
-							ahf[index] = "";
-							ahg[index] = "";
-							ahh[index] = "";
-							ahi[index] = "";
-							ahk[index] = "";
-							ahl[index] = "";
-							ahm[index] = "";
-							ahn[index] = "";
-							aho[index] = "";
-							ahp[index] = "";
-							ahq[index] = "";
-							ahs[index] = "";
-							aht[index] = "";
-							ahu[index] = "";
-							ahv[index] = "";
-							ahw[index] = "";
-							ahx[index] = "";
-							ahy[index] = "";
-							ahz[index] = "";
-							aia[index] = "";
-							aib[index] = "";
-							aic[index] = "";
+							mxNewOfferCount[index] = "";
+							mxLowestPrice[index] = "";
+							mxLowestShipping[index] = "";
+							mxMinNewPrice[index] = "";
+							mxMinNewShipping[index] = "";
+							mxBelongsToRequester[index] = "";
+							mxMerchantSellerCount[index] = "";
+							mxFbaSellerCount[index] = "";
+							mxCartWinnerShipFrom[index] = "";
+							mxLowestFbmPrice[index] = "";
+							mxLowestFbmShipping[index] = "";
+							mxLowestFbaPrice[index] = "";
+							mxCategoryFeeRate[index] = "";
+							mxFbaFee[index] = "";
+							mxMerchantCartCandidates[index] = "";
+							mxFbaCartCandidates[index] = "";
+							mxCategoryClosingFee[index] = "";
+							mxSecondPrice[index] = "";
+							mxSecondShipping[index] = "";
+							mxSecondFbmPrice[index] = "";
+							mxSecondFbmShipping[index] = "";
+							mxSecondFbaPrice[index] = "";
+							mxThirdPrice[index] = "";
+							mxThirdShipping[index] = "";
+							mxThirdFbmPrice[index] = "";
+							mxThirdFbmShipping[index] = "";
+							mxThirdFbaPrice[index] = "";
 							aie[index] = "";
-							aif[index] = "";
+							mxUsedOfferCount[index] = "";
 							aih[index] = "";
-							aii[index] = "";
-							aik[index] = "";
-							ail[index] = "";
-							aim[index] = "";
-							ain[index] = "";
-							aio[index] = "";
-							if (ago[index] == null)
-								ago[index] = "";
-							if (agp[index] == null)
-								agp[index] = "";
-							if (agq[index] == null)
-								agq[index] = "";
-							if (agr[index] == null)
-								agr[index] = "";
-							if (ags[index] == null)
-								ags[index] = "";
-							if (agt[index] == null)
-								agt[index] = "";
-							if (agw[index] == null)
-								agw[index] = "";
-							if (agn[index] == null)
-								agn[index] = "";
-							if (agx[index] == null)
-								agx[index] = Localization.StringTable.TextAt310Len2();
-							if (agy[index] == null)
-								agy[index] = Localization.StringTable.TextAt310Len2();
-							if (agz[index] == null)
-								agz[index] = Localization.StringTable.TextAt310Len2();
-							if (aha[index] == null)
-								aha[index] = Localization.StringTable.TextAt310Len2();
-							if (ahb[index] == null)
-								ahb[index] = "";
-							if (ahc[index] == null)
-								ahc[index] = "";
-							if (ahr[index] == null)
-								ahr[index] = "";
-							if (aij[index] == null)
-								aij[index] = "";
+							mxMinUsedPrice[index] = "";
+							mxMyPrice[index] = "";
+							mxMyShipping[index] = "";
+							mxMyFulfillment[index] = "";
+							mxMyCondition[index] = "";
+							mxMySubcondition[index] = "";
+							if (mxWeight[index] == null)
+								mxWeight[index] = "";
+							if (mxLength[index] == null)
+								mxLength[index] = "";
+							if (mxWidth[index] == null)
+								mxWidth[index] = "";
+							if (mxHeight[index] == null)
+								mxHeight[index] = "";
+							if (mxItemName[index] == null)
+								mxItemName[index] = "";
+							if (mxPrice[index] == null)
+								mxPrice[index] = "";
+							if (mxManufacturer[index] == null)
+								mxManufacturer[index] = "";
+							if (mxModelNumber[index] == null)
+								mxModelNumber[index] = "";
+							if (mxBrandName[index] == null)
+								mxBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (mxThumbUrl[index] == null)
+								mxThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (mxImageUrl[index] == null)
+								mxImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (mxTopRankName[index] == null)
+								mxTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (mxTopRank[index] == null)
+								mxTopRank[index] = "";
+							if (mxBottomRankName[index] == null)
+								mxBottomRankName[index] = "";
+							if (mxBottomRank[index] == null)
+								mxBottomRank[index] = "";
+							if (mxVariationInfo[index] == null)
+								mxVariationInfo[index] = "";
 							if (aip[index] == null)
 								aip[index] = Localization.StringTable.TextAt42806Len10();
 							if (aiq[index] == null)
@@ -745,74 +745,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							ab[index] = "";
-							aa[index] = "";
-							aA[index] = "";
-							aF[index] = "";
-							ag[index] = "";
-							ak[index] = "";
-							aK[index] = "";
-							al[index] = "";
-							aL[index] = "";
-							am[index] = "";
-							aM[index] = "";
-							an[index] = "";
-							aN[index] = "";
-							ao[index] = "";
-							aO[index] = "";
-							ap[index] = "";
-							aq[index] = "";
-							aQ[index] = "";
-							ar[index] = "";
-							aR[index] = "";
-							rowLabels[index] = "";
-							aS[index] = "";
-							at[index] = "";
-							aT[index] = "";
-							au[index] = "";
-							aU[index] = "";
-							av[index] = "";
+							auNewOfferCount[index] = "";
+							auLowestPrice[index] = "";
+							auLowestShipping[index] = "";
+							auMinNewPrice[index] = "";
+							auMinNewShipping[index] = "";
+							auBelongsToRequester[index] = "";
+							auMerchantSellerCount[index] = "";
+							auFbaSellerCount[index] = "";
+							auCartWinnerShipFrom[index] = "";
+							auLowestFbmPrice[index] = "";
+							auLowestFbmShipping[index] = "";
+							auLowestFbaPrice[index] = "";
+							auCategoryFeeRate[index] = "";
+							auFbaFee[index] = "";
+							auMerchantCartCandidates[index] = "";
+							auFbaCartCandidates[index] = "";
+							auCategoryClosingFee[index] = "";
+							auSecondPrice[index] = "";
+							auSecondShipping[index] = "";
+							auSecondFbmPrice[index] = "";
+							auSecondFbmShipping[index] = "";
+							auSecondFbaPrice[index] = "";
+							auThirdPrice[index] = "";
+							auThirdShipping[index] = "";
+							auThirdFbmPrice[index] = "";
+							auThirdFbmShipping[index] = "";
+							auThirdFbaPrice[index] = "";
 							aw[index] = "";
-							aW[index] = "";
+							auUsedOfferCount[index] = "";
 							aX[index] = "";
-							ay[index] = "";
-							az[index] = "";
-							aZ[index] = "";
-							A0[index] = "";
-							A1[index] = "";
-							A2[index] = "";
-							if (aC[index] == null)
-								aC[index] = "";
-							if (ad[index] == null)
-								ad[index] = "";
-							if (aD[index] == null)
-								aD[index] = "";
-							if (ae[index] == null)
-								ae[index] = "";
-							if (aE[index] == null)
-								aE[index] = "";
-							if (af[index] == null)
-								af[index] = "";
-							if (aG[index] == null)
-								aG[index] = "";
-							if (ac[index] == null)
-								ac[index] = "";
-							if (ah[index] == null)
-								ah[index] = Localization.StringTable.TextAt310Len2();
-							if (aH[index] == null)
-								aH[index] = Localization.StringTable.TextAt310Len2();
-							if (ai[index] == null)
-								ai[index] = Localization.StringTable.TextAt310Len2();
-							if (aI[index] == null)
-								aI[index] = Localization.StringTable.TextAt310Len2();
-							if (aj[index] == null)
-								aj[index] = "";
-							if (aJ[index] == null)
-								aJ[index] = "";
-							if (aP[index] == null)
-								aP[index] = "";
-							if (aY[index] == null)
-								aY[index] = "";
+							auMinUsedPrice[index] = "";
+							auMyPrice[index] = "";
+							auMyShipping[index] = "";
+							auMyFulfillment[index] = "";
+							auMyCondition[index] = "";
+							auMySubcondition[index] = "";
+							if (auWeight[index] == null)
+								auWeight[index] = "";
+							if (auLength[index] == null)
+								auLength[index] = "";
+							if (auWidth[index] == null)
+								auWidth[index] = "";
+							if (auHeight[index] == null)
+								auHeight[index] = "";
+							if (auItemName[index] == null)
+								auItemName[index] = "";
+							if (auPrice[index] == null)
+								auPrice[index] = "";
+							if (auManufacturer[index] == null)
+								auManufacturer[index] = "";
+							if (auModelNumber[index] == null)
+								auModelNumber[index] = "";
+							if (auBrandName[index] == null)
+								auBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (auThumbUrl[index] == null)
+								auThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (auImageUrl[index] == null)
+								auImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (auTopRankName[index] == null)
+								auTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (auTopRank[index] == null)
+								auTopRank[index] = "";
+							if (auBottomRankName[index] == null)
+								auBottomRankName[index] = "";
+							if (auBottomRank[index] == null)
+								auBottomRank[index] = "";
+							if (auVariationInfo[index] == null)
+								auVariationInfo[index] = "";
 							if (A3[index] == null)
 								A3[index] = Localization.StringTable.TextAt42806Len10();
 							if (A4[index] == null)
@@ -824,74 +824,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							Aa[index] = "";
-							A8[index] = "";
-							A9[index] = "";
-							AE[index] = "";
-							Af[index] = "";
-							Aj[index] = "";
-							AJ[index] = "";
-							Ak[index] = "";
-							AK[index] = "";
-							Al[index] = "";
-							AL[index] = "";
-							Am[index] = "";
-							AM[index] = "";
-							An[index] = "";
-							AN[index] = "";
-							Ao[index] = "";
-							Ap[index] = "";
-							AP[index] = "";
-							Aq[index] = "";
-							AQ[index] = "";
-							Ar[index] = "";
-							AR[index] = "";
-							As[index] = "";
-							AS[index] = "";
-							At[index] = "";
-							AT[index] = "";
-							Au[index] = "";
+							plNewOfferCount[index] = "";
+							plLowestPrice[index] = "";
+							plLowestShipping[index] = "";
+							plMinNewPrice[index] = "";
+							plMinNewShipping[index] = "";
+							plBelongsToRequester[index] = "";
+							plMerchantSellerCount[index] = "";
+							plFbaSellerCount[index] = "";
+							plCartWinnerShipFrom[index] = "";
+							plLowestFbmPrice[index] = "";
+							plLowestFbmShipping[index] = "";
+							plLowestFbaPrice[index] = "";
+							plCategoryFeeRate[index] = "";
+							plFbaFee[index] = "";
+							plMerchantCartCandidates[index] = "";
+							plFbaCartCandidates[index] = "";
+							plCategoryClosingFee[index] = "";
+							plSecondPrice[index] = "";
+							plSecondShipping[index] = "";
+							plSecondFbmPrice[index] = "";
+							plSecondFbmShipping[index] = "";
+							plSecondFbaPrice[index] = "";
+							plThirdPrice[index] = "";
+							plThirdShipping[index] = "";
+							plThirdFbmPrice[index] = "";
+							plThirdFbmShipping[index] = "";
+							plThirdFbaPrice[index] = "";
 							Av[index] = "";
-							AV[index] = "";
+							plUsedOfferCount[index] = "";
 							AW[index] = "";
-							Ax[index] = "";
-							Ay[index] = "";
-							AY[index] = "";
-							Az[index] = "";
-							AZ[index] = "";
-							b0[index] = "";
-							if (AB[index] == null)
-								AB[index] = "";
-							if (Ac[index] == null)
-								Ac[index] = "";
-							if (AC[index] == null)
-								AC[index] = "";
-							if (Ad[index] == null)
-								Ad[index] = "";
-							if (AD[index] == null)
-								AD[index] = "";
-							if (Ae[index] == null)
-								Ae[index] = "";
-							if (AF[index] == null)
-								AF[index] = "";
-							if (Ab[index] == null)
-								Ab[index] = "";
-							if (Ag[index] == null)
-								Ag[index] = Localization.StringTable.TextAt310Len2();
-							if (AG[index] == null)
-								AG[index] = Localization.StringTable.TextAt310Len2();
-							if (Ah[index] == null)
-								Ah[index] = Localization.StringTable.TextAt310Len2();
-							if (AH[index] == null)
-								AH[index] = Localization.StringTable.TextAt310Len2();
-							if (Ai[index] == null)
-								Ai[index] = "";
-							if (AI[index] == null)
-								AI[index] = "";
-							if (AO[index] == null)
-								AO[index] = "";
-							if (AX[index] == null)
-								AX[index] = "";
+							plMinUsedPrice[index] = "";
+							plMyPrice[index] = "";
+							plMyShipping[index] = "";
+							plMyFulfillment[index] = "";
+							plMyCondition[index] = "";
+							plMySubcondition[index] = "";
+							if (plWeight[index] == null)
+								plWeight[index] = "";
+							if (plLength[index] == null)
+								plLength[index] = "";
+							if (plWidth[index] == null)
+								plWidth[index] = "";
+							if (plHeight[index] == null)
+								plHeight[index] = "";
+							if (plItemName[index] == null)
+								plItemName[index] = "";
+							if (plPrice[index] == null)
+								plPrice[index] = "";
+							if (plManufacturer[index] == null)
+								plManufacturer[index] = "";
+							if (plModelNumber[index] == null)
+								plModelNumber[index] = "";
+							if (plBrandName[index] == null)
+								plBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (plThumbUrl[index] == null)
+								plThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (plImageUrl[index] == null)
+								plImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (plTopRankName[index] == null)
+								plTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (plTopRank[index] == null)
+								plTopRank[index] = "";
+							if (plBottomRankName[index] == null)
+								plBottomRankName[index] = "";
+							if (plBottomRank[index] == null)
+								plBottomRank[index] = "";
+							if (plVariationInfo[index] == null)
+								plVariationInfo[index] = "";
 							if (b1[index] == null)
 								b1[index] = Localization.StringTable.TextAt42806Len10();
 							if (b2[index] == null)
@@ -903,74 +903,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							b8[index] = "";
-							b6[index] = "";
-							b7[index] = "";
-							bD[index] = "";
-							be[index] = "";
-							bi[index] = "";
-							bI[index] = "";
-							bj[index] = "";
-							bJ[index] = "";
-							bk[index] = "";
-							bK[index] = "";
-							bl[index] = "";
-							bL[index] = "";
-							bm[index] = "";
-							bM[index] = "";
-							bn[index] = "";
-							bo[index] = "";
-							bO[index] = "";
-							bp[index] = "";
-							bP[index] = "";
-							bq[index] = "";
-							bQ[index] = "";
-							br[index] = "";
-							bR[index] = "";
-							bs[index] = "";
-							bS[index] = "";
-							bt[index] = "";
+							seNewOfferCount[index] = "";
+							seLowestPrice[index] = "";
+							seLowestShipping[index] = "";
+							seMinNewPrice[index] = "";
+							seMinNewShipping[index] = "";
+							seBelongsToRequester[index] = "";
+							seMerchantSellerCount[index] = "";
+							seFbaSellerCount[index] = "";
+							seCartWinnerShipFrom[index] = "";
+							seLowestFbmPrice[index] = "";
+							seLowestFbmShipping[index] = "";
+							seLowestFbaPrice[index] = "";
+							seCategoryFeeRate[index] = "";
+							seFbaFee[index] = "";
+							seMerchantCartCandidates[index] = "";
+							seFbaCartCandidates[index] = "";
+							seCategoryClosingFee[index] = "";
+							seSecondPrice[index] = "";
+							seSecondShipping[index] = "";
+							seSecondFbmPrice[index] = "";
+							seSecondFbmShipping[index] = "";
+							seSecondFbaPrice[index] = "";
+							seThirdPrice[index] = "";
+							seThirdShipping[index] = "";
+							seThirdFbmPrice[index] = "";
+							seThirdFbmShipping[index] = "";
+							seThirdFbaPrice[index] = "";
 							bu[index] = "";
-							bU[index] = "";
+							seUsedOfferCount[index] = "";
 							bV[index] = "";
-							bw[index] = "";
-							bx[index] = "";
-							bX[index] = "";
-							by[index] = "";
-							bY[index] = "";
-							bz[index] = "";
-							if (bA[index] == null)
-								bA[index] = "";
-							if (bb[index] == null)
-								bb[index] = "";
-							if (bB[index] == null)
-								bB[index] = "";
-							if (bc[index] == null)
-								bc[index] = "";
-							if (bC[index] == null)
-								bC[index] = "";
-							if (bd[index] == null)
-								bd[index] = "";
-							if (bE[index] == null)
-								bE[index] = "";
-							if (ba[index] == null)
-								ba[index] = "";
-							if (bf[index] == null)
-								bf[index] = Localization.StringTable.TextAt310Len2();
-							if (bF[index] == null)
-								bF[index] = Localization.StringTable.TextAt310Len2();
-							if (bg[index] == null)
-								bg[index] = Localization.StringTable.TextAt310Len2();
-							if (bG[index] == null)
-								bG[index] = Localization.StringTable.TextAt310Len2();
-							if (bh[index] == null)
-								bh[index] = "";
-							if (bH[index] == null)
-								bH[index] = "";
-							if (bN[index] == null)
-								bN[index] = "";
-							if (bW[index] == null)
-								bW[index] = "";
+							seMinUsedPrice[index] = "";
+							seMyPrice[index] = "";
+							seMyShipping[index] = "";
+							seMyFulfillment[index] = "";
+							seMyCondition[index] = "";
+							seMySubcondition[index] = "";
+							if (seWeight[index] == null)
+								seWeight[index] = "";
+							if (seLength[index] == null)
+								seLength[index] = "";
+							if (seWidth[index] == null)
+								seWidth[index] = "";
+							if (seHeight[index] == null)
+								seHeight[index] = "";
+							if (seItemName[index] == null)
+								seItemName[index] = "";
+							if (sePrice[index] == null)
+								sePrice[index] = "";
+							if (seManufacturer[index] == null)
+								seManufacturer[index] = "";
+							if (seModelNumber[index] == null)
+								seModelNumber[index] = "";
+							if (seBrandName[index] == null)
+								seBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (seThumbUrl[index] == null)
+								seThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (seImageUrl[index] == null)
+								seImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (seTopRankName[index] == null)
+								seTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (seTopRank[index] == null)
+								seTopRank[index] = "";
+							if (seBottomRankName[index] == null)
+								seBottomRankName[index] = "";
+							if (seBottomRank[index] == null)
+								seBottomRank[index] = "";
+							if (seVariationInfo[index] == null)
+								seVariationInfo[index] = "";
 							if (bZ[index] == null)
 								bZ[index] = Localization.StringTable.TextAt42806Len10();
 							if (B0[index] == null)
@@ -982,74 +982,74 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							B6[index] = "";
-							B4[index] = "";
-							B5[index] = "";
-							BC[index] = "";
-							Bd[index] = "";
-							Bh[index] = "";
-							BH[index] = "";
-							Bi[index] = "";
-							BI[index] = "";
-							Bj[index] = "";
-							BJ[index] = "";
-							Bk[index] = "";
-							BK[index] = "";
-							Bl[index] = "";
-							BL[index] = "";
-							Bm[index] = "";
-							Bn[index] = "";
-							BN[index] = "";
-							Bo[index] = "";
-							BO[index] = "";
-							Bp[index] = "";
-							BP[index] = "";
-							Bq[index] = "";
-							BQ[index] = "";
-							Br[index] = "";
-							BR[index] = "";
-							Bs[index] = "";
+							nlNewOfferCount[index] = "";
+							nlLowestPrice[index] = "";
+							nlLowestShipping[index] = "";
+							nlMinNewPrice[index] = "";
+							nlMinNewShipping[index] = "";
+							nlBelongsToRequester[index] = "";
+							nlMerchantSellerCount[index] = "";
+							nlFbaSellerCount[index] = "";
+							nlCartWinnerShipFrom[index] = "";
+							nlLowestFbmPrice[index] = "";
+							nlLowestFbmShipping[index] = "";
+							nlLowestFbaPrice[index] = "";
+							nlCategoryFeeRate[index] = "";
+							nlFbaFee[index] = "";
+							nlMerchantCartCandidates[index] = "";
+							nlFbaCartCandidates[index] = "";
+							nlCategoryClosingFee[index] = "";
+							nlSecondPrice[index] = "";
+							nlSecondShipping[index] = "";
+							nlSecondFbmPrice[index] = "";
+							nlSecondFbmShipping[index] = "";
+							nlSecondFbaPrice[index] = "";
+							nlThirdPrice[index] = "";
+							nlThirdShipping[index] = "";
+							nlThirdFbmPrice[index] = "";
+							nlThirdFbmShipping[index] = "";
+							nlThirdFbaPrice[index] = "";
 							Bt[index] = "";
-							BT[index] = "";
+							nlUsedOfferCount[index] = "";
 							BU[index] = "";
-							Bv[index] = "";
-							Bw[index] = "";
-							BW[index] = "";
-							Bx[index] = "";
-							BX[index] = "";
-							By[index] = "";
-							if (B9[index] == null)
-								B9[index] = "";
-							if (Ba[index] == null)
-								Ba[index] = "";
-							if (BA[index] == null)
-								BA[index] = "";
-							if (Bb[index] == null)
-								Bb[index] = "";
-							if (BB[index] == null)
-								BB[index] = "";
-							if (Bc[index] == null)
-								Bc[index] = "";
-							if (BD[index] == null)
-								BD[index] = "";
-							if (B8[index] == null)
-								B8[index] = "";
-							if (Be[index] == null)
-								Be[index] = Localization.StringTable.TextAt310Len2();
-							if (BE[index] == null)
-								BE[index] = Localization.StringTable.TextAt310Len2();
-							if (Bf[index] == null)
-								Bf[index] = Localization.StringTable.TextAt310Len2();
-							if (BF[index] == null)
-								BF[index] = Localization.StringTable.TextAt310Len2();
-							if (Bg[index] == null)
-								Bg[index] = "";
-							if (BG[index] == null)
-								BG[index] = "";
-							if (BM[index] == null)
-								BM[index] = "";
-							if (BV[index] == null)
-								BV[index] = "";
+							nlMinUsedPrice[index] = "";
+							nlMyPrice[index] = "";
+							nlMyShipping[index] = "";
+							nlMyFulfillment[index] = "";
+							nlMyCondition[index] = "";
+							nlMySubcondition[index] = "";
+							if (nlWeight[index] == null)
+								nlWeight[index] = "";
+							if (nlLength[index] == null)
+								nlLength[index] = "";
+							if (nlWidth[index] == null)
+								nlWidth[index] = "";
+							if (nlHeight[index] == null)
+								nlHeight[index] = "";
+							if (nlItemName[index] == null)
+								nlItemName[index] = "";
+							if (nlPrice[index] == null)
+								nlPrice[index] = "";
+							if (nlManufacturer[index] == null)
+								nlManufacturer[index] = "";
+							if (nlModelNumber[index] == null)
+								nlModelNumber[index] = "";
+							if (nlBrandName[index] == null)
+								nlBrandName[index] = Localization.StringTable.TextAt310Len2();
+							if (nlThumbUrl[index] == null)
+								nlThumbUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (nlImageUrl[index] == null)
+								nlImageUrl[index] = Localization.StringTable.TextAt310Len2();
+							if (nlTopRankName[index] == null)
+								nlTopRankName[index] = Localization.StringTable.TextAt310Len2();
+							if (nlTopRank[index] == null)
+								nlTopRank[index] = "";
+							if (nlBottomRankName[index] == null)
+								nlBottomRankName[index] = "";
+							if (nlBottomRank[index] == null)
+								nlBottomRank[index] = "";
+							if (nlVariationInfo[index] == null)
+								nlVariationInfo[index] = "";
 							if (BY[index] == null)
 								BY[index] = Localization.StringTable.TextAt42806Len10();
 							if (Bz[index] == null)
@@ -1162,168 +1162,168 @@ namespace GARROZO
 						{
 							// The value "0" is used instead of "", so code that parses these slots
 							// as numbers sees a zero rather than an empty string.
-							if (nz[index] == null)
-								nz[index] = "0";
-							if (oa[index] == null)
-								oa[index] = "0";
-							if (oz[index] == null)
-								oz[index] = "0";
-							if (pa[index] == null)
-								pa[index] = "0";
-							if (pb[index] == null)
-								pb[index] = "0";
-							if (pi[index] == null)
-								pi[index] = "0";
-							if (pj[index] == null)
-								pj[index] = "0";
-							if (pk[index] == null)
-								pk[index] = "0";
-							if (pl[index] == null)
-								pl[index] = "0";
-							if (pm[index] == null)
-								pm[index] = "0";
-							if (pn[index] == null)
-								pn[index] = "0";
-							if (po[index] == null)
-								po[index] = "0";
-							if (pp[index] == null)
-								pp[index] = "0";
-							if (pq[index] == null)
-								pq[index] = "0";
-							if (pr[index] == null)
-								pr[index] = "0";
+							if (usLowestPrice[index] == null)
+								usLowestPrice[index] = "0";
+							if (usLowestShipping[index] == null)
+								usLowestShipping[index] = "0";
+							if (usLowestFbmPrice[index] == null)
+								usLowestFbmPrice[index] = "0";
+							if (usLowestFbmShipping[index] == null)
+								usLowestFbmShipping[index] = "0";
+							if (usLowestFbaPrice[index] == null)
+								usLowestFbaPrice[index] = "0";
+							if (usSecondPrice[index] == null)
+								usSecondPrice[index] = "0";
+							if (usSecondShipping[index] == null)
+								usSecondShipping[index] = "0";
+							if (usSecondFbmPrice[index] == null)
+								usSecondFbmPrice[index] = "0";
+							if (usSecondFbmShipping[index] == null)
+								usSecondFbmShipping[index] = "0";
+							if (usSecondFbaPrice[index] == null)
+								usSecondFbaPrice[index] = "0";
+							if (usThirdPrice[index] == null)
+								usThirdPrice[index] = "0";
+							if (usThirdShipping[index] == null)
+								usThirdShipping[index] = "0";
+							if (usThirdFbmPrice[index] == null)
+								usThirdFbmPrice[index] = "0";
+							if (usThirdFbmShipping[index] == null)
+								usThirdFbmShipping[index] = "0";
+							if (usThirdFbaPrice[index] == null)
+								usThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (qq[index] == null)
-								qq[index] = "0";
-							if (qr[index] == null)
-								qr[index] = "0";
-							if (ro[index] == null)
-								ro[index] = "0";
-							if (rp[index] == null)
-								rp[index] = "0";
-							if (rq[index] == null)
-								rq[index] = "0";
-							if (rx[index] == null)
-								rx[index] = "0";
-							if (ry[index] == null)
-								ry[index] = "0";
-							if (rz[index] == null)
-								rz[index] = "0";
-							if (sa[index] == null)
-								sa[index] = "0";
-							if (sb[index] == null)
-								sb[index] = "0";
-							if (sc[index] == null)
-								sc[index] = "0";
-							if (sd[index] == null)
-								sd[index] = "0";
-							if (se[index] == null)
-								se[index] = "0";
-							if (sf[index] == null)
-								sf[index] = "0";
-							if (sg[index] == null)
-								sg[index] = "0";
+							if (ukLowestPrice[index] == null)
+								ukLowestPrice[index] = "0";
+							if (ukLowestShipping[index] == null)
+								ukLowestShipping[index] = "0";
+							if (ukLowestFbmPrice[index] == null)
+								ukLowestFbmPrice[index] = "0";
+							if (ukLowestFbmShipping[index] == null)
+								ukLowestFbmShipping[index] = "0";
+							if (ukLowestFbaPrice[index] == null)
+								ukLowestFbaPrice[index] = "0";
+							if (ukSecondPrice[index] == null)
+								ukSecondPrice[index] = "0";
+							if (ukSecondShipping[index] == null)
+								ukSecondShipping[index] = "0";
+							if (ukSecondFbmPrice[index] == null)
+								ukSecondFbmPrice[index] = "0";
+							if (ukSecondFbmShipping[index] == null)
+								ukSecondFbmShipping[index] = "0";
+							if (ukSecondFbaPrice[index] == null)
+								ukSecondFbaPrice[index] = "0";
+							if (ukThirdPrice[index] == null)
+								ukThirdPrice[index] = "0";
+							if (ukThirdShipping[index] == null)
+								ukThirdShipping[index] = "0";
+							if (ukThirdFbmPrice[index] == null)
+								ukThirdFbmPrice[index] = "0";
+							if (ukThirdFbmShipping[index] == null)
+								ukThirdFbmShipping[index] = "0";
+							if (ukThirdFbaPrice[index] == null)
+								ukThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (tf[index] == null)
-								tf[index] = "0";
-							if (tg[index] == null)
-								tg[index] = "0";
-							if (ud[index] == null)
-								ud[index] = "0";
-							if (ue[index] == null)
-								ue[index] = "0";
-							if (uf[index] == null)
-								uf[index] = "0";
-							if (um[index] == null)
-								um[index] = "0";
-							if (un[index] == null)
-								un[index] = "0";
-							if (uo[index] == null)
-								uo[index] = "0";
-							if (up[index] == null)
-								up[index] = "0";
-							if (uq[index] == null)
-								uq[index] = "0";
-							if (ur[index] == null)
-								ur[index] = "0";
-							if (us[index] == null)
-								us[index] = "0";
-							if (ut[index] == null)
-								ut[index] = "0";
-							if (uu[index] == null)
-								uu[index] = "0";
-							if (uv[index] == null)
-								uv[index] = "0";
+							if (deLowestPrice[index] == null)
+								deLowestPrice[index] = "0";
+							if (deLowestShipping[index] == null)
+								deLowestShipping[index] = "0";
+							if (deLowestFbmPrice[index] == null)
+								deLowestFbmPrice[index] = "0";
+							if (deLowestFbmShipping[index] == null)
+								deLowestFbmShipping[index] = "0";
+							if (deLowestFbaPrice[index] == null)
+								deLowestFbaPrice[index] = "0";
+							if (deSecondPrice[index] == null)
+								deSecondPrice[index] = "0";
+							if (deSecondShipping[index] == null)
+								deSecondShipping[index] = "0";
+							if (deSecondFbmPrice[index] == null)
+								deSecondFbmPrice[index] = "0";
+							if (deSecondFbmShipping[index] == null)
+								deSecondFbmShipping[index] = "0";
+							if (deSecondFbaPrice[index] == null)
+								deSecondFbaPrice[index] = "0";
+							if (deThirdPrice[index] == null)
+								deThirdPrice[index] = "0";
+							if (deThirdShipping[index] == null)
+								deThirdShipping[index] = "0";
+							if (deThirdFbmPrice[index] == null)
+								deThirdFbmPrice[index] = "0";
+							if (deThirdFbmShipping[index] == null)
+								deThirdFbmShipping[index] = "0";
+							if (deThirdFbaPrice[index] == null)
+								deThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (vu[index] == null)
-								vu[index] = "0";
-							if (vv[index] == null)
-								vv[index] = "0";
-							if (ws[index] == null)
-								ws[index] = "0";
-							if (wt[index] == null)
-								wt[index] = "0";
-							if (wu[index] == null)
-								wu[index] = "0";
-							if (xb[index] == null)
-								xb[index] = "0";
-							if (xc[index] == null)
-								xc[index] = "0";
-							if (xd[index] == null)
-								xd[index] = "0";
-							if (xe[index] == null)
-								xe[index] = "0";
-							if (xf[index] == null)
-								xf[index] = "0";
-							if (xg[index] == null)
-								xg[index] = "0";
-							if (xh[index] == null)
-								xh[index] = "0";
-							if (xi[index] == null)
-								xi[index] = "0";
-							if (xj[index] == null)
-								xj[index] = "0";
-							if (xk[index] == null)
-								xk[index] = "0";
+							if (frLowestPrice[index] == null)
+								frLowestPrice[index] = "0";
+							if (frLowestShipping[index] == null)
+								frLowestShipping[index] = "0";
+							if (frLowestFbmPrice[index] == null)
+								frLowestFbmPrice[index] = "0";
+							if (frLowestFbmShipping[index] == null)
+								frLowestFbmShipping[index] = "0";
+							if (frLowestFbaPrice[index] == null)
+								frLowestFbaPrice[index] = "0";
+							if (frSecondPrice[index] == null)
+								frSecondPrice[index] = "0";
+							if (frSecondShipping[index] == null)
+								frSecondShipping[index] = "0";
+							if (frSecondFbmPrice[index] == null)
+								frSecondFbmPrice[index] = "0";
+							if (frSecondFbmShipping[index] == null)
+								frSecondFbmShipping[index] = "0";
+							if (frSecondFbaPrice[index] == null)
+								frSecondFbaPrice[index] = "0";
+							if (frThirdPrice[index] == null)
+								frThirdPrice[index] = "0";
+							if (frThirdShipping[index] == null)
+								frThirdShipping[index] = "0";
+							if (frThirdFbmPrice[index] == null)
+								frThirdFbmPrice[index] = "0";
+							if (frThirdFbmShipping[index] == null)
+								frThirdFbmShipping[index] = "0";
+							if (frThirdFbaPrice[index] == null)
+								frThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (yj[index] == null)
-								yj[index] = "0";
-							if (yk[index] == null)
-								yk[index] = "0";
-							if (zh[index] == null)
-								zh[index] = "0";
-							if (zi[index] == null)
-								zi[index] = "0";
-							if (zj[index] == null)
-								zj[index] = "0";
-							if (zq[index] == null)
-								zq[index] = "0";
-							if (zr[index] == null)
-								zr[index] = "0";
-							if (zs[index] == null)
-								zs[index] = "0";
-							if (zt[index] == null)
-								zt[index] = "0";
-							if (zu[index] == null)
-								zu[index] = "0";
-							if (zv[index] == null)
-								zv[index] = "0";
-							if (zw[index] == null)
-								zw[index] = "0";
-							if (zx[index] == null)
-								zx[index] = "0";
-							if (zy[index] == null)
-								zy[index] = "0";
-							if (zz[index] == null)
-								zz[index] = "0";
+							if (caLowestPrice[index] == null)
+								caLowestPrice[index] = "0";
+							if (caLowestShipping[index] == null)
+								caLowestShipping[index] = "0";
+							if (caLowestFbmPrice[index] == null)
+								caLowestFbmPrice[index] = "0";
+							if (caLowestFbmShipping[index] == null)
+								caLowestFbmShipping[index] = "0";
+							if (caLowestFbaPrice[index] == null)
+								caLowestFbaPrice[index] = "0";
+							if (caSecondPrice[index] == null)
+								caSecondPrice[index] = "0";
+							if (caSecondShipping[index] == null)
+								caSecondShipping[index] = "0";
+							if (caSecondFbmPrice[index] == null)
+								caSecondFbmPrice[index] = "0";
+							if (caSecondFbmShipping[index] == null)
+								caSecondFbmShipping[index] = "0";
+							if (caSecondFbaPrice[index] == null)
+								caSecondFbaPrice[index] = "0";
+							if (caThirdPrice[index] == null)
+								caThirdPrice[index] = "0";
+							if (caThirdShipping[index] == null)
+								caThirdShipping[index] = "0";
+							if (caThirdFbmPrice[index] == null)
+								caThirdFbmPrice[index] = "0";
+							if (caThirdFbmShipping[index] == null)
+								caThirdFbmShipping[index] = "0";
+							if (caThirdFbaPrice[index] == null)
+								caThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt11944Len4())
 						{
@@ -1360,236 +1360,236 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (aay[index] == null)
-								aay[index] = "0";
-							if (aaz[index] == null)
-								aaz[index] = "0";
-							if (abz[index] == null)
-								abz[index] = "0";
-							if (aca[index] == null)
-								aca[index] = "0";
-							if (acb[index] == null)
-								acb[index] = "0";
-							if (aci[index] == null)
-								aci[index] = "0";
-							if (acj[index] == null)
-								acj[index] = "0";
-							if (ack[index] == null)
-								ack[index] = "0";
-							if (acl[index] == null)
-								acl[index] = "0";
-							if (acm[index] == null)
-								acm[index] = "0";
-							if (acn[index] == null)
-								acn[index] = "0";
-							if (aco[index] == null)
-								aco[index] = "0";
-							if (acp[index] == null)
-								acp[index] = "0";
-							if (acq[index] == null)
-								acq[index] = "0";
-							if (acr[index] == null)
-								acr[index] = "0";
+							if (itLowestPrice[index] == null)
+								itLowestPrice[index] = "0";
+							if (itLowestShipping[index] == null)
+								itLowestShipping[index] = "0";
+							if (itLowestFbmPrice[index] == null)
+								itLowestFbmPrice[index] = "0";
+							if (itLowestFbmShipping[index] == null)
+								itLowestFbmShipping[index] = "0";
+							if (itLowestFbaPrice[index] == null)
+								itLowestFbaPrice[index] = "0";
+							if (itSecondPrice[index] == null)
+								itSecondPrice[index] = "0";
+							if (itSecondShipping[index] == null)
+								itSecondShipping[index] = "0";
+							if (itSecondFbmPrice[index] == null)
+								itSecondFbmPrice[index] = "0";
+							if (itSecondFbmShipping[index] == null)
+								itSecondFbmShipping[index] = "0";
+							if (itSecondFbaPrice[index] == null)
+								itSecondFbaPrice[index] = "0";
+							if (itThirdPrice[index] == null)
+								itThirdPrice[index] = "0";
+							if (itThirdShipping[index] == null)
+								itThirdShipping[index] = "0";
+							if (itThirdFbmPrice[index] == null)
+								itThirdFbmPrice[index] = "0";
+							if (itThirdFbmShipping[index] == null)
+								itThirdFbmShipping[index] = "0";
+							if (itThirdFbaPrice[index] == null)
+								itThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (adr[index] == null)
-								adr[index] = "0";
-							if (ads[index] == null)
-								ads[index] = "0";
-							if (aes[index] == null)
-								aes[index] = "0";
-							if (aet[index] == null)
-								aet[index] = "0";
-							if (aeu[index] == null)
-								aeu[index] = "0";
-							if (afb[index] == null)
-								afb[index] = "0";
-							if (afc[index] == null)
-								afc[index] = "0";
-							if (afd[index] == null)
-								afd[index] = "0";
-							if (afe[index] == null)
-								afe[index] = "0";
-							if (aff[index] == null)
-								aff[index] = "0";
-							if (afg[index] == null)
-								afg[index] = "0";
-							if (afh[index] == null)
-								afh[index] = "0";
-							if (afi[index] == null)
-								afi[index] = "0";
-							if (afj[index] == null)
-								afj[index] = "0";
-							if (afk[index] == null)
-								afk[index] = "0";
+							if (esLowestPrice[index] == null)
+								esLowestPrice[index] = "0";
+							if (esLowestShipping[index] == null)
+								esLowestShipping[index] = "0";
+							if (esLowestFbmPrice[index] == null)
+								esLowestFbmPrice[index] = "0";
+							if (esLowestFbmShipping[index] == null)
+								esLowestFbmShipping[index] = "0";
+							if (esLowestFbaPrice[index] == null)
+								esLowestFbaPrice[index] = "0";
+							if (esSecondPrice[index] == null)
+								esSecondPrice[index] = "0";
+							if (esSecondShipping[index] == null)
+								esSecondShipping[index] = "0";
+							if (esSecondFbmPrice[index] == null)
+								esSecondFbmPrice[index] = "0";
+							if (esSecondFbmShipping[index] == null)
+								esSecondFbmShipping[index] = "0";
+							if (esSecondFbaPrice[index] == null)
+								esSecondFbaPrice[index] = "0";
+							if (esThirdPrice[index] == null)
+								esThirdPrice[index] = "0";
+							if (esThirdShipping[index] == null)
+								esThirdShipping[index] = "0";
+							if (esThirdFbmPrice[index] == null)
+								esThirdFbmPrice[index] = "0";
+							if (esThirdFbmShipping[index] == null)
+								esThirdFbmShipping[index] = "0";
+							if (esThirdFbaPrice[index] == null)
+								esThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (agj[index] == null)
-								agj[index] = "0";
-							if (agk[index] == null)
-								agk[index] = "0";
-							if (ahk[index] == null)
-								ahk[index] = "0";
-							if (ahl[index] == null)
-								ahl[index] = "0";
-							if (ahm[index] == null)
-								ahm[index] = "0";
-							if (aht[index] == null)
-								aht[index] = "0";
-							if (ahu[index] == null)
-								ahu[index] = "0";
-							if (ahv[index] == null)
-								ahv[index] = "0";
-							if (ahw[index] == null)
-								ahw[index] = "0";
-							if (ahx[index] == null)
-								ahx[index] = "0";
-							if (ahy[index] == null)
-								ahy[index] = "0";
-							if (ahz[index] == null)
-								ahz[index] = "0";
-							if (aia[index] == null)
-								aia[index] = "0";
-							if (aib[index] == null)
-								aib[index] = "0";
-							if (aic[index] == null)
-								aic[index] = "0";
+							if (mxLowestPrice[index] == null)
+								mxLowestPrice[index] = "0";
+							if (mxLowestShipping[index] == null)
+								mxLowestShipping[index] = "0";
+							if (mxLowestFbmPrice[index] == null)
+								mxLowestFbmPrice[index] = "0";
+							if (mxLowestFbmShipping[index] == null)
+								mxLowestFbmShipping[index] = "0";
+							if (mxLowestFbaPrice[index] == null)
+								mxLowestFbaPrice[index] = "0";
+							if (mxSecondPrice[index] == null)
+								mxSecondPrice[index] = "0";
+							if (mxSecondShipping[index] == null)
+								mxSecondShipping[index] = "0";
+							if (mxSecondFbmPrice[index] == null)
+								mxSecondFbmPrice[index] = "0";
+							if (mxSecondFbmShipping[index] == null)
+								mxSecondFbmShipping[index] = "0";
+							if (mxSecondFbaPrice[index] == null)
+								mxSecondFbaPrice[index] = "0";
+							if (mxThirdPrice[index] == null)
+								mxThirdPrice[index] = "0";
+							if (mxThirdShipping[index] == null)
+								mxThirdShipping[index] = "0";
+							if (mxThirdFbmPrice[index] == null)
+								mxThirdFbmPrice[index] = "0";
+							if (mxThirdFbmShipping[index] == null)
+								mxThirdFbmShipping[index] = "0";
+							if (mxThirdFbaPrice[index] == null)
+								mxThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (aa[index] == null)
-								aa[index] = "0";
-							if (aA[index] == null)
-								aA[index] = "0";
-							if (am[index] == null)
-								am[index] = "0";
-							if (aM[index] == null)
-								aM[index] = "0";
-							if (an[index] == null)
-								an[index] = "0";
-							if (aQ[index] == null)
-								aQ[index] = "0";
-							if (ar[index] == null)
-								ar[index] = "0";
-							if (aR[index] == null)
-								aR[index] = "0";
-							// The rowLabels array belongs to this family. In this mode it gets
-							// "0", and in the full reset it gets "".
-							if (rowLabels[index] == null)
-								rowLabels[index] = "0";
-							if (aS[index] == null)
-								aS[index] = "0";
-							if (at[index] == null)
-								at[index] = "0";
-							if (aT[index] == null)
-								aT[index] = "0";
-							if (au[index] == null)
-								au[index] = "0";
-							if (aU[index] == null)
-								aU[index] = "0";
-							if (av[index] == null)
-								av[index] = "0";
+							if (auLowestPrice[index] == null)
+								auLowestPrice[index] = "0";
+							if (auLowestShipping[index] == null)
+								auLowestShipping[index] = "0";
+							if (auLowestFbmPrice[index] == null)
+								auLowestFbmPrice[index] = "0";
+							if (auLowestFbmShipping[index] == null)
+								auLowestFbmShipping[index] = "0";
+							if (auLowestFbaPrice[index] == null)
+								auLowestFbaPrice[index] = "0";
+							if (auSecondPrice[index] == null)
+								auSecondPrice[index] = "0";
+							if (auSecondShipping[index] == null)
+								auSecondShipping[index] = "0";
+							if (auSecondFbmPrice[index] == null)
+								auSecondFbmPrice[index] = "0";
+							// In this mode auSecondFbmShipping gets "0", and in the full reset it
+							// gets "".
+							if (auSecondFbmShipping[index] == null)
+								auSecondFbmShipping[index] = "0";
+							if (auSecondFbaPrice[index] == null)
+								auSecondFbaPrice[index] = "0";
+							if (auThirdPrice[index] == null)
+								auThirdPrice[index] = "0";
+							if (auThirdShipping[index] == null)
+								auThirdShipping[index] = "0";
+							if (auThirdFbmPrice[index] == null)
+								auThirdFbmPrice[index] = "0";
+							if (auThirdFbmShipping[index] == null)
+								auThirdFbmShipping[index] = "0";
+							if (auThirdFbaPrice[index] == null)
+								auThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (A8[index] == null)
-								A8[index] = "0";
-							if (A9[index] == null)
-								A9[index] = "0";
-							if (Al[index] == null)
-								Al[index] = "0";
-							if (AL[index] == null)
-								AL[index] = "0";
-							if (Am[index] == null)
-								Am[index] = "0";
-							if (AP[index] == null)
-								AP[index] = "0";
-							if (Aq[index] == null)
-								Aq[index] = "0";
-							if (AQ[index] == null)
-								AQ[index] = "0";
-							if (Ar[index] == null)
-								Ar[index] = "0";
-							if (AR[index] == null)
-								AR[index] = "0";
-							if (As[index] == null)
-								As[index] = "0";
-							if (AS[index] == null)
-								AS[index] = "0";
-							if (At[index] == null)
-								At[index] = "0";
-							if (AT[index] == null)
-								AT[index] = "0";
-							if (Au[index] == null)
-								Au[index] = "0";
+							if (plLowestPrice[index] == null)
+								plLowestPrice[index] = "0";
+							if (plLowestShipping[index] == null)
+								plLowestShipping[index] = "0";
+							if (plLowestFbmPrice[index] == null)
+								plLowestFbmPrice[index] = "0";
+							if (plLowestFbmShipping[index] == null)
+								plLowestFbmShipping[index] = "0";
+							if (plLowestFbaPrice[index] == null)
+								plLowestFbaPrice[index] = "0";
+							if (plSecondPrice[index] == null)
+								plSecondPrice[index] = "0";
+							if (plSecondShipping[index] == null)
+								plSecondShipping[index] = "0";
+							if (plSecondFbmPrice[index] == null)
+								plSecondFbmPrice[index] = "0";
+							if (plSecondFbmShipping[index] == null)
+								plSecondFbmShipping[index] = "0";
+							if (plSecondFbaPrice[index] == null)
+								plSecondFbaPrice[index] = "0";
+							if (plThirdPrice[index] == null)
+								plThirdPrice[index] = "0";
+							if (plThirdShipping[index] == null)
+								plThirdShipping[index] = "0";
+							if (plThirdFbmPrice[index] == null)
+								plThirdFbmPrice[index] = "0";
+							if (plThirdFbmShipping[index] == null)
+								plThirdFbmShipping[index] = "0";
+							if (plThirdFbaPrice[index] == null)
+								plThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (b6[index] == null)
-								b6[index] = "0";
-							if (b7[index] == null)
-								b7[index] = "0";
-							if (bk[index] == null)
-								bk[index] = "0";
-							if (bK[index] == null)
-								bK[index] = "0";
-							if (bl[index] == null)
-								bl[index] = "0";
-							if (bO[index] == null)
-								bO[index] = "0";
-							if (bp[index] == null)
-								bp[index] = "0";
-							if (bP[index] == null)
-								bP[index] = "0";
-							if (bq[index] == null)
-								bq[index] = "0";
-							if (bQ[index] == null)
-								bQ[index] = "0";
-							if (br[index] == null)
-								br[index] = "0";
-							if (bR[index] == null)
-								bR[index] = "0";
-							if (bs[index] == null)
-								bs[index] = "0";
-							if (bS[index] == null)
-								bS[index] = "0";
-							if (bt[index] == null)
-								bt[index] = "0";
+							if (seLowestPrice[index] == null)
+								seLowestPrice[index] = "0";
+							if (seLowestShipping[index] == null)
+								seLowestShipping[index] = "0";
+							if (seLowestFbmPrice[index] == null)
+								seLowestFbmPrice[index] = "0";
+							if (seLowestFbmShipping[index] == null)
+								seLowestFbmShipping[index] = "0";
+							if (seLowestFbaPrice[index] == null)
+								seLowestFbaPrice[index] = "0";
+							if (seSecondPrice[index] == null)
+								seSecondPrice[index] = "0";
+							if (seSecondShipping[index] == null)
+								seSecondShipping[index] = "0";
+							if (seSecondFbmPrice[index] == null)
+								seSecondFbmPrice[index] = "0";
+							if (seSecondFbmShipping[index] == null)
+								seSecondFbmShipping[index] = "0";
+							if (seSecondFbaPrice[index] == null)
+								seSecondFbaPrice[index] = "0";
+							if (seThirdPrice[index] == null)
+								seThirdPrice[index] = "0";
+							if (seThirdShipping[index] == null)
+								seThirdShipping[index] = "0";
+							if (seThirdFbmPrice[index] == null)
+								seThirdFbmPrice[index] = "0";
+							if (seThirdFbmShipping[index] == null)
+								seThirdFbmShipping[index] = "0";
+							if (seThirdFbaPrice[index] == null)
+								seThirdFbaPrice[index] = "0";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (B4[index] == null)
-								B4[index] = "0";
-							if (B5[index] == null)
-								B5[index] = "0";
-							if (Bj[index] == null)
-								Bj[index] = "0";
-							if (BJ[index] == null)
-								BJ[index] = "0";
-							if (Bk[index] == null)
-								Bk[index] = "0";
-							if (BN[index] == null)
-								BN[index] = "0";
-							if (Bo[index] == null)
-								Bo[index] = "0";
-							if (BO[index] == null)
-								BO[index] = "0";
-							if (Bp[index] == null)
-								Bp[index] = "0";
-							if (BP[index] == null)
-								BP[index] = "0";
-							if (Bq[index] == null)
-								Bq[index] = "0";
-							if (BQ[index] == null)
-								BQ[index] = "0";
-							if (Br[index] == null)
-								Br[index] = "0";
-							if (BR[index] == null)
-								BR[index] = "0";
-							if (Bs[index] == null)
-								Bs[index] = "0";
+							if (nlLowestPrice[index] == null)
+								nlLowestPrice[index] = "0";
+							if (nlLowestShipping[index] == null)
+								nlLowestShipping[index] = "0";
+							if (nlLowestFbmPrice[index] == null)
+								nlLowestFbmPrice[index] = "0";
+							if (nlLowestFbmShipping[index] == null)
+								nlLowestFbmShipping[index] = "0";
+							if (nlLowestFbaPrice[index] == null)
+								nlLowestFbaPrice[index] = "0";
+							if (nlSecondPrice[index] == null)
+								nlSecondPrice[index] = "0";
+							if (nlSecondShipping[index] == null)
+								nlSecondShipping[index] = "0";
+							if (nlSecondFbmPrice[index] == null)
+								nlSecondFbmPrice[index] = "0";
+							if (nlSecondFbmShipping[index] == null)
+								nlSecondFbmShipping[index] = "0";
+							if (nlSecondFbaPrice[index] == null)
+								nlSecondFbaPrice[index] = "0";
+							if (nlThirdPrice[index] == null)
+								nlThirdPrice[index] = "0";
+							if (nlThirdShipping[index] == null)
+								nlThirdShipping[index] = "0";
+							if (nlThirdFbmPrice[index] == null)
+								nlThirdFbmPrice[index] = "0";
+							if (nlThirdFbmShipping[index] == null)
+								nlThirdFbmShipping[index] = "0";
+							if (nlThirdFbaPrice[index] == null)
+								nlThirdFbaPrice[index] = "0";
 						}
 					}
 				}
@@ -1608,88 +1608,88 @@ namespace GARROZO
 						{
 							// In this mode the placeholder is applied to a slot that the full
 							// reset clears to "". The result depends on which mode runs first.
-							if (oc[index] == null)
-								oc[index] = Localization.StringTable.TextAt310Len2();
-							if (oj[index] == null)
-								oj[index] = "";
-							if (ok[index] == null)
-								ok[index] = "";
-							if (ov[index] == null)
-								ov[index] = Localization.StringTable.TextAt42806Len10();
-							if (pu[index] == null)
-								pu[index] = "";
-							if (px[index] == null)
-								px[index] = "";
-							if (pv[index] == null)
-								pv[index] = "";
+							if (usNewOfferCount[index] == null)
+								usNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (usMinNewPrice[index] == null)
+								usMinNewPrice[index] = "";
+							if (usMinNewShipping[index] == null)
+								usMinNewShipping[index] = "";
+							if (usBelongsToRequester[index] == null)
+								usBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (usUsedOfferCount[index] == null)
+								usUsedOfferCount[index] = "";
+							if (usMinUsedPrice[index] == null)
+								usMinUsedPrice[index] = "";
+							if (usMinUsedShipping[index] == null)
+								usMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (qs[index] == null)
-								qs[index] = Localization.StringTable.TextAt310Len2();
-							if (rb[index] == null)
-								rb[index] = "";
-							if (rc[index] == null)
-								rc[index] = "";
-							if (rk[index] == null)
-								rk[index] = Localization.StringTable.TextAt42806Len10();
-							if (sj[index] == null)
-								sj[index] = "";
-							if (sm[index] == null)
-								sm[index] = "";
-							if (sk[index] == null)
-								sk[index] = "";
+							if (ukNewOfferCount[index] == null)
+								ukNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (ukMinNewPrice[index] == null)
+								ukMinNewPrice[index] = "";
+							if (ukMinNewShipping[index] == null)
+								ukMinNewShipping[index] = "";
+							if (ukBelongsToRequester[index] == null)
+								ukBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (ukUsedOfferCount[index] == null)
+								ukUsedOfferCount[index] = "";
+							if (ukMinUsedPrice[index] == null)
+								ukMinUsedPrice[index] = "";
+							if (ukMinUsedShipping[index] == null)
+								ukMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (th[index] == null)
-								th[index] = Localization.StringTable.TextAt310Len2();
-							if (tq[index] == null)
-								tq[index] = "";
-							if (tr[index] == null)
-								tr[index] = "";
-							if (tz[index] == null)
-								tz[index] = Localization.StringTable.TextAt42806Len10();
-							if (uy[index] == null)
-								uy[index] = "";
-							if (vb[index] == null)
-								vb[index] = "";
-							if (uz[index] == null)
-								uz[index] = "";
+							if (deNewOfferCount[index] == null)
+								deNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (deMinNewPrice[index] == null)
+								deMinNewPrice[index] = "";
+							if (deMinNewShipping[index] == null)
+								deMinNewShipping[index] = "";
+							if (deBelongsToRequester[index] == null)
+								deBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (deUsedOfferCount[index] == null)
+								deUsedOfferCount[index] = "";
+							if (deMinUsedPrice[index] == null)
+								deMinUsedPrice[index] = "";
+							if (deMinUsedShipping[index] == null)
+								deMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (vw[index] == null)
-								vw[index] = Localization.StringTable.TextAt310Len2();
-							if (wf[index] == null)
-								wf[index] = "";
-							if (wg[index] == null)
-								wg[index] = "";
-							if (wo[index] == null)
-								wo[index] = Localization.StringTable.TextAt42806Len10();
-							if (xn[index] == null)
-								xn[index] = "";
-							if (xq[index] == null)
-								xq[index] = "";
-							if (xo[index] == null)
-								xo[index] = "";
+							if (frNewOfferCount[index] == null)
+								frNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (frMinNewPrice[index] == null)
+								frMinNewPrice[index] = "";
+							if (frMinNewShipping[index] == null)
+								frMinNewShipping[index] = "";
+							if (frBelongsToRequester[index] == null)
+								frBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (frUsedOfferCount[index] == null)
+								frUsedOfferCount[index] = "";
+							if (frMinUsedPrice[index] == null)
+								frMinUsedPrice[index] = "";
+							if (frMinUsedShipping[index] == null)
+								frMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (yl[index] == null)
-								yl[index] = Localization.StringTable.TextAt310Len2();
-							if (yu[index] == null)
-								yu[index] = "";
-							if (yv[index] == null)
-								yv[index] = "";
-							if (zd[index] == null)
-								zd[index] = Localization.StringTable.TextAt42806Len10();
-							if (aac[index] == null)
-								aac[index] = "";
-							if (aaf[index] == null)
-								aaf[index] = "";
-							if (aad[index] == null)
-								aad[index] = "";
+							if (caNewOfferCount[index] == null)
+								caNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (caMinNewPrice[index] == null)
+								caMinNewPrice[index] = "";
+							if (caMinNewShipping[index] == null)
+								caMinNewShipping[index] = "";
+							if (caBelongsToRequester[index] == null)
+								caBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (caUsedOfferCount[index] == null)
+								caUsedOfferCount[index] = "";
+							if (caMinUsedPrice[index] == null)
+								caMinUsedPrice[index] = "";
+							if (caMinUsedShipping[index] == null)
+								caMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt11944Len4())
 						{
@@ -1710,122 +1710,122 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (aba[index] == null)
-								aba[index] = Localization.StringTable.TextAt310Len2();
-							if (abj[index] == null)
-								abj[index] = "";
-							if (abk[index] == null)
-								abk[index] = "";
-							if (abu[index] == null)
-								abu[index] = Localization.StringTable.TextAt42806Len10();
-							if (acu[index] == null)
-								acu[index] = "";
-							if (acx[index] == null)
-								acx[index] = "";
-							if (acv[index] == null)
-								acv[index] = "";
+							if (itNewOfferCount[index] == null)
+								itNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (itMinNewPrice[index] == null)
+								itMinNewPrice[index] = "";
+							if (itMinNewShipping[index] == null)
+								itMinNewShipping[index] = "";
+							if (itBelongsToRequester[index] == null)
+								itBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (itUsedOfferCount[index] == null)
+								itUsedOfferCount[index] = "";
+							if (itMinUsedPrice[index] == null)
+								itMinUsedPrice[index] = "";
+							if (itMinUsedShipping[index] == null)
+								itMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (adt[index] == null)
-								adt[index] = Localization.StringTable.TextAt310Len2();
-							if (aec[index] == null)
-								aec[index] = "";
-							if (aed[index] == null)
-								aed[index] = "";
-							if (aen[index] == null)
-								aen[index] = Localization.StringTable.TextAt42806Len10();
-							if (afn[index] == null)
-								afn[index] = "";
-							if (afq[index] == null)
-								afq[index] = "";
-							if (afo[index] == null)
-								afo[index] = "";
+							if (esNewOfferCount[index] == null)
+								esNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (esMinNewPrice[index] == null)
+								esMinNewPrice[index] = "";
+							if (esMinNewShipping[index] == null)
+								esMinNewShipping[index] = "";
+							if (esBelongsToRequester[index] == null)
+								esBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (esUsedOfferCount[index] == null)
+								esUsedOfferCount[index] = "";
+							if (esMinUsedPrice[index] == null)
+								esMinUsedPrice[index] = "";
+							if (esMinUsedShipping[index] == null)
+								esMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (agl[index] == null)
-								agl[index] = Localization.StringTable.TextAt310Len2();
-							if (agu[index] == null)
-								agu[index] = "";
-							if (agv[index] == null)
-								agv[index] = "";
-							if (ahf[index] == null)
-								ahf[index] = Localization.StringTable.TextAt42806Len10();
-							if (aif[index] == null)
-								aif[index] = "";
-							if (aii[index] == null)
-								aii[index] = "";
-							if (aig[index] == null)
-								aig[index] = "";
+							if (mxNewOfferCount[index] == null)
+								mxNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (mxMinNewPrice[index] == null)
+								mxMinNewPrice[index] = "";
+							if (mxMinNewShipping[index] == null)
+								mxMinNewShipping[index] = "";
+							if (mxBelongsToRequester[index] == null)
+								mxBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (mxUsedOfferCount[index] == null)
+								mxUsedOfferCount[index] = "";
+							if (mxMinUsedPrice[index] == null)
+								mxMinUsedPrice[index] = "";
+							if (mxMinUsedShipping[index] == null)
+								mxMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (ab[index] == null)
-								ab[index] = Localization.StringTable.TextAt310Len2();
-							if (aF[index] == null)
-								aF[index] = "";
-							if (ag[index] == null)
-								ag[index] = "";
-							if (ak[index] == null)
-								ak[index] = Localization.StringTable.TextAt42806Len10();
-							if (aW[index] == null)
-								aW[index] = "";
-							if (ay[index] == null)
-								ay[index] = "";
-							if (ax[index] == null)
-								ax[index] = "";
+							if (auNewOfferCount[index] == null)
+								auNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (auMinNewPrice[index] == null)
+								auMinNewPrice[index] = "";
+							if (auMinNewShipping[index] == null)
+								auMinNewShipping[index] = "";
+							if (auBelongsToRequester[index] == null)
+								auBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (auUsedOfferCount[index] == null)
+								auUsedOfferCount[index] = "";
+							if (auMinUsedPrice[index] == null)
+								auMinUsedPrice[index] = "";
+							if (auMinUsedShipping[index] == null)
+								auMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (Aa[index] == null)
-								Aa[index] = Localization.StringTable.TextAt310Len2();
-							if (AE[index] == null)
-								AE[index] = "";
-							if (Af[index] == null)
-								Af[index] = "";
-							if (Aj[index] == null)
-								Aj[index] = Localization.StringTable.TextAt42806Len10();
-							if (AV[index] == null)
-								AV[index] = "";
-							if (Ax[index] == null)
-								Ax[index] = "";
-							if (Aw[index] == null)
-								Aw[index] = "";
+							if (plNewOfferCount[index] == null)
+								plNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (plMinNewPrice[index] == null)
+								plMinNewPrice[index] = "";
+							if (plMinNewShipping[index] == null)
+								plMinNewShipping[index] = "";
+							if (plBelongsToRequester[index] == null)
+								plBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (plUsedOfferCount[index] == null)
+								plUsedOfferCount[index] = "";
+							if (plMinUsedPrice[index] == null)
+								plMinUsedPrice[index] = "";
+							if (plMinUsedShipping[index] == null)
+								plMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (b8[index] == null)
-								b8[index] = Localization.StringTable.TextAt310Len2();
-							if (bD[index] == null)
-								bD[index] = "";
-							if (be[index] == null)
-								be[index] = "";
-							if (bi[index] == null)
-								bi[index] = Localization.StringTable.TextAt42806Len10();
-							if (bU[index] == null)
-								bU[index] = "";
-							if (bw[index] == null)
-								bw[index] = "";
-							if (bv[index] == null)
-								bv[index] = "";
+							if (seNewOfferCount[index] == null)
+								seNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (seMinNewPrice[index] == null)
+								seMinNewPrice[index] = "";
+							if (seMinNewShipping[index] == null)
+								seMinNewShipping[index] = "";
+							if (seBelongsToRequester[index] == null)
+								seBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (seUsedOfferCount[index] == null)
+								seUsedOfferCount[index] = "";
+							if (seMinUsedPrice[index] == null)
+								seMinUsedPrice[index] = "";
+							if (seMinUsedShipping[index] == null)
+								seMinUsedShipping[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (B6[index] == null)
-								B6[index] = Localization.StringTable.TextAt310Len2();
-							if (BC[index] == null)
-								BC[index] = "";
-							if (Bd[index] == null)
-								Bd[index] = "";
-							if (Bh[index] == null)
-								Bh[index] = Localization.StringTable.TextAt42806Len10();
-							if (BT[index] == null)
-								BT[index] = "";
-							if (Bv[index] == null)
-								Bv[index] = "";
-							if (Bu[index] == null)
-								Bu[index] = "";
+							if (nlNewOfferCount[index] == null)
+								nlNewOfferCount[index] = Localization.StringTable.TextAt310Len2();
+							if (nlMinNewPrice[index] == null)
+								nlMinNewPrice[index] = "";
+							if (nlMinNewShipping[index] == null)
+								nlMinNewShipping[index] = "";
+							if (nlBelongsToRequester[index] == null)
+								nlBelongsToRequester[index] = Localization.StringTable.TextAt42806Len10();
+							if (nlUsedOfferCount[index] == null)
+								nlUsedOfferCount[index] = "";
+							if (nlMinUsedPrice[index] == null)
+								nlMinUsedPrice[index] = "";
+							if (nlMinUsedShipping[index] == null)
+								nlMinUsedShipping[index] = "";
 						}
 					}
 				}
@@ -1842,159 +1842,159 @@ namespace GARROZO
 					{
 						if (slot == Localization.StringTable.TextAt156Len4())
 						{
-							if (ow[index] == null)
-								ow[index] = "";
-							if (ox[index] == null)
-								ox[index] = "";
-							if (oy[index] == null)
-								oy[index] = "";
-							if (pe[index] == null)
-								pe[index] = "";
-							if (pf[index] == null)
-								pf[index] = "";
+							if (usMerchantSellerCount[index] == null)
+								usMerchantSellerCount[index] = "";
+							if (usFbaSellerCount[index] == null)
+								usFbaSellerCount[index] = "";
+							if (usCartWinnerShipFrom[index] == null)
+								usCartWinnerShipFrom[index] = "";
+							if (usMerchantCartCandidates[index] == null)
+								usMerchantCartCandidates[index] = "";
+							if (usFbaCartCandidates[index] == null)
+								usFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (rl[index] == null)
-								rl[index] = "";
-							if (rm[index] == null)
-								rm[index] = "";
-							if (rn[index] == null)
-								rn[index] = "";
-							if (rt[index] == null)
-								rt[index] = "";
-							if (ru[index] == null)
-								ru[index] = "";
+							if (ukMerchantSellerCount[index] == null)
+								ukMerchantSellerCount[index] = "";
+							if (ukFbaSellerCount[index] == null)
+								ukFbaSellerCount[index] = "";
+							if (ukCartWinnerShipFrom[index] == null)
+								ukCartWinnerShipFrom[index] = "";
+							if (ukMerchantCartCandidates[index] == null)
+								ukMerchantCartCandidates[index] = "";
+							if (ukFbaCartCandidates[index] == null)
+								ukFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (ua[index] == null)
-								ua[index] = "";
-							if (ub[index] == null)
-								ub[index] = "";
-							if (uc[index] == null)
-								uc[index] = "";
-							if (ui[index] == null)
-								ui[index] = "";
-							if (uj[index] == null)
-								uj[index] = "";
+							if (deMerchantSellerCount[index] == null)
+								deMerchantSellerCount[index] = "";
+							if (deFbaSellerCount[index] == null)
+								deFbaSellerCount[index] = "";
+							if (deCartWinnerShipFrom[index] == null)
+								deCartWinnerShipFrom[index] = "";
+							if (deMerchantCartCandidates[index] == null)
+								deMerchantCartCandidates[index] = "";
+							if (deFbaCartCandidates[index] == null)
+								deFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (wp[index] == null)
-								wp[index] = "";
-							if (wq[index] == null)
-								wq[index] = "";
-							if (wr[index] == null)
-								wr[index] = "";
-							if (wx[index] == null)
-								wx[index] = "";
-							if (wy[index] == null)
-								wy[index] = "";
+							if (frMerchantSellerCount[index] == null)
+								frMerchantSellerCount[index] = "";
+							if (frFbaSellerCount[index] == null)
+								frFbaSellerCount[index] = "";
+							if (frCartWinnerShipFrom[index] == null)
+								frCartWinnerShipFrom[index] = "";
+							if (frMerchantCartCandidates[index] == null)
+								frMerchantCartCandidates[index] = "";
+							if (frFbaCartCandidates[index] == null)
+								frFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (ze[index] == null)
-								ze[index] = "";
-							if (zf[index] == null)
-								zf[index] = "";
-							if (zg[index] == null)
-								zg[index] = "";
-							if (zm[index] == null)
-								zm[index] = "";
-							if (zn[index] == null)
-								zn[index] = "";
+							if (caMerchantSellerCount[index] == null)
+								caMerchantSellerCount[index] = "";
+							if (caFbaSellerCount[index] == null)
+								caFbaSellerCount[index] = "";
+							if (caCartWinnerShipFrom[index] == null)
+								caCartWinnerShipFrom[index] = "";
+							if (caMerchantCartCandidates[index] == null)
+								caMerchantCartCandidates[index] = "";
+							if (caFbaCartCandidates[index] == null)
+								caFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (abv[index] == null)
-								abv[index] = "";
-							if (abw[index] == null)
-								abw[index] = "";
-							if (abx[index] == null)
-								abx[index] = "";
-							if (ace[index] == null)
-								ace[index] = "";
-							if (acf[index] == null)
-								acf[index] = "";
+							if (itMerchantSellerCount[index] == null)
+								itMerchantSellerCount[index] = "";
+							if (itFbaSellerCount[index] == null)
+								itFbaSellerCount[index] = "";
+							if (itCartWinnerShipFrom[index] == null)
+								itCartWinnerShipFrom[index] = "";
+							if (itMerchantCartCandidates[index] == null)
+								itMerchantCartCandidates[index] = "";
+							if (itFbaCartCandidates[index] == null)
+								itFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (aeo[index] == null)
-								aeo[index] = "";
-							if (aep[index] == null)
-								aep[index] = "";
-							if (aeq[index] == null)
-								aeq[index] = "";
-							if (aex[index] == null)
-								aex[index] = "";
-							if (aey[index] == null)
-								aey[index] = "";
+							if (esMerchantSellerCount[index] == null)
+								esMerchantSellerCount[index] = "";
+							if (esFbaSellerCount[index] == null)
+								esFbaSellerCount[index] = "";
+							if (esCartWinnerShipFrom[index] == null)
+								esCartWinnerShipFrom[index] = "";
+							if (esMerchantCartCandidates[index] == null)
+								esMerchantCartCandidates[index] = "";
+							if (esFbaCartCandidates[index] == null)
+								esFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (ahg[index] == null)
-								ahg[index] = "";
-							if (ahh[index] == null)
-								ahh[index] = "";
-							if (ahi[index] == null)
-								ahi[index] = "";
-							if (ahp[index] == null)
-								ahp[index] = "";
-							if (ahq[index] == null)
-								ahq[index] = "";
+							if (mxMerchantSellerCount[index] == null)
+								mxMerchantSellerCount[index] = "";
+							if (mxFbaSellerCount[index] == null)
+								mxFbaSellerCount[index] = "";
+							if (mxCartWinnerShipFrom[index] == null)
+								mxCartWinnerShipFrom[index] = "";
+							if (mxMerchantCartCandidates[index] == null)
+								mxMerchantCartCandidates[index] = "";
+							if (mxFbaCartCandidates[index] == null)
+								mxFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (aK[index] == null)
-								aK[index] = "";
-							if (al[index] == null)
-								al[index] = "";
-							if (aL[index] == null)
-								aL[index] = "";
-							if (aO[index] == null)
-								aO[index] = "";
-							if (ap[index] == null)
-								ap[index] = "";
+							if (auMerchantSellerCount[index] == null)
+								auMerchantSellerCount[index] = "";
+							if (auFbaSellerCount[index] == null)
+								auFbaSellerCount[index] = "";
+							if (auCartWinnerShipFrom[index] == null)
+								auCartWinnerShipFrom[index] = "";
+							if (auMerchantCartCandidates[index] == null)
+								auMerchantCartCandidates[index] = "";
+							if (auFbaCartCandidates[index] == null)
+								auFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (AJ[index] == null)
-								AJ[index] = "";
-							if (Ak[index] == null)
-								Ak[index] = "";
-							if (AK[index] == null)
-								AK[index] = "";
-							if (AN[index] == null)
-								AN[index] = "";
-							if (Ao[index] == null)
-								Ao[index] = "";
+							if (plMerchantSellerCount[index] == null)
+								plMerchantSellerCount[index] = "";
+							if (plFbaSellerCount[index] == null)
+								plFbaSellerCount[index] = "";
+							if (plCartWinnerShipFrom[index] == null)
+								plCartWinnerShipFrom[index] = "";
+							if (plMerchantCartCandidates[index] == null)
+								plMerchantCartCandidates[index] = "";
+							if (plFbaCartCandidates[index] == null)
+								plFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (bI[index] == null)
-								bI[index] = "";
-							if (bj[index] == null)
-								bj[index] = "";
-							if (bJ[index] == null)
-								bJ[index] = "";
-							if (bM[index] == null)
-								bM[index] = "";
-							if (bn[index] == null)
-								bn[index] = "";
+							if (seMerchantSellerCount[index] == null)
+								seMerchantSellerCount[index] = "";
+							if (seFbaSellerCount[index] == null)
+								seFbaSellerCount[index] = "";
+							if (seCartWinnerShipFrom[index] == null)
+								seCartWinnerShipFrom[index] = "";
+							if (seMerchantCartCandidates[index] == null)
+								seMerchantCartCandidates[index] = "";
+							if (seFbaCartCandidates[index] == null)
+								seFbaCartCandidates[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (BH[index] == null)
-								BH[index] = "";
-							if (Bi[index] == null)
-								Bi[index] = "";
-							if (BI[index] == null)
-								BI[index] = "";
-							if (BL[index] == null)
-								BL[index] = "";
-							if (Bm[index] == null)
-								Bm[index] = "";
+							if (nlMerchantSellerCount[index] == null)
+								nlMerchantSellerCount[index] = "";
+							if (nlFbaSellerCount[index] == null)
+								nlFbaSellerCount[index] = "";
+							if (nlCartWinnerShipFrom[index] == null)
+								nlCartWinnerShipFrom[index] = "";
+							if (nlMerchantCartCandidates[index] == null)
+								nlMerchantCartCandidates[index] = "";
+							if (nlFbaCartCandidates[index] == null)
+								nlFbaCartCandidates[index] = "";
 						}
 					}
 				}
@@ -2010,48 +2010,48 @@ namespace GARROZO
 					{
 						if (slot == Localization.StringTable.TextAt156Len4())
 						{
-							if (pc[index] == null)
-								pc[index] = "";
-							if (ph[index] == null)
-								ph[index] = "";
-							if (pd[index] == null)
-								pd[index] = "";
+							if (usCategoryFeeRate[index] == null)
+								usCategoryFeeRate[index] = "";
+							if (usCategoryClosingFee[index] == null)
+								usCategoryClosingFee[index] = "";
+							if (usFbaFee[index] == null)
+								usFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (rr[index] == null)
-								rr[index] = "";
-							if (rw[index] == null)
-								rw[index] = "";
-							if (rs[index] == null)
-								rs[index] = "";
+							if (ukCategoryFeeRate[index] == null)
+								ukCategoryFeeRate[index] = "";
+							if (ukCategoryClosingFee[index] == null)
+								ukCategoryClosingFee[index] = "";
+							if (ukFbaFee[index] == null)
+								ukFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (ug[index] == null)
-								ug[index] = "";
-							if (ul[index] == null)
-								ul[index] = "";
-							if (uh[index] == null)
-								uh[index] = "";
+							if (deCategoryFeeRate[index] == null)
+								deCategoryFeeRate[index] = "";
+							if (deCategoryClosingFee[index] == null)
+								deCategoryClosingFee[index] = "";
+							if (deFbaFee[index] == null)
+								deFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (wv[index] == null)
-								wv[index] = "";
-							if (xa[index] == null)
-								xa[index] = "";
-							if (ww[index] == null)
-								ww[index] = "";
+							if (frCategoryFeeRate[index] == null)
+								frCategoryFeeRate[index] = "";
+							if (frCategoryClosingFee[index] == null)
+								frCategoryClosingFee[index] = "";
+							if (frFbaFee[index] == null)
+								frFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (zk[index] == null)
-								zk[index] = "";
-							if (zp[index] == null)
-								zp[index] = "";
-							if (zl[index] == null)
-								zl[index] = "";
+							if (caCategoryFeeRate[index] == null)
+								caCategoryFeeRate[index] = "";
+							if (caCategoryClosingFee[index] == null)
+								caCategoryClosingFee[index] = "";
+							if (caFbaFee[index] == null)
+								caFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt11944Len4())
 						{
@@ -2062,66 +2062,66 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (acc[index] == null)
-								acc[index] = "";
-							if (ach[index] == null)
-								ach[index] = "";
-							if (acd[index] == null)
-								acd[index] = "";
+							if (itCategoryFeeRate[index] == null)
+								itCategoryFeeRate[index] = "";
+							if (itCategoryClosingFee[index] == null)
+								itCategoryClosingFee[index] = "";
+							if (itFbaFee[index] == null)
+								itFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (aev[index] == null)
-								aev[index] = "";
-							if (afa[index] == null)
-								afa[index] = "";
-							if (aew[index] == null)
-								aew[index] = "";
+							if (esCategoryFeeRate[index] == null)
+								esCategoryFeeRate[index] = "";
+							if (esCategoryClosingFee[index] == null)
+								esCategoryClosingFee[index] = "";
+							if (esFbaFee[index] == null)
+								esFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (ahn[index] == null)
-								ahn[index] = "";
-							if (ahs[index] == null)
-								ahs[index] = "";
-							if (aho[index] == null)
-								aho[index] = "";
+							if (mxCategoryFeeRate[index] == null)
+								mxCategoryFeeRate[index] = "";
+							if (mxCategoryClosingFee[index] == null)
+								mxCategoryClosingFee[index] = "";
+							if (mxFbaFee[index] == null)
+								mxFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (aN[index] == null)
-								aN[index] = "";
-							if (aq[index] == null)
-								aq[index] = "";
-							if (ao[index] == null)
-								ao[index] = "";
+							if (auCategoryFeeRate[index] == null)
+								auCategoryFeeRate[index] = "";
+							if (auCategoryClosingFee[index] == null)
+								auCategoryClosingFee[index] = "";
+							if (auFbaFee[index] == null)
+								auFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (AM[index] == null)
-								AM[index] = "";
-							if (Ap[index] == null)
-								Ap[index] = "";
-							if (An[index] == null)
-								An[index] = "";
+							if (plCategoryFeeRate[index] == null)
+								plCategoryFeeRate[index] = "";
+							if (plCategoryClosingFee[index] == null)
+								plCategoryClosingFee[index] = "";
+							if (plFbaFee[index] == null)
+								plFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (bL[index] == null)
-								bL[index] = "";
-							if (bo[index] == null)
-								bo[index] = "";
-							if (bm[index] == null)
-								bm[index] = "";
+							if (seCategoryFeeRate[index] == null)
+								seCategoryFeeRate[index] = "";
+							if (seCategoryClosingFee[index] == null)
+								seCategoryClosingFee[index] = "";
+							if (seFbaFee[index] == null)
+								seFbaFee[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (BK[index] == null)
-								BK[index] = "";
-							if (Bn[index] == null)
-								Bn[index] = "";
-							if (Bl[index] == null)
-								Bl[index] = "";
+							if (nlCategoryFeeRate[index] == null)
+								nlCategoryFeeRate[index] = "";
+							if (nlCategoryClosingFee[index] == null)
+								nlCategoryClosingFee[index] = "";
+							if (nlFbaFee[index] == null)
+								nlFbaFee[index] = "";
 						}
 					}
 				}
@@ -2137,68 +2137,68 @@ namespace GARROZO
 					{
 						if (slot == Localization.StringTable.TextAt156Len4())
 						{
-							if (pz[index] == null)
-								pz[index] = "";
-							if (qa[index] == null)
-								qa[index] = "";
-							if (qb[index] == null)
-								qb[index] = "";
-							if (qc[index] == null)
-								qc[index] = "";
-							if (qd[index] == null)
-								qd[index] = "";
+							if (usMyPrice[index] == null)
+								usMyPrice[index] = "";
+							if (usMyShipping[index] == null)
+								usMyShipping[index] = "";
+							if (usMyFulfillment[index] == null)
+								usMyFulfillment[index] = "";
+							if (usMyCondition[index] == null)
+								usMyCondition[index] = "";
+							if (usMySubcondition[index] == null)
+								usMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (so[index] == null)
-								so[index] = "";
-							if (sp[index] == null)
-								sp[index] = "";
-							if (sq[index] == null)
-								sq[index] = "";
-							if (sr[index] == null)
-								sr[index] = "";
-							if (ss[index] == null)
-								ss[index] = "";
+							if (ukMyPrice[index] == null)
+								ukMyPrice[index] = "";
+							if (ukMyShipping[index] == null)
+								ukMyShipping[index] = "";
+							if (ukMyFulfillment[index] == null)
+								ukMyFulfillment[index] = "";
+							if (ukMyCondition[index] == null)
+								ukMyCondition[index] = "";
+							if (ukMySubcondition[index] == null)
+								ukMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (vd[index] == null)
-								vd[index] = "";
-							if (ve[index] == null)
-								ve[index] = "";
-							if (vf[index] == null)
-								vf[index] = "";
-							if (vg[index] == null)
-								vg[index] = "";
-							if (vh[index] == null)
-								vh[index] = "";
+							if (deMyPrice[index] == null)
+								deMyPrice[index] = "";
+							if (deMyShipping[index] == null)
+								deMyShipping[index] = "";
+							if (deMyFulfillment[index] == null)
+								deMyFulfillment[index] = "";
+							if (deMyCondition[index] == null)
+								deMyCondition[index] = "";
+							if (deMySubcondition[index] == null)
+								deMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (xs[index] == null)
-								xs[index] = "";
-							if (xt[index] == null)
-								xt[index] = "";
-							if (xu[index] == null)
-								xu[index] = "";
-							if (xv[index] == null)
-								xv[index] = "";
-							if (xw[index] == null)
-								xw[index] = "";
+							if (frMyPrice[index] == null)
+								frMyPrice[index] = "";
+							if (frMyShipping[index] == null)
+								frMyShipping[index] = "";
+							if (frMyFulfillment[index] == null)
+								frMyFulfillment[index] = "";
+							if (frMyCondition[index] == null)
+								frMyCondition[index] = "";
+							if (frMySubcondition[index] == null)
+								frMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (aah[index] == null)
-								aah[index] = "";
-							if (aai[index] == null)
-								aai[index] = "";
-							if (aaj[index] == null)
-								aaj[index] = "";
-							if (aak[index] == null)
-								aak[index] = "";
-							if (aal[index] == null)
-								aal[index] = "";
+							if (caMyPrice[index] == null)
+								caMyPrice[index] = "";
+							if (caMyShipping[index] == null)
+								caMyShipping[index] = "";
+							if (caMyFulfillment[index] == null)
+								caMyFulfillment[index] = "";
+							if (caMyCondition[index] == null)
+								caMyCondition[index] = "";
+							if (caMySubcondition[index] == null)
+								caMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt11944Len4())
 						{
@@ -2215,94 +2215,94 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (acz[index] == null)
-								acz[index] = "";
-							if (ada[index] == null)
-								ada[index] = "";
-							if (adb[index] == null)
-								adb[index] = "";
-							if (adc[index] == null)
-								adc[index] = "";
-							if (ade[index] == null)
-								ade[index] = "";
+							if (itMyPrice[index] == null)
+								itMyPrice[index] = "";
+							if (itMyShipping[index] == null)
+								itMyShipping[index] = "";
+							if (itMyFulfillment[index] == null)
+								itMyFulfillment[index] = "";
+							if (itMyCondition[index] == null)
+								itMyCondition[index] = "";
+							if (itMySubcondition[index] == null)
+								itMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (afs[index] == null)
-								afs[index] = "";
-							if (aft[index] == null)
-								aft[index] = "";
-							if (afu[index] == null)
-								afu[index] = "";
-							if (afv[index] == null)
-								afv[index] = "";
-							if (afw[index] == null)
-								afw[index] = "";
+							if (esMyPrice[index] == null)
+								esMyPrice[index] = "";
+							if (esMyShipping[index] == null)
+								esMyShipping[index] = "";
+							if (esMyFulfillment[index] == null)
+								esMyFulfillment[index] = "";
+							if (esMyCondition[index] == null)
+								esMyCondition[index] = "";
+							if (esMySubcondition[index] == null)
+								esMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (aik[index] == null)
-								aik[index] = "";
-							if (ail[index] == null)
-								ail[index] = "";
-							if (aim[index] == null)
-								aim[index] = "";
-							if (ain[index] == null)
-								ain[index] = "";
-							if (aio[index] == null)
-								aio[index] = "";
+							if (mxMyPrice[index] == null)
+								mxMyPrice[index] = "";
+							if (mxMyShipping[index] == null)
+								mxMyShipping[index] = "";
+							if (mxMyFulfillment[index] == null)
+								mxMyFulfillment[index] = "";
+							if (mxMyCondition[index] == null)
+								mxMyCondition[index] = "";
+							if (mxMySubcondition[index] == null)
+								mxMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (az[index] == null)
-								az[index] = "";
-							if (aZ[index] == null)
-								aZ[index] = "";
-							if (A0[index] == null)
-								A0[index] = "";
-							if (A1[index] == null)
-								A1[index] = "";
-							if (A2[index] == null)
-								A2[index] = "";
+							if (auMyPrice[index] == null)
+								auMyPrice[index] = "";
+							if (auMyShipping[index] == null)
+								auMyShipping[index] = "";
+							if (auMyFulfillment[index] == null)
+								auMyFulfillment[index] = "";
+							if (auMyCondition[index] == null)
+								auMyCondition[index] = "";
+							if (auMySubcondition[index] == null)
+								auMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (Ay[index] == null)
-								Ay[index] = "";
-							if (AY[index] == null)
-								AY[index] = "";
-							if (Az[index] == null)
-								Az[index] = "";
-							if (AZ[index] == null)
-								AZ[index] = "";
-							if (b0[index] == null)
-								b0[index] = "";
+							if (plMyPrice[index] == null)
+								plMyPrice[index] = "";
+							if (plMyShipping[index] == null)
+								plMyShipping[index] = "";
+							if (plMyFulfillment[index] == null)
+								plMyFulfillment[index] = "";
+							if (plMyCondition[index] == null)
+								plMyCondition[index] = "";
+							if (plMySubcondition[index] == null)
+								plMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (bx[index] == null)
-								bx[index] = "";
-							if (bX[index] == null)
-								bX[index] = "";
-							if (by[index] == null)
-								by[index] = "";
-							if (bY[index] == null)
-								bY[index] = "";
-							if (bz[index] == null)
-								bz[index] = "";
+							if (seMyPrice[index] == null)
+								seMyPrice[index] = "";
+							if (seMyShipping[index] == null)
+								seMyShipping[index] = "";
+							if (seMyFulfillment[index] == null)
+								seMyFulfillment[index] = "";
+							if (seMyCondition[index] == null)
+								seMyCondition[index] = "";
+							if (seMySubcondition[index] == null)
+								seMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (Bw[index] == null)
-								Bw[index] = "";
-							if (BW[index] == null)
-								BW[index] = "";
-							if (Bx[index] == null)
-								Bx[index] = "";
-							if (BX[index] == null)
-								BX[index] = "";
-							if (By[index] == null)
-								By[index] = "";
+							if (nlMyPrice[index] == null)
+								nlMyPrice[index] = "";
+							if (nlMyShipping[index] == null)
+								nlMyShipping[index] = "";
+							if (nlMyFulfillment[index] == null)
+								nlMyFulfillment[index] = "";
+							if (nlMyCondition[index] == null)
+								nlMyCondition[index] = "";
+							if (nlMySubcondition[index] == null)
+								nlMySubcondition[index] = "";
 						}
 					}
 				}
@@ -2318,68 +2318,68 @@ namespace GARROZO
 					{
 						if (slot == Localization.StringTable.TextAt156Len4())
 						{
-							if (pz[index] == null)
-								pz[index] = "";
-							if (qa[index] == null)
-								qa[index] = "";
-							if (qb[index] == null)
-								qb[index] = "";
-							if (qc[index] == null)
-								qc[index] = "";
-							if (qd[index] == null)
-								qd[index] = "";
+							if (usMyPrice[index] == null)
+								usMyPrice[index] = "";
+							if (usMyShipping[index] == null)
+								usMyShipping[index] = "";
+							if (usMyFulfillment[index] == null)
+								usMyFulfillment[index] = "";
+							if (usMyCondition[index] == null)
+								usMyCondition[index] = "";
+							if (usMySubcondition[index] == null)
+								usMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt1976Len4())
 						{
-							if (so[index] == null)
-								so[index] = "";
-							if (sp[index] == null)
-								sp[index] = "";
-							if (sq[index] == null)
-								sq[index] = "";
-							if (sr[index] == null)
-								sr[index] = "";
-							if (ss[index] == null)
-								ss[index] = "";
+							if (ukMyPrice[index] == null)
+								ukMyPrice[index] = "";
+							if (ukMyShipping[index] == null)
+								ukMyShipping[index] = "";
+							if (ukMyFulfillment[index] == null)
+								ukMyFulfillment[index] = "";
+							if (ukMyCondition[index] == null)
+								ukMyCondition[index] = "";
+							if (ukMySubcondition[index] == null)
+								ukMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt848Len4())
 						{
-							if (vd[index] == null)
-								vd[index] = "";
-							if (ve[index] == null)
-								ve[index] = "";
-							if (vf[index] == null)
-								vf[index] = "";
-							if (vg[index] == null)
-								vg[index] = "";
-							if (vh[index] == null)
-								vh[index] = "";
+							if (deMyPrice[index] == null)
+								deMyPrice[index] = "";
+							if (deMyShipping[index] == null)
+								deMyShipping[index] = "";
+							if (deMyFulfillment[index] == null)
+								deMyFulfillment[index] = "";
+							if (deMyCondition[index] == null)
+								deMyCondition[index] = "";
+							if (deMySubcondition[index] == null)
+								deMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt270Len4())
 						{
-							if (xs[index] == null)
-								xs[index] = "";
-							if (xt[index] == null)
-								xt[index] = "";
-							if (xu[index] == null)
-								xu[index] = "";
-							if (xv[index] == null)
-								xv[index] = "";
-							if (xw[index] == null)
-								xw[index] = "";
+							if (frMyPrice[index] == null)
+								frMyPrice[index] = "";
+							if (frMyShipping[index] == null)
+								frMyShipping[index] = "";
+							if (frMyFulfillment[index] == null)
+								frMyFulfillment[index] = "";
+							if (frMyCondition[index] == null)
+								frMyCondition[index] = "";
+							if (frMySubcondition[index] == null)
+								frMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt3958Len4())
 						{
-							if (aah[index] == null)
-								aah[index] = "";
-							if (aai[index] == null)
-								aai[index] = "";
-							if (aaj[index] == null)
-								aaj[index] = "";
-							if (aak[index] == null)
-								aak[index] = "";
-							if (aal[index] == null)
-								aal[index] = "";
+							if (caMyPrice[index] == null)
+								caMyPrice[index] = "";
+							if (caMyShipping[index] == null)
+								caMyShipping[index] = "";
+							if (caMyFulfillment[index] == null)
+								caMyFulfillment[index] = "";
+							if (caMyCondition[index] == null)
+								caMyCondition[index] = "";
+							if (caMySubcondition[index] == null)
+								caMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt11944Len4())
 						{
@@ -2396,94 +2396,94 @@ namespace GARROZO
 						}
 						else if (slot == Localization.StringTable.TextAt84Len4())
 						{
-							if (acz[index] == null)
-								acz[index] = "";
-							if (ada[index] == null)
-								ada[index] = "";
-							if (adb[index] == null)
-								adb[index] = "";
-							if (adc[index] == null)
-								adc[index] = "";
-							if (ade[index] == null)
-								ade[index] = "";
+							if (itMyPrice[index] == null)
+								itMyPrice[index] = "";
+							if (itMyShipping[index] == null)
+								itMyShipping[index] = "";
+							if (itMyFulfillment[index] == null)
+								itMyFulfillment[index] = "";
+							if (itMyCondition[index] == null)
+								itMyCondition[index] = "";
+							if (itMySubcondition[index] == null)
+								itMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt168Len4())
 						{
-							if (afs[index] == null)
-								afs[index] = "";
-							if (aft[index] == null)
-								aft[index] = "";
-							if (afu[index] == null)
-								afu[index] = "";
-							if (afv[index] == null)
-								afv[index] = "";
-							if (afw[index] == null)
-								afw[index] = "";
+							if (esMyPrice[index] == null)
+								esMyPrice[index] = "";
+							if (esMyShipping[index] == null)
+								esMyShipping[index] = "";
+							if (esMyFulfillment[index] == null)
+								esMyFulfillment[index] = "";
+							if (esMyCondition[index] == null)
+								esMyCondition[index] = "";
+							if (esMySubcondition[index] == null)
+								esMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt12900Len4())
 						{
-							if (aik[index] == null)
-								aik[index] = "";
-							if (ail[index] == null)
-								ail[index] = "";
-							if (aim[index] == null)
-								aim[index] = "";
-							if (ain[index] == null)
-								ain[index] = "";
-							if (aio[index] == null)
-								aio[index] = "";
+							if (mxMyPrice[index] == null)
+								mxMyPrice[index] = "";
+							if (mxMyShipping[index] == null)
+								mxMyShipping[index] = "";
+							if (mxMyFulfillment[index] == null)
+								mxMyFulfillment[index] = "";
+							if (mxMyCondition[index] == null)
+								mxMyCondition[index] = "";
+							if (mxMySubcondition[index] == null)
+								mxMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6282Len4())
 						{
-							if (az[index] == null)
-								az[index] = "";
-							if (aZ[index] == null)
-								aZ[index] = "";
-							if (A0[index] == null)
-								A0[index] = "";
-							if (A1[index] == null)
-								A1[index] = "";
-							if (A2[index] == null)
-								A2[index] = "";
+							if (auMyPrice[index] == null)
+								auMyPrice[index] = "";
+							if (auMyShipping[index] == null)
+								auMyShipping[index] = "";
+							if (auMyFulfillment[index] == null)
+								auMyFulfillment[index] = "";
+							if (auMyCondition[index] == null)
+								auMyCondition[index] = "";
+							if (auMySubcondition[index] == null)
+								auMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt198Len4())
 						{
-							if (Ay[index] == null)
-								Ay[index] = "";
-							if (AY[index] == null)
-								AY[index] = "";
-							if (Az[index] == null)
-								Az[index] = "";
-							if (AZ[index] == null)
-								AZ[index] = "";
-							if (b0[index] == null)
-								b0[index] = "";
+							if (plMyPrice[index] == null)
+								plMyPrice[index] = "";
+							if (plMyShipping[index] == null)
+								plMyShipping[index] = "";
+							if (plMyFulfillment[index] == null)
+								plMyFulfillment[index] = "";
+							if (plMyCondition[index] == null)
+								plMyCondition[index] = "";
+							if (plMySubcondition[index] == null)
+								plMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt760Len4())
 						{
-							if (bx[index] == null)
-								bx[index] = "";
-							if (bX[index] == null)
-								bX[index] = "";
-							if (by[index] == null)
-								by[index] = "";
-							if (bY[index] == null)
-								bY[index] = "";
-							if (bz[index] == null)
-								bz[index] = "";
+							if (seMyPrice[index] == null)
+								seMyPrice[index] = "";
+							if (seMyShipping[index] == null)
+								seMyShipping[index] = "";
+							if (seMyFulfillment[index] == null)
+								seMyFulfillment[index] = "";
+							if (seMyCondition[index] == null)
+								seMyCondition[index] = "";
+							if (seMySubcondition[index] == null)
+								seMySubcondition[index] = "";
 						}
 						else if (slot == Localization.StringTable.TextAt6730Len4())
 						{
-							if (Bw[index] == null)
-								Bw[index] = "";
-							if (BW[index] == null)
-								BW[index] = "";
-							if (Bx[index] == null)
-								Bx[index] = "";
-							if (BX[index] == null)
-								BX[index] = "";
-							if (By[index] == null)
-								By[index] = "";
+							if (nlMyPrice[index] == null)
+								nlMyPrice[index] = "";
+							if (nlMyShipping[index] == null)
+								nlMyShipping[index] = "";
+							if (nlMyFulfillment[index] == null)
+								nlMyFulfillment[index] = "";
+							if (nlMyCondition[index] == null)
+								nlMyCondition[index] = "";
+							if (nlMySubcondition[index] == null)
+								nlMySubcondition[index] = "";
 						}
 					}
 				}

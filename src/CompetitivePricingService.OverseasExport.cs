@@ -249,76 +249,76 @@ namespace GARROZO
 			{
 				case 1:
 					slotKey = StringTable.TextAt156Len4();
-					return new[] { od, oe, of, og, oh, oi, ol, ob, oo, op, oq, os, ot, ou, pg, py,
-						nz, oa, oz, pa, pb, pi, pj, pk, pl, pm, pn, po, pp, pq, pr,
-						oc, oj, ok, ov, pu, px, pv, ow, ox, oy, pe, pf, pc, ph, pd,
-						pz, qa, qb, qc, qd, ny };
+					return new[] { usWeight, usLength, usWidth, usHeight, usItemName, usPrice, usManufacturer, usModelNumber, usBrandName, usThumbUrl, usImageUrl, usTopRankName, usTopRank, usBottomRankName, usBottomRank, usVariationInfo,
+						usLowestPrice, usLowestShipping, usLowestFbmPrice, usLowestFbmShipping, usLowestFbaPrice, usSecondPrice, usSecondShipping, usSecondFbmPrice, usSecondFbmShipping, usSecondFbaPrice, usThirdPrice, usThirdShipping, usThirdFbmPrice, usThirdFbmShipping, usThirdFbaPrice,
+						usNewOfferCount, usMinNewPrice, usMinNewShipping, usBelongsToRequester, usUsedOfferCount, usMinUsedPrice, usMinUsedShipping, usMerchantSellerCount, usFbaSellerCount, usCartWinnerShipFrom, usMerchantCartCandidates, usFbaCartCandidates, usCategoryFeeRate, usCategoryClosingFee, usFbaFee,
+						usMyPrice, usMyShipping, usMyFulfillment, usMyCondition, usMySubcondition, usStatus };
 				case 2:
 					slotKey = StringTable.TextAt1976Len4();
-					return new[] { qv, qw, qx, qy, qz, ra, rd, qu, re, rf, rg, rh, ri, rj, rv, sn,
-						qq, qr, ro, rp, rq, rx, ry, rz, sa, sb, sc, sd, se, sf, sg,
-						qs, rb, rc, rk, sj, sm, sk, rl, rm, rn, rt, ru, rr, rw, rs,
-						so, sp, sq, sr, ss, qp };
+					return new[] { ukWeight, ukLength, ukWidth, ukHeight, ukItemName, ukPrice, ukManufacturer, ukModelNumber, ukBrandName, ukThumbUrl, ukImageUrl, ukTopRankName, ukTopRank, ukBottomRankName, ukBottomRank, ukVariationInfo,
+						ukLowestPrice, ukLowestShipping, ukLowestFbmPrice, ukLowestFbmShipping, ukLowestFbaPrice, ukSecondPrice, ukSecondShipping, ukSecondFbmPrice, ukSecondFbmShipping, ukSecondFbaPrice, ukThirdPrice, ukThirdShipping, ukThirdFbmPrice, ukThirdFbmShipping, ukThirdFbaPrice,
+						ukNewOfferCount, ukMinNewPrice, ukMinNewShipping, ukBelongsToRequester, ukUsedOfferCount, ukMinUsedPrice, ukMinUsedShipping, ukMerchantSellerCount, ukFbaSellerCount, ukCartWinnerShipFrom, ukMerchantCartCandidates, ukFbaCartCandidates, ukCategoryFeeRate, ukCategoryClosingFee, ukFbaFee,
+						ukMyPrice, ukMyShipping, ukMyFulfillment, ukMyCondition, ukMySubcondition, ukStatus };
 				case 3:
 					slotKey = StringTable.TextAt848Len4();
-					return new[] { tk, tl, tm, tn, to, tp, ts, tj, tt, tu, tv, tw, tx, ty, uk, vc,
-						tf, tg, ud, ue, uf, um, un, uo, up, uq, ur, us, ut, uu, uv,
-						th, tq, tr, tz, uy, vb, uz, ua, ub, uc, ui, uj, ug, ul, uh,
-						vd, ve, vf, vg, vh, te };
+					return new[] { deWeight, deLength, deWidth, deHeight, deItemName, dePrice, deManufacturer, deModelNumber, deBrandName, deThumbUrl, deImageUrl, deTopRankName, deTopRank, deBottomRankName, deBottomRank, deVariationInfo,
+						deLowestPrice, deLowestShipping, deLowestFbmPrice, deLowestFbmShipping, deLowestFbaPrice, deSecondPrice, deSecondShipping, deSecondFbmPrice, deSecondFbmShipping, deSecondFbaPrice, deThirdPrice, deThirdShipping, deThirdFbmPrice, deThirdFbmShipping, deThirdFbaPrice,
+						deNewOfferCount, deMinNewPrice, deMinNewShipping, deBelongsToRequester, deUsedOfferCount, deMinUsedPrice, deMinUsedShipping, deMerchantSellerCount, deFbaSellerCount, deCartWinnerShipFrom, deMerchantCartCandidates, deFbaCartCandidates, deCategoryFeeRate, deCategoryClosingFee, deFbaFee,
+						deMyPrice, deMyShipping, deMyFulfillment, deMyCondition, deMySubcondition, deStatus };
 				case 4:
 					slotKey = StringTable.TextAt270Len4();
-					return new[] { vz, wa, wb, wc, wd, we, wh, vy, wi, wj, wk, wl, wm, wn, wz, xr,
-						vu, vv, ws, wt, wu, xb, xc, xd, xe, xf, xg, xh, xi, xj, xk,
-						vw, wf, wg, wo, xn, xq, xo, wp, wq, wr, wx, wy, wv, xa, ww,
-						xs, xt, xu, xv, xw, vt };
+					return new[] { frWeight, frLength, frWidth, frHeight, frItemName, frPrice, frManufacturer, frModelNumber, frBrandName, frThumbUrl, frImageUrl, frTopRankName, frTopRank, frBottomRankName, frBottomRank, frVariationInfo,
+						frLowestPrice, frLowestShipping, frLowestFbmPrice, frLowestFbmShipping, frLowestFbaPrice, frSecondPrice, frSecondShipping, frSecondFbmPrice, frSecondFbmShipping, frSecondFbaPrice, frThirdPrice, frThirdShipping, frThirdFbmPrice, frThirdFbmShipping, frThirdFbaPrice,
+						frNewOfferCount, frMinNewPrice, frMinNewShipping, frBelongsToRequester, frUsedOfferCount, frMinUsedPrice, frMinUsedShipping, frMerchantSellerCount, frFbaSellerCount, frCartWinnerShipFrom, frMerchantCartCandidates, frFbaCartCandidates, frCategoryFeeRate, frCategoryClosingFee, frFbaFee,
+						frMyPrice, frMyShipping, frMyFulfillment, frMyCondition, frMySubcondition, frStatus };
 				case 5:
 					slotKey = StringTable.TextAt3958Len4();
-					return new[] { yo, yp, yq, yr, ys, yt, yw, yn, yx, yy, yz, za, zb, zc, zo, aag,
-						yj, yk, zh, zi, zj, zq, zr, zs, zt, zu, zv, zw, zx, zy, zz,
-						yl, yu, yv, zd, aac, aaf, aad, ze, zf, zg, zm, zn, zk, zp, zl,
-						aah, aai, aaj, aak, aal, yi };
+					return new[] { caWeight, caLength, caWidth, caHeight, caItemName, caPrice, caManufacturer, caModelNumber, caBrandName, caThumbUrl, caImageUrl, caTopRankName, caTopRank, caBottomRankName, caBottomRank, caVariationInfo,
+						caLowestPrice, caLowestShipping, caLowestFbmPrice, caLowestFbmShipping, caLowestFbaPrice, caSecondPrice, caSecondShipping, caSecondFbmPrice, caSecondFbmShipping, caSecondFbaPrice, caThirdPrice, caThirdShipping, caThirdFbmPrice, caThirdFbmShipping, caThirdFbaPrice,
+						caNewOfferCount, caMinNewPrice, caMinNewShipping, caBelongsToRequester, caUsedOfferCount, caMinUsedPrice, caMinUsedShipping, caMerchantSellerCount, caFbaSellerCount, caCartWinnerShipFrom, caMerchantCartCandidates, caFbaCartCandidates, caCategoryFeeRate, caCategoryClosingFee, caFbaFee,
+						caMyPrice, caMyShipping, caMyFulfillment, caMyCondition, caMySubcondition, caStatus };
 				case 6:
 					slotKey = StringTable.TextAt84Len4();
-					return new[] { abd, abe, abf, abg, abh, abi, abl, abc, abm, abn, abo, abp, abq, abr, acg, acy,
-						aay, aaz, abz, aca, acb, aci, acj, ack, acl, acm, acn, aco, acp, acq, acr,
-						aba, abj, abk, abu, acu, acx, acv, abv, abw, abx, ace, acf, acc, ach, acd,
-						acz, ada, adb, adc, ade, aax };
+					return new[] { itWeight, itLength, itWidth, itHeight, itItemName, itPrice, itManufacturer, itModelNumber, itBrandName, itThumbUrl, itImageUrl, itTopRankName, itTopRank, itBottomRankName, itBottomRank, itVariationInfo,
+						itLowestPrice, itLowestShipping, itLowestFbmPrice, itLowestFbmShipping, itLowestFbaPrice, itSecondPrice, itSecondShipping, itSecondFbmPrice, itSecondFbmShipping, itSecondFbaPrice, itThirdPrice, itThirdShipping, itThirdFbmPrice, itThirdFbmShipping, itThirdFbaPrice,
+						itNewOfferCount, itMinNewPrice, itMinNewShipping, itBelongsToRequester, itUsedOfferCount, itMinUsedPrice, itMinUsedShipping, itMerchantSellerCount, itFbaSellerCount, itCartWinnerShipFrom, itMerchantCartCandidates, itFbaCartCandidates, itCategoryFeeRate, itCategoryClosingFee, itFbaFee,
+						itMyPrice, itMyShipping, itMyFulfillment, itMyCondition, itMySubcondition, itStatus };
 				case 7:
 					slotKey = StringTable.TextAt168Len4();
-					return new[] { adw, adx, ady, adz, aea, aeb, aee, adv, aef, aeg, aeh, aei, aej, aek, aez, afr,
-						adr, ads, aes, aet, aeu, afb, afc, afd, afe, aff, afg, afh, afi, afj, afk,
-						adt, aec, aed, aen, afn, afq, afo, aeo, aep, aeq, aex, aey, aev, afa, aew,
-						afs, aft, afu, afv, afw, adq };
+					return new[] { esWeight, esLength, esWidth, esHeight, esItemName, esPrice, esManufacturer, esModelNumber, esBrandName, esThumbUrl, esImageUrl, esTopRankName, esTopRank, esBottomRankName, esBottomRank, esVariationInfo,
+						esLowestPrice, esLowestShipping, esLowestFbmPrice, esLowestFbmShipping, esLowestFbaPrice, esSecondPrice, esSecondShipping, esSecondFbmPrice, esSecondFbmShipping, esSecondFbaPrice, esThirdPrice, esThirdShipping, esThirdFbmPrice, esThirdFbmShipping, esThirdFbaPrice,
+						esNewOfferCount, esMinNewPrice, esMinNewShipping, esBelongsToRequester, esUsedOfferCount, esMinUsedPrice, esMinUsedShipping, esMerchantSellerCount, esFbaSellerCount, esCartWinnerShipFrom, esMerchantCartCandidates, esFbaCartCandidates, esCategoryFeeRate, esCategoryClosingFee, esFbaFee,
+						esMyPrice, esMyShipping, esMyFulfillment, esMyCondition, esMySubcondition, esStatus };
 				case 8:
 					slotKey = StringTable.TextAt12900Len4();
-					return new[] { ago, agp, agq, agr, ags, agt, agw, agn, agx, agy, agz, aha, ahb, ahc, ahr, aij,
-						agj, agk, ahk, ahl, ahm, aht, ahu, ahv, ahw, ahx, ahy, ahz, aia, aib, aic,
-						agl, agu, agv, ahf, aif, aii, aig, ahg, ahh, ahi, ahp, ahq, ahn, ahs, aho,
-						aik, ail, aim, ain, aio, agi };
+					return new[] { mxWeight, mxLength, mxWidth, mxHeight, mxItemName, mxPrice, mxManufacturer, mxModelNumber, mxBrandName, mxThumbUrl, mxImageUrl, mxTopRankName, mxTopRank, mxBottomRankName, mxBottomRank, mxVariationInfo,
+						mxLowestPrice, mxLowestShipping, mxLowestFbmPrice, mxLowestFbmShipping, mxLowestFbaPrice, mxSecondPrice, mxSecondShipping, mxSecondFbmPrice, mxSecondFbmShipping, mxSecondFbaPrice, mxThirdPrice, mxThirdShipping, mxThirdFbmPrice, mxThirdFbmShipping, mxThirdFbaPrice,
+						mxNewOfferCount, mxMinNewPrice, mxMinNewShipping, mxBelongsToRequester, mxUsedOfferCount, mxMinUsedPrice, mxMinUsedShipping, mxMerchantSellerCount, mxFbaSellerCount, mxCartWinnerShipFrom, mxMerchantCartCandidates, mxFbaCartCandidates, mxCategoryFeeRate, mxCategoryClosingFee, mxFbaFee,
+						mxMyPrice, mxMyShipping, mxMyFulfillment, mxMyCondition, mxMySubcondition, mxStatus };
 				case 10:
 					slotKey = StringTable.TextAt6282Len4();
-					return new[] { aC, ad, aD, ae, aE, af, aG, ac, ah, aH, ai, aI, aj, aJ, aP, aY,
-						aa, aA, am, aM, an, aQ, ar, aR, rowLabels, aS, at, aT, au, aU, av,
-						ab, aF, ag, ak, aW, ay, ax, aK, al, aL, aO, ap, aN, aq, ao,
-						az, aZ, A0, A1, A2, a9 };
+					return new[] { auWeight, auLength, auWidth, auHeight, auItemName, auPrice, auManufacturer, auModelNumber, auBrandName, auThumbUrl, auImageUrl, auTopRankName, auTopRank, auBottomRankName, auBottomRank, auVariationInfo,
+						auLowestPrice, auLowestShipping, auLowestFbmPrice, auLowestFbmShipping, auLowestFbaPrice, auSecondPrice, auSecondShipping, auSecondFbmPrice, auSecondFbmShipping, auSecondFbaPrice, auThirdPrice, auThirdShipping, auThirdFbmPrice, auThirdFbmShipping, auThirdFbaPrice,
+						auNewOfferCount, auMinNewPrice, auMinNewShipping, auBelongsToRequester, auUsedOfferCount, auMinUsedPrice, auMinUsedShipping, auMerchantSellerCount, auFbaSellerCount, auCartWinnerShipFrom, auMerchantCartCandidates, auFbaCartCandidates, auCategoryFeeRate, auCategoryClosingFee, auFbaFee,
+						auMyPrice, auMyShipping, auMyFulfillment, auMyCondition, auMySubcondition, auStatus };
 				case 11:
 					slotKey = StringTable.TextAt198Len4();
-					return new[] { AB, Ac, AC, Ad, AD, Ae, AF, Ab, Ag, AG, Ah, AH, Ai, AI, AO, AX,
-						A8, A9, Al, AL, Am, AP, Aq, AQ, Ar, AR, As, AS, At, AT, Au,
-						Aa, AE, Af, Aj, AV, Ax, Aw, AJ, Ak, AK, AN, Ao, AM, Ap, An,
-						Ay, AY, Az, AZ, b0, A7 };
+					return new[] { plWeight, plLength, plWidth, plHeight, plItemName, plPrice, plManufacturer, plModelNumber, plBrandName, plThumbUrl, plImageUrl, plTopRankName, plTopRank, plBottomRankName, plBottomRank, plVariationInfo,
+						plLowestPrice, plLowestShipping, plLowestFbmPrice, plLowestFbmShipping, plLowestFbaPrice, plSecondPrice, plSecondShipping, plSecondFbmPrice, plSecondFbmShipping, plSecondFbaPrice, plThirdPrice, plThirdShipping, plThirdFbmPrice, plThirdFbmShipping, plThirdFbaPrice,
+						plNewOfferCount, plMinNewPrice, plMinNewShipping, plBelongsToRequester, plUsedOfferCount, plMinUsedPrice, plMinUsedShipping, plMerchantSellerCount, plFbaSellerCount, plCartWinnerShipFrom, plMerchantCartCandidates, plFbaCartCandidates, plCategoryFeeRate, plCategoryClosingFee, plFbaFee,
+						plMyPrice, plMyShipping, plMyFulfillment, plMyCondition, plMySubcondition, plStatus };
 				case 12:
 					slotKey = StringTable.TextAt760Len4();
-					return new[] { bA, bb, bB, bc, bC, bd, bE, ba, bf, bF, bg, bG, bh, bH, bN, bW,
-						b6, b7, bk, bK, bl, bO, bp, bP, bq, bQ, br, bR, bs, bS, bt,
-						b8, bD, be, bi, bU, bw, bv, bI, bj, bJ, bM, bn, bL, bo, bm,
-						bx, bX, by, bY, bz, b5 };
+					return new[] { seWeight, seLength, seWidth, seHeight, seItemName, sePrice, seManufacturer, seModelNumber, seBrandName, seThumbUrl, seImageUrl, seTopRankName, seTopRank, seBottomRankName, seBottomRank, seVariationInfo,
+						seLowestPrice, seLowestShipping, seLowestFbmPrice, seLowestFbmShipping, seLowestFbaPrice, seSecondPrice, seSecondShipping, seSecondFbmPrice, seSecondFbmShipping, seSecondFbaPrice, seThirdPrice, seThirdShipping, seThirdFbmPrice, seThirdFbmShipping, seThirdFbaPrice,
+						seNewOfferCount, seMinNewPrice, seMinNewShipping, seBelongsToRequester, seUsedOfferCount, seMinUsedPrice, seMinUsedShipping, seMerchantSellerCount, seFbaSellerCount, seCartWinnerShipFrom, seMerchantCartCandidates, seFbaCartCandidates, seCategoryFeeRate, seCategoryClosingFee, seFbaFee,
+						seMyPrice, seMyShipping, seMyFulfillment, seMyCondition, seMySubcondition, seStatus };
 				case 13:
 					slotKey = StringTable.TextAt6730Len4();
-					return new[] { B9, Ba, BA, Bb, BB, Bc, BD, B8, Be, BE, Bf, BF, Bg, BG, BM, BV,
-						B4, B5, Bj, BJ, Bk, BN, Bo, BO, Bp, BP, Bq, BQ, Br, BR, Bs,
-						B6, BC, Bd, Bh, BT, Bv, Bu, BH, Bi, BI, BL, Bm, BK, Bn, Bl,
-						Bw, BW, Bx, BX, By, B3 };
+					return new[] { nlWeight, nlLength, nlWidth, nlHeight, nlItemName, nlPrice, nlManufacturer, nlModelNumber, nlBrandName, nlThumbUrl, nlImageUrl, nlTopRankName, nlTopRank, nlBottomRankName, nlBottomRank, nlVariationInfo,
+						nlLowestPrice, nlLowestShipping, nlLowestFbmPrice, nlLowestFbmShipping, nlLowestFbaPrice, nlSecondPrice, nlSecondShipping, nlSecondFbmPrice, nlSecondFbmShipping, nlSecondFbaPrice, nlThirdPrice, nlThirdShipping, nlThirdFbmPrice, nlThirdFbmShipping, nlThirdFbaPrice,
+						nlNewOfferCount, nlMinNewPrice, nlMinNewShipping, nlBelongsToRequester, nlUsedOfferCount, nlMinUsedPrice, nlMinUsedShipping, nlMerchantSellerCount, nlFbaSellerCount, nlCartWinnerShipFrom, nlMerchantCartCandidates, nlFbaCartCandidates, nlCategoryFeeRate, nlCategoryClosingFee, nlFbaFee,
+						nlMyPrice, nlMyShipping, nlMyFulfillment, nlMyCondition, nlMySubcondition, nlStatus };
 				default:
 					slotKey = StringTable.TextAt11944Len4();
 					return null;

@@ -144,7 +144,7 @@ namespace GARROZO.Tests
             typeof(Cps).GetMethod("ClearMarketplaceResults", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null);
             Cps.main_GetMyFeesEstimate_WLD_up(null, null, 1);
             // The fetch of the second code clears its fee cells (fee types are hidden text).
-            Assert.Equal(new[] { StringTable.TextAt296Len6(), "", "" }, new[] { Cps.ny[1], Cps.ny[2], Cps.pc[2] });
+            Assert.Equal(new[] { StringTable.TextAt296Len6(), "", "" }, new[] { Cps.usStatus[1], Cps.usStatus[2], Cps.usCategoryFeeRate[2] });
         }
 
         [Fact]

@@ -95,10 +95,10 @@ namespace GARROZO.Tests
                 Assert.Equal(new object[] { "2", "2", "Acme", "26", "30", "3", "Acme UK", "" }, Cells(grid, 0, 14, 8));
                 Assert.Equal(new object[] { Unknown, error, error, null }, Cells(grid, 1, 0, 4));
                 Assert.All(Cells(grid, 1, 14, 8), v => Assert.Equal("", v));
-                Assert.Equal("Acme", CompetitivePricingService.oo[1]);
-                Assert.Equal("3", CompetitivePricingService.rl[1]);
+                Assert.Equal("Acme", CompetitivePricingService.usBrandName[1]);
+                Assert.Equal("3", CompetitivePricingService.ukMerchantSellerCount[1]);
                 // Germany is not ticked: not asked.
-                Assert.Null(CompetitivePricingService.ua[1]);
+                Assert.Null(CompetitivePricingService.deMerchantSellerCount[1]);
                 // The job ended at the insert of the first row (its SQL is hidden).
                 Assert.Equal("1", common.err_point);
             });
@@ -126,14 +126,14 @@ namespace GARROZO.Tests
                 string ok = StringTable.TextAt506Len14(), error = StringTable.TextAt296Len6();
                 // US: seller counts per channel (own offer included), buy-box-eligible counts and
                 // the winner's origin; the unknown ASIN alone gets the error status.
-                Assert.Equal(new[] { "2", "2", "US", "1", "1" }, new[] { CompetitivePricingService.ow[1], CompetitivePricingService.ox[1], CompetitivePricingService.oy[1], CompetitivePricingService.pe[1], CompetitivePricingService.pf[1] });
-                Assert.Equal(new[] { "1", "0" }, new[] { CompetitivePricingService.ow[3], CompetitivePricingService.ox[3] });
-                Assert.Equal(new[] { ok, error, ok }, CompetitivePricingService.ny.Skip(1).Take(3));
+                Assert.Equal(new[] { "2", "2", "US", "1", "1" }, new[] { CompetitivePricingService.usMerchantSellerCount[1], CompetitivePricingService.usFbaSellerCount[1], CompetitivePricingService.usCartWinnerShipFrom[1], CompetitivePricingService.usMerchantCartCandidates[1], CompetitivePricingService.usFbaCartCandidates[1] });
+                Assert.Equal(new[] { "1", "0" }, new[] { CompetitivePricingService.usMerchantSellerCount[3], CompetitivePricingService.usFbaSellerCount[3] });
+                Assert.Equal(new[] { ok, error, ok }, CompetitivePricingService.usStatus.Skip(1).Take(3));
                 // UK has no token: every code is refused and its items stay empty.
-                Assert.Equal(new[] { error, error, error }, CompetitivePricingService.qp.Skip(1).Take(3));
+                Assert.Equal(new[] { error, error, error }, CompetitivePricingService.ukStatus.Skip(1).Take(3));
                 Assert.Equal(new object[] { error, "", "" }, new[] { form.DataGridView2.Rows[0].Cells[2].Value, form.DataGridView2.Rows[0].Cells[19].Value, form.DataGridView2.Rows[0].Cells[20].Value });
                 // Germany has data and a token but is not ticked: not asked.
-                Assert.Null(CompetitivePricingService.ua[1]);
+                Assert.Null(CompetitivePricingService.deMerchantSellerCount[1]);
                 Assert.Null(form.DataGridView2.Rows[0].Cells[3].Value);
             });
             common.pubStartTime = "wld-rules";
