@@ -169,12 +169,11 @@ namespace GARROZO
 								DataGridViewRowCreate.Cells[country].Value = slots[51][row];
 							}
 						}
-						for (int item = 1; item <= common.MaxIndex; item++)
+						// Each item column keeps the item it shows (ExportAsinData adds none for
+						// an entry it doesn't know).
+						for (int column = 14; column < _form.DataGridView2.Columns.Count; column++)
 						{
-							if (CountryToID(Strings.Mid(common.AddItem_Wld_Seq[item], 1, 2)) >= 1)
-							{
-								DataGridViewRowCreate.Cells[item + 13].Value = WldValue(row, item);
-							}
+							DataGridViewRowCreate.Cells[column].Value = WldValue(row, (int)_form.DataGridView2.Columns[column].Tag);
 						}
 
 						if (Count <= 99999)

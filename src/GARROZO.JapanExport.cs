@@ -293,6 +293,11 @@ namespace GARROZO
                     else
                     {
                         // The second column of each data row is taken as the ID.
+                        if (fields.Length < 2)
+                        {
+                            Interaction.MsgBox(StringTable.TextAt21774Len54(), Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+                            return;
+                        }
                         csv_aacData[rowCount].Data_01 = fields[1];
                         rowCount = rowCount + 1;
                     }
@@ -3216,11 +3221,10 @@ namespace GARROZO
                         }
                     }
                     while (!timeReached && !common.pubCanceled);
-                    // A cancel during the wait returns here without running the re-enable code
-                    // below.
+                    // A cancel during the wait leaves the loop, so the re-enable code below runs.
                     if (timeReached)
                         continue;
-                    return;
+                    break;
                 }
                 else
                 {

@@ -298,8 +298,8 @@ namespace GARROZO
 						if (headerChecked == 0)
 						{
 							// This layout is identified by its first four header names, not by its
-							// field count. Its data rows take column 1 with no width check.
-							if (fields[0] != StringTable.Segment1634Len6() || fields[1] != StringTable.Segment15730Len8() || fields[2] != StringTable.Segment3726Len10() || fields[3] != StringTable.Segment20100Len16())
+							// field count. Its data rows take column 1.
+							if (fields.Length < 4 || fields[0] != StringTable.Segment1634Len6() || fields[1] != StringTable.Segment15730Len8() || fields[2] != StringTable.Segment3726Len10() || fields[3] != StringTable.Segment20100Len16())
 							{
 								global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.TextAt21774Len54(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
 								return;
@@ -308,6 +308,11 @@ namespace GARROZO
 						}
 						else
 						{
+							if (fields.Length < 2)
+							{
+								global::Microsoft.VisualBasic.Interaction.MsgBox(StringTable.TextAt21774Len54(), global::Microsoft.VisualBasic.MsgBoxStyle.Critical, null);
+								return;
+							}
 							csv_aacData[rowCount].Data_01 = fields[1];
 							rowCount++;
 						}
@@ -524,8 +529,9 @@ namespace GARROZO
 							else continue;
 							// The column name is the two-character marketplace prefix plus the
 							// item suffix, so each item appears once per marketplace entry in the
-							// list.
-							DataGridView2.Columns.Add(Strings.Mid(common.AddItem_Wld_Seq[i], 1, 2) + suffix, Strings.Mid(common.AddItem_Wld_Seq[i], 1, 2) + suffix);
+							// list. The column keeps the item's place in AddItem_Wld_Seq, by which
+							// Main_get_Wld fills it.
+							DataGridView2.Columns[DataGridView2.Columns.Add(Strings.Mid(common.AddItem_Wld_Seq[i], 1, 2) + suffix, Strings.Mid(common.AddItem_Wld_Seq[i], 1, 2) + suffix)].Tag = i;
 						}
 						// Fixed columns start narrow. Only the marketplaces chosen for this run
 						// are widened to 50.
@@ -596,16 +602,16 @@ namespace GARROZO
 						{
 							DataGridView2.Columns[13].Width = 50;
 						}
-						// The item columns start after the fourteen fixed columns 0 to 13, which
-						// is why the width index is offset by 13.
-						for (int j = 0; j <= common.MaxIndex; j++)
+						// The item columns are the ones added after the fourteen fixed columns 0
+						// to 13; skipped entries have none.
+						for (int j = 14; j < DataGridView2.Columns.Count; j++)
 						{
-							string text3 = Strings.Mid(common.AddItem_Wld_Seq[j], 1, 2) ?? "";
+							string text3 = Strings.Mid(DataGridView2.Columns[j].Name, 1, 2) ?? "";
 							if (!(text3 == StringTable.TextAt1168Len4() || text3 == StringTable.TextAt0Len4() || text3 == StringTable.TextAt556Len4() || text3 == StringTable.TextAt2206Len4() || text3 == StringTable.TextAt148Len4() || text3 == StringTable.TextAt2982Len4() || text3 == StringTable.TextAt318Len4() || text3 == StringTable.TextAt396Len4() || text3 == StringTable.TextAt514Len4() || text3 == StringTable.TextAt1524Len4() || text3 == StringTable.TextAt4906Len4() || text3 == StringTable.TextAt676Len4() || text3 == StringTable.TextAt372Len4()))
 							{
 								continue;
 							}
-							DataGridView2.Columns[j + 13].Width = 60;
+							DataGridView2.Columns[j].Width = 60;
 						}
 						// This does the fetching. It stores results and error rows in the database
 						// under pubStartTime and returns when done or when pubCanceled is seen.
@@ -1295,11 +1301,6 @@ namespace GARROZO
 									+ common_db.DataReader[StringTable.BlobText128()].ToString() + StringTable.TextAt266Len2()
 									+ common_db.DataReader[StringTable.BlobText129()].ToString() + StringTable.TextAt266Len2()
 									+ common_db.DataReader[StringTable.BlobText130()].ToString() + StringTable.TextAt266Len2()
-									+ common_db.DataReader[StringTable.BlobText131()].ToString() + StringTable.TextAt266Len2()
-									+ common_db.DataReader[StringTable.BlobText127()].ToString() + StringTable.TextAt266Len2()
-									+ common_db.DataReader[StringTable.BlobText128()].ToString() + StringTable.TextAt266Len2()
-									+ common_db.DataReader[StringTable.BlobText129()].ToString() + StringTable.TextAt266Len2()
-									+ common_db.DataReader[StringTable.BlobText130()].ToString() + StringTable.TextAt266Len2()
 									+ common_db.DataReader[StringTable.BlobText131()].ToString());
 								writer.Write(StringTable.TextAt1496Len4());
 							}
@@ -1409,12 +1410,16 @@ namespace GARROZO
 								Label60.Visible = false;
 								break;
 							}
-							// A cancel during the wait leaves the method directly, without the
-							// control restore and parser disposal below.
+							// A cancel during the wait leaves the wait and then the pass loop, so
+							// the control restore and parser disposal below run.
 							if (common.pubCanceled)
 							{
-								return;
+								break;
 							}
+						}
+						if (common.pubCanceled)
+						{
+							break;
 						}
 					}
 					// This runs only after a break from the pass loop. It puts the idle caption

@@ -69,16 +69,24 @@ namespace GARROZO.Tests
         [Fact]
         public void BtnAllsJobFetchesTheTickedMarketplacesIntoTheGridAndEndsAtItsFirstStatement() => Child.Run<OverseasExportTests>(nameof(Job));
 
-        private static void Job()
+        /// <summary>A first start with seller IDs and tokens for the US, the UK and Germany, which enable their boxes; the run is licensed.</summary>
+        private static GARROZO StartWithSellers()
         {
             Ui.FreshStart();
-            // Seller IDs and tokens for the US, the UK and Germany enable their boxes.
             string[] keys = { StringTable.DecodeText68458Len28(), StringTable.DecodeText68920Len28(), StringTable.DecodeText67954Len28(), StringTable.DecodeText68116Len28(), StringTable.DecodeText67006Len28(), StringTable.DecodeText67310Len28() };
             foreach (string key in keys)
                 common.m_cIni.SetIniString(Main, key, "id-" + key.Length);
             GARROZO form = Ui.Accepted();
-            string folder = Prepare();
             common.Mode = StringTable.DecodeText20374Len6();
+            return form;
+        }
+
+        private static void Job()
+        {
+            GARROZO form = StartWithSellers();
+            string folder = Prepare();
+            // An entry the export doesn't know leads the list: it gets no grid column, and the chosen items keep theirs.
+            common.m_cIni.SetIniString(Main, StringTable.ChoiceSettingKey(), StringTable.TextAt1168Len4() + "00" + StringTable.TextAt266Len2() + common.m_cIni.GetIniString(Main, StringTable.ChoiceSettingKey(), null));
             Ui.Get<TextBox>(form, "TextBox1").Text = Path.Combine(folder, "asins.csv");
             Ui.Get<TextBox>(form, "OutputFolderBox").Text = folder;
             // The first list type (ASIN) and the first interval (no repeat).
@@ -119,8 +127,9 @@ namespace GARROZO.Tests
             common.uk_token = "";
             common.de_token = "de-token";
             form.csv_aacData = new[] { Known, Unknown, Other }.Select(code => new csv_aacData { Data_01 = code }).ToArray();
+            // As ExportAsinData adds them: an item column keeps its item.
             for (int column = 0; column < 14 + common.MaxIndex; column++)
-                form.DataGridView2.Columns.Add("c" + column, "c" + column);
+                form.DataGridView2.Columns[form.DataGridView2.Columns.Add("c" + column, "c" + column)].Tag = column - 13;
             AtExit(() =>
             {
                 string ok = StringTable.TextAt506Len14(), error = StringTable.TextAt296Len6();
@@ -139,6 +148,34 @@ namespace GARROZO.Tests
             common.pubStartTime = "wld-rules";
             CompetitivePricingService.Main_get_Wld(true, true, false, false, false, false, false, false, false, false, false, false, false, form);
             Assert.Fail("Main_get_Wld came back");
+        }
+
+        [Fact]
+        public void ARowShorterThanTheHeaderNamedLayoutGetsTheFormatErrorInBothExports() => Child.Run<OverseasExportTests>(nameof(ShortRows));
+
+        private static void ShortRows()
+        {
+            GARROZO form = StartWithSellers();
+            string folder = Prepare(), input = Path.Combine(folder, "report.txt");
+            common.m_cIni.SetIniString(Main, StringTable.ItemSettingKey(), StringTable.BlobText142());
+            common.jp_merchantId = "A1JPSELLER";
+            common.jp_token = "jp-token";
+            Ui.Call(form, "UpdateButtonStates");
+            // The layout known by its first four header names; the box offers it not, the test adds it.
+            var combo = Ui.Get<ComboBox>(form, "ListTypeComboBox");
+            combo.SelectedIndex = combo.Items.Add(StringTable.Segment20666Len24());
+            Ui.Get<TextBox>(form, "TextBox1").Text = input;
+            Ui.Get<TextBox>(form, "OutputFolderBox").Text = folder;
+            Ui.Get<CheckBox>(form, "CheckBox6").Checked = true;
+            string[] header = { StringTable.Segment1634Len6(), StringTable.Segment15730Len8(), StringTable.Segment3726Len10(), StringTable.Segment20100Len16() };
+            foreach (var (button, lines) in new[] { ("BtnAll", new[] { string.Join(StringTable.TextAt1316Len2(), header.Take(3)) }),
+                ("BtnAll", new[] { string.Join(StringTable.TextAt1316Len2(), header), Known }), ("BtnJp", new[] { string.Join(StringTable.TextAt1316Len2(), header), Known }) })
+            {
+                File.WriteAllLines(input, lines);
+                var dialogs = new List<Form>();
+                Ui.Answer(() => Ui.Get<Button>(form, button).PerformClick(), DialogResult.OK, dialogs);
+                Assert.Equal(new[] { StringTable.TextAt21774Len54() }, Texts(dialogs));
+            }
         }
     }
 }
