@@ -603,14 +603,9 @@ namespace GARROZO
 							DataGridView2.Columns[13].Width = 50;
 						}
 						// The item columns are the ones added after the fourteen fixed columns 0
-						// to 13; skipped entries have none.
+						// to 13 (only for a marketplace entry; skipped entries have none).
 						for (int j = 14; j < DataGridView2.Columns.Count; j++)
 						{
-							string text3 = Strings.Mid(DataGridView2.Columns[j].Name, 1, 2) ?? "";
-							if (!(text3 == StringTable.TextAt1168Len4() || text3 == StringTable.TextAt0Len4() || text3 == StringTable.TextAt556Len4() || text3 == StringTable.TextAt2206Len4() || text3 == StringTable.TextAt148Len4() || text3 == StringTable.TextAt2982Len4() || text3 == StringTable.TextAt318Len4() || text3 == StringTable.TextAt396Len4() || text3 == StringTable.TextAt514Len4() || text3 == StringTable.TextAt1524Len4() || text3 == StringTable.TextAt4906Len4() || text3 == StringTable.TextAt676Len4() || text3 == StringTable.TextAt372Len4()))
-							{
-								continue;
-							}
 							DataGridView2.Columns[j].Width = 60;
 						}
 						// This does the fetching. It stores results and error rows in the database
